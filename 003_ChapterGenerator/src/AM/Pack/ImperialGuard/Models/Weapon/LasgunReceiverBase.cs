@@ -1,0 +1,33 @@
+using ChapterGenerator.AM.Pack.ImperialGuard.Enums;
+
+namespace ChapterGenerator.AM.Pack.ImperialGuard.Models.Weapon
+{
+    /// <summary>
+    /// Lasgun receiver; level 4500, beneath the panel at 4800.
+    /// </summary>
+    public abstract class LasgunReceiverBase : StuffBase
+    {
+		#region Fields (2) 
+
+		private ColorFillEnum _colorFill;
+		private int _level = 4500;
+
+		#endregion Fields 
+
+		#region Properties (2) 
+
+		public override ColorFillEnum ColorFill
+		{
+			get { return _colorFill; }
+			set { _colorFill = value; }
+		}
+
+		public override int Level
+		{
+			get { return _level; }
+			set { _level = value; }
+		}
+
+		#endregion Properties 
+	}
+}

@@ -1,0 +1,32 @@
+using ChapterGenerator.AM.Pack.ImperialGuard.Enums;
+
+namespace ChapterGenerator.AM.Pack.ImperialGuard.Models.Weapon
+{
+    /// <summary>
+    /// Melta gun receiver; level 4500 is the lowest of the melta sub-parts.
+    /// </summary>
+    public abstract class MeltaGunReceiverBase : StuffBase
+    {
+		#region Fields (2) 
+
+		private ColorFillEnum _colorFill;
+		private int _level = 4500;
+
+		#endregion Fields 
+
+		#region Properties (2) 
+
+		public override ColorFillEnum ColorFill
+		{
+			get { return _colorFill; }
+			set { _colorFill = value; }
+		}
+
+		public override int Level
+		{
+			get { return _level; }
+			set { _level = value; }
+		}
+		#endregion Properties 
+	}
+}

@@ -1,0 +1,18 @@
+using ChapterGenerator.SM.Pack.ImperialGuard.Models.Arms;
+
+namespace ChapterGenerator.AM.Pack.ImperialGuard.ModelsImpl.Arms    //..Pack.ImperialGuard.Models.Arms
+{
+    /// <summary>
+    /// Close-handle hand whose layer starts at 4900, the same value as LevelConst.HandClose.
+    /// </summary>
+    public class HandMkCloseHandle : HandBase
+    {
+        private int _level = 4900;
+
+        public override int Level
+        {
+            get => _level;
+            set => _level = value;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace ChapterGenerator.Common.Model.Sign
+{
+    /// <summary>
+    /// Tag list parsed from PackString; an empty list means usable in every edition.
+    /// </summary>
+    public interface ISignModel
+    {
+        string Uid { get; set; }
+
+        string DisplayName { get; set; }
+
+        bool AsIs { get; set; }
+
+        string PackString { get; set; }
+
+        List<string> Pack { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using ChapterGenerator.Common.Constants;
+using ChapterGenerator.Engine.Util;
+using ChapterGenerator.Engine.Enum;
+
+namespace ChapterGenerator.VELMERIX.Base.Constants
+{
+    public static class ImageConstVELMERIX
+    {
+        /// <summary>
+        /// Kept as a compile-time constant, so its value is copied into any assembly that
+        /// references it.
+        /// </summary>
+        public const int PlagueTextureValue = 111;
+    }
+}

@@ -1,0 +1,12 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Arms
+{
+    /// <summary>
+    /// Maximus relief family; adds nothing to ArmsReliefMk.
+    /// </summary>
+    public abstract class ArmsReliefMaximus : ArmsReliefMk
+    {
+        
+    }
+}

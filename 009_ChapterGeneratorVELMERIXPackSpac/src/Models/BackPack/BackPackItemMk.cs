@@ -1,0 +1,9 @@
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.BackPack
+{
+    /// <summary>
+    /// Decorative backpack items, added only by the icon roll.
+    /// </summary>
+    public abstract class BackPackItemMk : BackPackItemBase
+    {
+    }
+}

@@ -1,0 +1,16 @@
+#region [ using ]
+
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
+using ChapterGenerator.Engine.ModelsImpl;
+
+#endregion [ using ]
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
+{
+    /// <summary>
+    /// Sits between HelmetMaskRegular and the mark-pattern masks, and adds no members.
+    /// </summary>
+    public abstract class HelmetMaskMk : HelmetMaskRegular
+    {
+    }
+}

@@ -1,0 +1,34 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Soft;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.DrawBase;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Soft
+{
+    public abstract class SoftLegs : SoftBase
+    {
+        /// <summary>
+        /// The level is left at 0 unless it is assigned, which sorts these legs below the shins at
+        /// 970.
+        /// </summary>
+        private int _level;
+
+        public override int Level
+        {
+            get
+            {
+                return _level;
+            }
+
+            set
+            {
+                _level = value;
+            }
+        }
+    }
+}
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Soft
+{
+    public class SoftLegsMkVII : SoftLegs
+    {
+    }
+}

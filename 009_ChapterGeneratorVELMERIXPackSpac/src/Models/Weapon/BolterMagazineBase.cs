@@ -1,0 +1,28 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
+using ChapterGenerator.Engine.Model;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Base for bolter magazines, drawn at level 4900.
+    /// </summary>
+    public abstract class BolterMagazineBase : StuffBase
+    {
+        private ColorFillEnum _colorFill;
+
+        public override ColorFillEnum ColorFill
+        {
+            get { return _colorFill; }
+            set { _colorFill = value; }
+        }
+
+        private int _level = 4900;
+
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Arms;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
+using ChapterGenerator.Engine.Service;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Arms
+{
+    public class ShoulderMkVI : ShoulderCorvus
+    {
+        public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
+        {
+            var resultList = base.Generate(stuffs, settings);
+
+            // A sign and a MkVII item are exclusive: the item is only tried when no sign was
+            // produced.
+            var list = GetSign(stuffs, settings);
+            if (list.Any())
+                resultList.AddRange(list);
+            else
+            {
+                var list2 = Locator.GetService<StuffBaseManager>().SelectStuffs<ShoulderItemMkVII>(stuffs, settings, false, Flip);
+                if (list2.Any())
+                    resultList.AddRange(list2);
+            }
+
+            return resultList;
+        }
+    }
+}

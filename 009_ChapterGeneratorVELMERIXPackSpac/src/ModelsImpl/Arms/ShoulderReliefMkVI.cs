@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Arms;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Arms
+{
+    /// <summary>
+    /// Shoulder relief variant; all behaviour comes from its base class.
+    /// </summary>
+    public class ShoulderReliefMkVI : ShoulderReliefCorvus
+    {
+    }
+}

@@ -1,0 +1,3 @@
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Soft
+{
+}

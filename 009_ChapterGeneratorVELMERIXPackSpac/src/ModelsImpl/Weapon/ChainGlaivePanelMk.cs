@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Panel that ChainGlaiveChainMk adds to its parts.
+    /// </summary>
+    public class ChainGlaivePanelMk : ChainGlaivePanelBase
+    {
+    }
+}

@@ -1,0 +1,42 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Enums;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Constants;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Cuiras;
+using ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Cuiras;
+using ChapterGenerator.Engine.Helpers;
+using ChapterGenerator.Engine.Service;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.Models.Cuiras
+{
+    /// <summary>
+    /// Цепь
+    /// </summary>
+    public abstract class ChainBase : StuffBase
+    {
+        #region Fields
+
+        private ColorFillEnum _colorFill;
+
+        /// <summary>
+        /// The chain sits at layer 1480, below items and clasps at 1485. Its fill stays at the enum
+        /// default unless data sets it.
+        /// </summary>
+        private int _level = 1480;
+
+        #endregion       
+
+        #region Properties
+
+        /// <summary>
+        /// Заполнение модели
+        /// </summary>
+        public override ColorFillEnum ColorFill { get => _colorFill; set => _colorFill = value; }
+
+        /// <summary>
+        /// Уровень слоя в котором распологается модель
+        /// </summary>
+        public override int Level { get => _level; set => _level = value; }
+
+        #endregion
+    }
+}

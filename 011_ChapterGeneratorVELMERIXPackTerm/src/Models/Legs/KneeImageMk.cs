@@ -1,0 +1,21 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Enums;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Manager;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Settings;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Constants;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Cuiras;
+using ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Cuiras;
+using ChapterGenerator.Engine.Helpers;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Legs;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.Models.Legs
+{
+    /// <summary>
+    /// This class adds no behaviour. It keeps the knee image defaults of FillKneeSide at layer
+    /// 1000, the highest of the knee pieces.
+    /// </summary>
+    public abstract class KneeImageMk : KneeImageBase
+    {
+    }
+}

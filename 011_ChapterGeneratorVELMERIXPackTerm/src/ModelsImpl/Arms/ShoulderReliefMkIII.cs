@@ -1,0 +1,16 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Manager;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Arms;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Settings;
+using ChapterGenerator.Engine.Helpers;
+using ChapterGenerator.Engine.Service;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Arms
+{
+    /// <summary>
+    /// A type marker for the MkIII shoulder reliefs added by ShoulderMkIII.Generate.
+    /// </summary>
+    public class ShoulderReliefMkIII : ShoulderReliefBase
+    {
+    }
+}

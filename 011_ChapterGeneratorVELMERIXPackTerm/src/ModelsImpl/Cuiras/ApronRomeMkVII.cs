@@ -1,0 +1,29 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Manager;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Cuiras;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Settings;
+using ChapterGenerator.Engine.Helpers;
+using ChapterGenerator.Engine.Service;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Cuiras
+{
+    /// <summary>
+    /// Apron that shifts itself and its sub-items together by one random multiple of 10.
+    /// </summary>
+    public class ApronRomeMkVII : ApronMk
+    {
+        public override System.Collections.Generic.List<StuffBase> Generate(System.Collections.Generic.List<StuffBase> stuffs, GenerateSettingsTerminator settings)
+        {
+            var result = base.Generate(stuffs, settings);
+            // The offset is drawn after base.Generate, so it covers every sub-item that call
+            // returns.
+            var dy = RandomHelper.Next(5) * 10;
+            result.ForEach(s => s.Dy = dy);
+            // All sub-items share CutYLess 175 with the apron.
+            result.ForEach(s => s.CutYLess = 175);
+            this.Dy = dy;
+            this.CutYLess = 175;
+            return result;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Cuiras;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Cuiras
+{
+    /// <summary>
+    /// Inherits all behaviour from CuirasReliefBase.
+    /// </summary>
+    public class CuirasReliefMkIII : CuirasReliefBase
+    {
+    }
+}

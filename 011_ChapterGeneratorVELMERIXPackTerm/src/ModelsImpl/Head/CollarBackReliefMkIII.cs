@@ -1,0 +1,8 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Head;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Head
+{
+    public class CollarBackReliefMkIII : CollarBackReliefMk
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Head;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Head
+{
+    /// <summary>
+    /// Catalogue marker type; it adds no behaviour beyond HelmetEarBase.
+    /// </summary>
+    public class HelmetEarMkC : HelmetEarBase
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Head;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Head
+{
+    /// <summary>
+    /// Helmet relief of this pattern, picked by type by the helmet.
+    /// </summary>
+    public class HelmetReliefMkIII : HelmetReliefMk
+    {
+    }
+}

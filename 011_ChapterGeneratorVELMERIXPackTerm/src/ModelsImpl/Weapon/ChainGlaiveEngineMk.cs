@@ -1,0 +1,12 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Weapon;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete engine part that the shown code never selects by name.
+    /// </summary>
+    public class ChainGlaiveEngineMk : ChainGlaiveEngineBase
+    {
+
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Manager;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Weapon.Bolter;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Settings;
+using ChapterGenerator.Engine.Service;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Combi plasma: base combi parts, then the plasma fore end.
+    /// </summary>
+    public class CombiBolterGodwynCombiPlasma : CombiBolterMkCombi
+    {
+        public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsTerminator settings)
+        {
+            var result = base.Generate(stuffs, settings);
+
+            var foreEnd = Locator.GetService<StuffManager>()
+                .SelectStuffs<CombiBolterForeEndCombiPlasmaGodwyn>(stuffs, settings, flip: Flip);
+            result.AddRange(foreEnd);
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Drum variant; selected by CombiBolterGodwyn.
+    /// </summary>
+    public class CombiBolterMagazineDrumGodwyn : CombiBolterMagazineGodwyn
+    {
+        public CombiBolterMagazineDrumGodwyn()
+        {
+        }
+    }
+}

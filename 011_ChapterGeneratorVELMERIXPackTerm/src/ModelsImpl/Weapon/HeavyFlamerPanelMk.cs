@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Weapon;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete panel part that the shown code never selects by name.
+    /// </summary>
+    public class HeavyFlamerPanelMk : HeavyFlamerPanelBase
+    {
+    }
+}

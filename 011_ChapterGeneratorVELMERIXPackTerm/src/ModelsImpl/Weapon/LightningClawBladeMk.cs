@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Weapon;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete lightning claw blade type that the engine can select; behaviour is inherited.
+    /// </summary>
+    public class LightningClawBladeMk: LightningClawBladeBase
+    {
+    }
+}

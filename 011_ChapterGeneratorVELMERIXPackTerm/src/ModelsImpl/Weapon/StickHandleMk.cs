@@ -1,0 +1,12 @@
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Weapon;
+
+namespace ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete stick handle whose behaviour comes entirely from its base.
+    /// </summary>
+    public class StickHandleMk : StickHandleBase
+    {
+
+    }
+}

@@ -1,0 +1,31 @@
+namespace ChapterGenerator.Engine.Enums
+{
+  /// <summary>
+  /// Default is value zero, so an attribute that never sets Type reads as Default.
+  /// </summary>
+  public enum PackageType
+  {
+    /// <summary>
+    /// Default type
+    /// </summary>
+    Default,
+
+    /// <summary>
+    /// Import module into generator
+    /// </summary>
+    GeneratorModule,
+    /// <summary>
+    /// Import module into constructor
+    /// </summary>
+    ConstructorModule,
+
+    /// <summary>
+    /// Import a lib set into generator
+    /// </summary>
+    GeneratorSet,
+    /// <summary>
+    /// Import a lib set into constructor
+    /// </summary>
+    ConstructorSet,
+  }
+}

@@ -1,0 +1,96 @@
+using System;
+using ChapterGenerator.Engine.Editor;
+using System.Drawing.Design;
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace ChapterGenerator.Engine.Model
+{
+	[Serializable]
+	public abstract class HeapElementary : ContainerElementary
+	{
+		#region Members
+
+		/// <summary>
+		/// The lists start empty, so a new heap never returns null collections, but the setters
+		/// accept null and callers must allow for it.
+		/// </summary>
+		private List<FolderElementary> _folders = new List<FolderElementary>();
+		private List<GroupElementary> _groups = new List<GroupElementary>();
+		private List<ItemElementary> _items = new List<ItemElementary>();
+		private List<FolderLinkElementary> _folderLinks = new List<FolderLinkElementary>();
+
+		#endregion
+
+		#region Properties
+
+		/// <summary>
+		/// The grid collection editor edits this list in place; the setter only replaces the whole
+		/// list.
+		/// </summary>
+		[Editor(typeof(GridCollectionEditor), typeof(UITypeEditor)),]
+		public List<FolderElementary> Folders
+		{
+			get
+			{
+				return (_folders);
+			}
+			set
+			{
+				_folders = value;
+			}
+		}
+
+		[Editor(typeof(GridCollectionEditor), typeof(UITypeEditor)),]
+		public List<GroupElementary> Groups
+		{
+			get
+			{
+				return (_groups);
+			}
+			set
+			{
+				_groups = value;
+			}
+		}
+
+		[Editor(typeof(GridCollectionEditor), typeof(UITypeEditor)),]
+		public List<ItemElementary> Items
+		{
+			get
+			{
+				return (_items);
+			}
+			set
+			{
+				_items = value;
+			}
+		}
+
+		[Editor(typeof(GridCollectionEditor), typeof(UITypeEditor)),]
+		public List<FolderLinkElementary> FolderLinks
+		{
+			get
+			{
+				return (_folderLinks);
+			}
+			set
+			{
+				_folderLinks = value;
+			}
+		}
+
+		/// <summary>
+		/// Hidden from the property grid so view state stays out of the editable properties, yet it
+		/// is still serialized.
+		/// </summary>
+		[Browsable(false)]
+		public bool Expanded
+		{
+			get;
+			set;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace ChapterGenerator.Engine.Model
+{
+	/// <summary>
+	/// An item holds no stuff itself; it refers to it only by identifier.
+	/// </summary>
+	[Serializable]
+	public class ItemElementary : ContainerElementary
+	{
+		#region Properties
+
+		public Guid StuffGuid {get; set; }
+
+		#endregion
+	}
+}

@@ -1,0 +1,31 @@
+using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Enums;
+
+namespace ChapterGenerator.Engine.Service
+{
+  [ServicePoint]
+  public interface IPackageService
+  {
+    /// <summary>
+    /// Must run before the identity properties below are read.
+    /// </summary>
+    void InitializePackage(PackageAssemblyAttribute package);
+
+    string PackageShortId { get; }
+
+    string PackageFullId { get; }
+
+    string PackageName { get; }
+
+    PackageType PackageType { get; }
+
+    /// <summary>
+    /// Compares a name against this package's identity.
+    /// </summary>
+    bool Equal(string name);
+
+    bool IsModule { get; }
+
+    bool IsSet { get; }
+  }
+}

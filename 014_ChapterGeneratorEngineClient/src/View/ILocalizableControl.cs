@@ -1,0 +1,10 @@
+namespace ChapterGenerator.Engine.Client.View
+{
+    public interface ILocalizableControl
+    {
+        /// <summary>
+        /// Text key that the control localizes.
+        /// </summary>
+        string LocalizableText { get; set; }
+    }
+}

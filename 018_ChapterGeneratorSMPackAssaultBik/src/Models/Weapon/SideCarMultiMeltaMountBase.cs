@@ -1,0 +1,23 @@
+using ChapterGenerator.SM.Pack.AssaultBike.Enum;
+
+namespace ChapterGenerator.SM.Pack.AssaultBike.Models.Weapon
+{
+    /// <summary>
+    /// Base for multi-melta mounts, drawn on layer 2200.
+    /// </summary>
+    public abstract class SideCarMultiMeltaMountBase : StuffBase
+    {
+        private ColorFillEnum _colorFill;
+        public override ColorFillEnum ColorFill
+        {
+            get { return _colorFill; }
+            set { _colorFill = value; }
+        }
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+        private int _level = 2200;
+    }
+}

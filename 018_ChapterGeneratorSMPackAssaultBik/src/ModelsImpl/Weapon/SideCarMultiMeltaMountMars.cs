@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.AssaultBike.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.AssaultBike.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Multi-melta mount variant that adds nothing to its base.
+    /// </summary>
+    public class SideCarMultiMeltaMountMars : SideCarMultiMeltaMountBase
+    {
+    }
+}

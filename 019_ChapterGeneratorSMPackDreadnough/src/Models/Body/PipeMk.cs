@@ -1,0 +1,14 @@
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.Dreadnought.Enum;
+using ChapterGenerator.SM.Pack.Dreadnought.Manager;
+using ChapterGenerator.SM.Pack.Dreadnought.Settings;
+
+namespace ChapterGenerator.SM.Pack.Dreadnought.Models.Body
+{
+	/// <summary>
+	/// Empty mark-level step below PipeBase.
+	/// </summary>
+	public abstract class PipeMk : PipeBase
+	{
+    }
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.Dreadnought.Manager;
+using ChapterGenerator.SM.Pack.Dreadnought.Models;
+using ChapterGenerator.SM.Pack.Dreadnought.Settings;
+
+
+namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Weapon
+{
+	/// <summary>
+	/// Lascannon arm that adds a shoulder and shoulder image to the base parts, chosen afresh on
+	/// every call.
+	/// </summary>
+	public class LasCannonMkV : ChapterGenerator.SM.Pack.Dreadnought.Models.Weapon.LasCannonBase
+	{
+
+        #region implemented abstract members of StuffBase
+        /// <summary>
+        /// Generate the specified stuffs and settings.
+        /// </summary>
+        /// <returns>The generate.</returns>
+        /// <param name="stuffs">Stuffs.</param>
+        /// <param name="settings">Settings.</param>
+        public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsDreadnought settings)
+        {
+            // Handle elements of original under-name
+            var resultList = base.Generate(stuffs, settings);
+
+            // Picked with this arm's Flip so the shoulder mirrors with the arm.
+            var resultShoulder = Locator.GetService<StuffBaseManager>()
+            .SelectStuffs<LasCannonShoulderMkV>(stuffs, settings, false, Flip);
+            resultList.AddRange(resultShoulder);
+
+            var resultImage = Locator.GetService<StuffBaseManager>()
+            .SelectStuffs<ModelsImpl.Arms.ShoulderImageMkV>(stuffs, settings, false, Flip);
+            resultList.AddRange(resultImage);
+            return resultList;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,37 @@
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.LandRaider.Enum;
+using ChapterGenerator.SM.Pack.LandRaider.Templates;
+
+namespace ChapterGenerator.SM.Pack.LandRaider.Models.Roof
+{
+    /// <summary>
+    /// Башня
+    /// </summary>
+    public abstract class TurretBase : StuffBase
+    {
+        /// <summary>
+        /// Level 2000 is the same value BolterReceiverBase uses, so a turret and a bolter receiver
+        /// share a level.
+        /// </summary>
+        private int _level = 2000;
+
+        /// <summary>
+        /// Holds the fill colour for ColorFill. It is the enum's default until assigned.
+        /// </summary>
+        private ColorFillEnum _colorFill;
+        /// <summary>
+        /// Цвет заливки
+        /// </summary>
+        public override ColorFillEnum ColorFill
+        {
+            get { return _colorFill; }
+            set { _colorFill = value; }
+        }
+
+        /// <summary>
+        /// Возвращает или задает уровень стоимости имитирующую приоритетность размещения деталей каркаса
+        /// </summary>
+        public override int Level { get { return this._level; } set { this._level = value; } }
+    }
+
+}

@@ -1,0 +1,30 @@
+namespace ChapterGenerator.SM.Pack.LandRaider.Models.Weapon
+{
+    using ChapterGenerator.Engine.Model;
+    using ChapterGenerator.SM.Pack.LandRaider.Settings;
+
+    /// <summary>
+    /// At layer 100, below the front assault cannon panel at 500.
+    /// </summary>
+    public abstract class FrontAssaultCannonBarrelBase : StuffBase
+    {
+        #region Private Fields
+
+        private Enum.ColorFillEnum _colorFill;
+
+        /// <summary>
+        /// Barrel layer. The panel is 400 higher and draws over it.
+        /// </summary>
+        private int _level = 100;
+
+        #endregion Private Fields
+
+        #region Public Properties
+
+        public override Enum.ColorFillEnum ColorFill { get { return this._colorFill; } set { this._colorFill = value; } }
+
+        public override int Level { get { return this._level; } set { this._level = value; } }
+
+        #endregion Public Properties
+    }
+}

@@ -1,0 +1,37 @@
+namespace ChapterGenerator.SM.Pack.LandRaider.Models.Weapon
+{
+    using ChapterGenerator.SM.Pack.LandRaider.Enum;
+
+    /// <summary>
+    /// Panel level 200 sits above the receiver at 100.
+    /// </summary>
+    public abstract class HeavyBolterPanelBase : StuffBase
+    {
+        private ColorFillEnum _colorFill;
+
+        private int _level = 200;
+        public override ColorFillEnum ColorFill
+        {
+            get
+            {
+                return this._colorFill;
+            }
+            set
+            {
+                this._colorFill = value;
+            }
+        }
+
+        public override int Level
+        {
+            get
+            {
+                return this._level;
+            }
+            set
+            {
+                this._level = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.SM.Pack.LandRaider.Enum;
+
+
+namespace ChapterGenerator.SM.Pack.LandRaider.Models.Weapon
+{
+    /// <summary>
+    /// Lascannon barrel part; level 100 is the same as LasCannonLaftBase, so the two share a level.
+    /// </summary>
+    public abstract class LasCannonBarrelBase : StuffBase
+    {
+
+        private int _level = 100;
+
+        public override ChapterGenerator.SM.Pack.LandRaider.Enum.ColorFillEnum ColorFill
+        {
+            get { return _colorFill; }
+            set { _colorFill = value; }
+        }
+        private ColorFillEnum _colorFill;
+
+
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+
+    }
+}

@@ -1,0 +1,11 @@
+namespace ChapterGenerator.SM.Pack.LandRaider.ModelsImpl.Weapon
+{
+    using ChapterGenerator.SM.Pack.LandRaider.Models.Weapon;
+
+    /// <summary>
+    /// Concrete receiver; it keeps level 100 from its base.
+    /// </summary>
+    public class HeavyFlamerReceiverMars : HeavyFlamerReceiverBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Base.Settings;
+
+namespace ChapterGenerator.SM.Pack.LandRaider.Settings
+{
+    /// <summary>
+    /// Класс описывает настройки механики
+    /// </summary>
+    [System.Serializable]
+    public class ChapterVariantBase : ChapterVariantElementarySM<GenerateSettingsLandRaider>
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Settings;
+using ChapterGenerator.SM.Pack.Primaris.Enums;
+using ChapterGenerator.SM.Pack.Primaris.Manager;
+using ChapterGenerator.SM.Pack.Primaris.Settings;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.BackPack
+{
+    /// <summary>
+    /// Backpack body of the Mk kind, with the same layer and colour as its base.
+    /// </summary>
+    public abstract class BackPackBasisMk : BackPackBasisBase
+    {
+    }
+}

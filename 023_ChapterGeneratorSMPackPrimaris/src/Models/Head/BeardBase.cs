@@ -1,0 +1,24 @@
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Settings;
+using ChapterGenerator.SM.Pack.Primaris.Enums;
+using ChapterGenerator.SM.Pack.Primaris.Shape;
+using ChapterGenerator.SM.Pack.Primaris.Manager;
+using ChapterGenerator.SM.Pack.Primaris.Settings;
+using ChapterGenerator.SM.Pack.Primaris.Connect;
+using ChapterGenerator.SM.Pack.Primaris.Models.Specialize;
+using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
+using ChapterGenerator.SM.Pack.Primaris.Helpers;
+using ChapterGenerator.Models;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Head
+{
+    /// <summary>
+    /// Beard at 1360, the same layer as hair and mask. The colour zone is set per instance.
+    /// </summary>
+    public abstract class BeardBase : StuffBase
+    {
+        public override ColorFillEnum ColorFill { get; set; }
+        public override int Level { get; set; } = 1360;
+    }
+}

@@ -1,0 +1,23 @@
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Shape;
+using ChapterGenerator.SM.Pack.Primaris.Connect;
+using ChapterGenerator.SM.Pack.Primaris.Enums;
+using ChapterGenerator.SM.Pack.Primaris.Settings;
+using ChapterGenerator.Engine.Createor;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Settings;
+using ChapterGenerator.Engine.Exceptions;
+using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Head
+{
+    /// <summary>
+    /// Eye at 1500, over the helmet and mask parts. The colour zone is left to subclasses.
+    /// </summary>
+    public abstract class EyeBase : StuffBase
+    {
+        public override ColorFillEnum ColorFill { get; set; }
+
+        public override int Level { get; set; } = 1500;
+    }
+}

@@ -1,0 +1,18 @@
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Settings;
+using ChapterGenerator.SM.Pack.Primaris.Manager;
+using ChapterGenerator.SM.Pack.Primaris.Models.Seal;
+using ChapterGenerator.SM.Pack.Primaris.Models.Specialize;
+using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
+using ChapterGenerator.SM.Pack.Primaris.Settings;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Head
+{
+    /// <summary>
+    /// Eye of the Mk kind, with the base layer of 1500.
+    /// </summary>
+    public abstract class EyeMk : EyeBase
+    {
+    }
+}

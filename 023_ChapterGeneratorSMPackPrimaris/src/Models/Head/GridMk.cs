@@ -1,0 +1,10 @@
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Head
+{
+    /// <summary>
+    /// Mask grid of the Mk kind.
+    /// </summary>
+    public abstract class GridMk : GridBase
+    {
+
+    }
+}

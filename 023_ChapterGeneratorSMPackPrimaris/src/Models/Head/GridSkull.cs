@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.Primaris.Connect;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Head
+{
+    /// <summary>
+    /// Mask grid of the skull kind.
+    /// </summary>
+    public abstract class GridSkull : GridBase
+    {
+
+    }
+}

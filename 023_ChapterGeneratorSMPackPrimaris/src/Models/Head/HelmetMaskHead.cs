@@ -1,0 +1,14 @@
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Settings;
+using ChapterGenerator.SM.Pack.Primaris.Settings;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Head
+{
+    /// <summary>
+    /// Helmet mask of the head kind.
+    /// </summary>
+    public abstract class HelmetMaskHead : HelmetMaskBase
+    {
+    }
+}

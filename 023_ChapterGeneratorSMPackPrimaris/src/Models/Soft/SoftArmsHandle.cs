@@ -1,0 +1,17 @@
+using ChapterGenerator.SM.Pack.Primaris.Constants;
+using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Soft
+{
+	/// <summary>
+	/// Default level 4400, the same as the arms grip.
+	/// </summary>
+	public abstract class SoftArmsHandle : SoftBase
+	{
+		public override int Level
+		{
+			get;
+			set;
+		} = 4400;
+	}
+}

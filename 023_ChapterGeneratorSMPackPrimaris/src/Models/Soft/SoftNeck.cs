@@ -1,0 +1,17 @@
+using ChapterGenerator.SM.Pack.Primaris.Constants;
+using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Soft
+{
+	/// <summary>
+	/// Default level 1325 for neck soft parts.
+	/// </summary>
+	public abstract class SoftNeck : SoftBase
+	{
+		public override int Level
+		{
+			get;
+			set;
+		} = 1325;
+	}
+}

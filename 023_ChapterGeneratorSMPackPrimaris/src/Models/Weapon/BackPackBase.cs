@@ -1,0 +1,23 @@
+using ChapterGenerator.SM.Pack.Primaris.Enums;
+using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Weapon
+{
+	/// <summary>
+	/// Colour zone and level have no defaults, so they stay at their zero values unless set.
+	/// </summary>
+	public abstract class BackPackBase : StuffBase
+	{
+		public override ColorFillEnum ColorFill
+		{
+			get;
+			set;
+		}
+
+		public override int Level
+		{
+			get;
+			set;
+		}
+	}
+}

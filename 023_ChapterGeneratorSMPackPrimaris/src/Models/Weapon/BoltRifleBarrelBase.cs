@@ -1,0 +1,23 @@
+using ChapterGenerator.SM.Pack.Primaris.Constants;
+using ChapterGenerator.SM.Pack.Primaris.Enums;
+using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Weapon
+{
+	public abstract class BoltRifleBarrelBase : StuffBase
+	{
+		public override ColorFillEnum ColorFill
+		{
+			get;
+			set;
+		}
+		/// <summary>
+		/// Level 4500, the same as the rifle receiver layer.
+		/// </summary>
+		public override int Level
+		{
+			get;
+			set;
+		} = 4500;
+	}
+}

@@ -1,0 +1,23 @@
+using ChapterGenerator.SM.Pack.Primaris.Constants;
+using ChapterGenerator.SM.Pack.Primaris.Enums;
+using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Weapon
+{
+	public abstract class BoltRifleMagazineBase : StuffBase
+	{
+		public override ColorFillEnum ColorFill
+		{
+			get;
+			set;
+		}
+		/// <summary>
+		/// Level 4900, above the rifle image at 4850.
+		/// </summary>
+		public override int Level
+		{
+			get;
+			set;
+		} = 4900;
+	}
+}

@@ -1,0 +1,23 @@
+using ChapterGenerator.SM.Pack.Primaris.Constants;
+using ChapterGenerator.SM.Pack.Primaris.Enums;
+using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Weapon
+{
+	public abstract class GrapnelLauncherPanelBase : StuffBase
+	{
+		public override ColorFillEnum ColorFill
+		{
+			get;
+			set;
+		}
+		/// <summary>
+		/// Level 4800, above the launcher receiver at 4500.
+		/// </summary>
+		public override int Level
+		{
+			get;
+			set;
+		} = 4800;
+	}
+}

@@ -1,0 +1,23 @@
+using ChapterGenerator.SM.Pack.Primaris.Constants;
+using ChapterGenerator.SM.Pack.Primaris.Enums;
+using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
+
+namespace ChapterGenerator.SM.Pack.Primaris.Models.Weapon
+{
+	public abstract class PlasmaIncineratorPanelBase : StuffBase
+	{
+		public override ColorFillEnum ColorFill
+		{
+			get;
+			set;
+		}
+		/// <summary>
+		/// Level 4200, under the image and the generator.
+		/// </summary>
+		public override int Level
+		{
+			get;
+			set;
+		} = 4200;
+	}
+}

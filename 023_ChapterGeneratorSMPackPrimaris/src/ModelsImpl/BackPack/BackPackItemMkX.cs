@@ -1,0 +1,10 @@
+using ChapterGenerator.SM.Pack.Primaris.Models.BackPack;
+
+namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack {
+	/// <summary>
+	/// Backpack item for the Mk X set; its behaviour all comes from its base.
+	/// </summary>
+	public class BackPackItemMkX : BackPackItemMk {
+		
+	}
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.Engine.Constants;
+using ChapterGenerator.SM.Pack.Primaris.Models.BackPack;
+
+namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack {
+	/// <summary>
+	/// Backpack light for the Mk X set; its behaviour all comes from its base.
+	/// </summary>
+	public class BackPackLightMkX : BackPackLightBase {
+		
+	}
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Primaris.Models.Cuiras;
+namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Cuiras
+{
+    /// <summary>
+    /// Mk X belly plate; it adds nothing to BellyBase.
+    /// </summary>
+    public class BellyMkX : BellyBase
+    {
+        
+    }
+}

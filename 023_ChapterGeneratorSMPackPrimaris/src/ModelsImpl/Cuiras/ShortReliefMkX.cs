@@ -1,0 +1,10 @@
+using ChapterGenerator.SM.Pack.Primaris.Models.Cuiras;
+
+namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Cuiras {
+	/// <summary>
+	/// Relief for the Mk X short piece; its behaviour all comes from its base.
+	/// </summary>
+	public class ShortReliefMkX : ShortReliefBase {
+		
+	}
+}

@@ -1,0 +1,15 @@
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.Primaris.Manager;
+using ChapterGenerator.SM.Pack.Primaris.Models;
+using ChapterGenerator.SM.Pack.Primaris.Models.Head;
+using ChapterGenerator.SM.Pack.Primaris.Settings;
+
+namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head
+{
+    /// <summary>
+    /// Old beard that goes with the old hair style. It adds nothing to its base.
+    /// </summary>
+    public class BeardMkOld : BeardBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.Primaris.Models;
+using ChapterGenerator.SM.Pack.Primaris.Models.Legs;
+
+namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Legs
+{
+    /// <summary>
+    /// Shin image part for this armour mark. It adds nothing to its base.
+    /// </summary>
+    public class ShinImageMkX : ShinImageBase
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Primaris.Models.Legs;
+
+namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Legs
+{
+    /// <summary>
+    /// Класс поля типа ShinImageMkXPhobos
+    /// </summary>
+    public class ShinImageMkXPhobos : ShinImageBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.Primaris.Models.Soft;
+
+namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Soft
+{
+    /// <summary>
+    /// Concrete variant so the selector can match these arms by type.
+    /// </summary>
+    public class SoftArmsMkX : SoftArms
+    {
+
+    }
+}

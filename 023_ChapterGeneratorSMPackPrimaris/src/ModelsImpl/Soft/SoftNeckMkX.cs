@@ -1,0 +1,9 @@
+using ChapterGenerator.SM.Pack.Primaris.Models.Soft;
+
+namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Soft
+{
+    /// <summary>
+    /// Concrete variant so the selector can match this neck by type.
+    /// </summary>
+    public class SoftNeckMkX : SoftNeck { }
+}

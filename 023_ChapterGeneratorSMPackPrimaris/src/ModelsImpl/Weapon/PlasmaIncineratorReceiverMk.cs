@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Primaris.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Класс поля типа PlasmaIncineratorReceiverMk
+    /// </summary>
+    public class PlasmaIncineratorReceiverMk : PlasmaIncineratorReceiverBase
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Primaris.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Класс поля типа PlasmaPistolReceiverMk
+    /// </summary>
+    public class PlasmaPistolReceiverMk : PlasmaPistolReceiverBase
+    {
+    }
+}

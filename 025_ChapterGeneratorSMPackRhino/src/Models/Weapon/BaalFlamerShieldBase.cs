@@ -1,0 +1,15 @@
+using ChapterGenerator.SM.Pack.Rhino.Enum;
+
+namespace ChapterGenerator.SM.Pack.Rhino.Models.Weapon
+{
+    /// <summary>
+    /// Flamer shield part with a default drawing level of 300, above the receiver and panel.
+    /// </summary>
+    public abstract class BaalFlamerShieldBase : StuffBase
+    {
+        private ColorFillEnum _colorFill;
+        public override ColorFillEnum ColorFill { get { return _colorFill; } set { _colorFill = value; } }
+        public override int Level { get { return _level; } set { _level = value; } }
+        private int _level = 300;
+    }
+}

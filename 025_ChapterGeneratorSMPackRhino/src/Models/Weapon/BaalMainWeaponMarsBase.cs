@@ -1,0 +1,8 @@
+namespace ChapterGenerator.SM.Pack.Rhino.Models.Weapon;
+
+/// <summary>
+/// Groups the Mars main weapons so they can be selected by one shared type.
+/// </summary>
+public abstract class BaalMainWeaponMarsBase : BaalMainWeaponBase
+{
+}

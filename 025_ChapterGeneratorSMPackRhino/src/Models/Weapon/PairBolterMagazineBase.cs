@@ -1,0 +1,15 @@
+using ChapterGenerator.SM.Pack.Rhino.Enum;
+
+namespace ChapterGenerator.SM.Pack.Rhino.Models.Weapon
+{
+    /// <summary>
+    /// Twin bolter magazine with a default drawing level of 400, the top bolter layer.
+    /// </summary>
+    public abstract class PairBolterMagazineBase : StuffBase
+    {
+        private ColorFillEnum _colorFill;
+        public override ColorFillEnum ColorFill { get { return _colorFill; } set { _colorFill = value; } }
+        public override int Level { get { return _level; } set { _level = value; } }
+        private int _level = 400;
+    }
+}

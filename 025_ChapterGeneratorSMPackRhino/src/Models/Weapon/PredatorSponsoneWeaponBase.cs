@@ -1,0 +1,21 @@
+using ChapterGenerator.SM.Pack.Rhino.Enum;
+
+namespace ChapterGenerator.SM.Pack.Rhino.Models.Weapon
+{
+    /// <summary>
+    /// Sponsone weapon part; with no initialiser its level starts at 0.
+    /// </summary>
+    public abstract class PredatorSponsoneWeaponBase : StuffBase
+    {
+        private ColorFillEnum _colorFill;
+        public override ColorFillEnum ColorFill { get { return _colorFill; } set { _colorFill = value; } }
+        private int _level;
+        public override int Level { get { return _level; } set { _level = value; } }
+    }
+    /// <summary>
+    /// Common base for the sponsone weapons whose Generate adds parts to its own.
+    /// </summary>
+    public abstract class PredatorSponsoneWeaponMarsBase : PredatorSponsoneWeaponBase
+    {
+    }
+}

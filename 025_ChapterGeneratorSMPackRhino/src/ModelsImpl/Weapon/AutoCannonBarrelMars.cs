@@ -1,0 +1,14 @@
+using ChapterGenerator.SM.Pack.Rhino.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Rhino.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete barrel part that PredatorAutoCannonMars selects by this exact type.
+    /// </summary>
+    public class AutoCannonBarrelMars : AutoCannonBarrelBase
+    {
+        public AutoCannonBarrelMars()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Rhino.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Rhino.ModelsImpl.Weapon
+{
+	/// <summary>
+	/// Concrete flamer panel with no behaviour of its own.
+	/// </summary>
+	public class BaalFlamerPanelMars : BaalFlamerPanelBase {
+		
+	}
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Rhino.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Rhino.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete bolter part; its drawing level comes from BolterReceiverBase.
+    /// </summary>
+    public class BolterReceiverMars : BolterReceiverBase
+    {
+    }
+}

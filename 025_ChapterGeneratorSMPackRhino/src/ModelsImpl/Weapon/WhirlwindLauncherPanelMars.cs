@@ -1,0 +1,8 @@
+using ChapterGenerator.SM.Pack.Rhino.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Rhino.ModelsImpl.Weapon
+{
+    public class WhirlwindLauncherPanelMars : WhirlwindLauncherPanelBase
+    {
+    }
+}

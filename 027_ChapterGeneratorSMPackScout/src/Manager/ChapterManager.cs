@@ -1,0 +1,18 @@
+using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Constants;
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Request;
+using ChapterGenerator.SM.Base.Service;
+using ChapterGenerator.SM.Pack.Scout.Settings;
+
+namespace ChapterGenerator.SM.Pack.Scout.Manager
+{
+    /// <summary>
+    /// Registers the generic chapter manager for this pack's scout settings. The class adds no
+    /// behaviour of its own.
+    /// </summary>
+    [Engine.Attributes.Service]
+    public class ChapterManager : ChapterManagerSM<GenerateSettingsScout>
+    {
+    }
+}

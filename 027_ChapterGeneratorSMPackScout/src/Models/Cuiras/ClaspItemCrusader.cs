@@ -1,0 +1,9 @@
+namespace ChapterGenerator.SM.Pack.Scout.Models.Cuiras
+{
+  /// <summary>
+  /// Grouping type for the ClaspItemMkII family.
+  /// </summary>
+  public abstract class ClaspItemCrusader : ClaspItemBase
+  {
+  }
+}

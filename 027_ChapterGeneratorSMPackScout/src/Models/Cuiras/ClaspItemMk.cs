@@ -1,0 +1,9 @@
+namespace ChapterGenerator.SM.Pack.Scout.Models.Cuiras
+{
+  /// <summary>
+  /// Grouping type for the ClaspItemMkVII family.
+  /// </summary>
+  public abstract class ClaspItemMk : ClaspItemBase
+  {
+  }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.Engine.Model;
+
+namespace ChapterGenerator.SM.Pack.Scout.Models
+{
+    /// <summary>
+    /// Model group with no members of its own beyond GroupElementary.
+    /// </summary>
+    public class GroupBase : GroupElementary
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using ChapterGenerator.SM.Pack.Scout.Enum;
+
+namespace ChapterGenerator.SM.Pack.Scout.Models.Weapon
+{
+	/// <summary>
+	/// Base for pistol image inserts, drawn at 4900 above the panel.
+	/// </summary>
+	public abstract class BoltPistolImageBase : StuffBase
+	{
+		#region implicit_properties
+		private ColorFillEnum _colorFill;
+		public override ColorFillEnum ColorFill
+		{
+			get { return _colorFill; }
+			set { _colorFill = value; }
+		}
+		/// <summary>
+		/// Layer 4900 puts the image above the panel at 4800, so it shows on top.
+		/// </summary>
+		private int _level = 4900;
+		public override int Level
+		{
+			get { return _level; }
+			set { _level = value; }
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,40 @@
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.Scout.Enum;
+using ChapterGenerator.SM.Pack.Scout.Manager;
+using ChapterGenerator.SM.Pack.Scout.Settings;
+
+namespace ChapterGenerator.SM.Pack.Scout.Models.Weapon
+{
+    /// <summary>
+    /// Base for bolter magazines, holding a settable colour fill and a default drawing layer of
+    /// 4900.
+    /// </summary>
+    public abstract class BolterMagazineBase : StuffBase
+    {
+        #region Property
+
+        private ColorFillEnum _colorFill;
+        public override ColorFillEnum ColorFill
+        {
+            get { return _colorFill; }
+            set { _colorFill = value; }
+        }
+
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+
+        /// <summary>
+        /// This is the default; the Phobos and Tigrus magazines override it with 4400.
+        /// </summary>
+        private int _level = 4900;
+
+        #endregion
+
+        #region Constructor
+        #endregion
+    }
+}

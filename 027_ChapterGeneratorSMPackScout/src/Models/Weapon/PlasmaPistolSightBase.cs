@@ -1,0 +1,35 @@
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Util;
+using ChapterGenerator.SM.Pack.Scout.Enum;
+using ChapterGenerator.SM.Pack.Scout.Settings;
+
+namespace ChapterGenerator.SM.Pack.Scout.Models.Weapon
+{
+    /// <summary>
+    /// Plasma pistol sight part with its own colour fill and drawing level.
+    /// </summary>
+    public abstract class PlasmaPistolSightBase :
+        StuffBase
+    {
+        private ColorFillEnum _colorFill;
+        public override ColorFillEnum ColorFill
+        {
+            get { return _colorFill; }
+            set { _colorFill = value; }
+        }
+
+        #region Overrides of StuffElementary – level
+
+        /// <summary>
+        /// 4900, the same as the generator and image of this pistol.
+        /// </summary>
+        private int _level = 4900;
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+using ChapterGenerator.Common.Model;
+using ChapterGenerator.SM.Pack.Scout.Models.Arms;
+using ChapterGenerator.SM.Pack.Scout.Settings;
+
+namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Arms
+{
+  /// <summary>
+  /// Company insignia for the shoulder.
+  /// </summary>
+  public class ShoulderCompanySignMk : ShoulderSignBase, ISignCompany
+  {
+  }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Scout.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Weapon
+{
+	/// <summary>
+	/// Tigrus panel, selected as a list by the Tigrus pistol.
+	/// </summary>
+	public class BoltPistolPanelTigrus : BoltPistolPanelBase
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Scout.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Weapon
+{
+	/// <summary>
+	/// Mk receiver part, using the base's layer and fill.
+	/// </summary>
+	public class BoltPistolReceiverMk : BoltPistolReceiverBase
+	{
+	}
+}

@@ -1,0 +1,15 @@
+using ChapterGenerator.SM.Pack.Scout.Enum;
+using ChapterGenerator.SM.Pack.Scout.Manager;
+using ChapterGenerator.SM.Pack.Scout.Models;
+using ChapterGenerator.SM.Pack.Scout.Models.Weapon;
+using ChapterGenerator.SM.Pack.Scout.Settings;
+
+namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// The Godwyn receiver, used by BolterGodwyn and every combi bolter.
+    /// </summary>
+    public class BolterReceiverGodwyn : BolterReceiverBase
+    {
+    }
+}

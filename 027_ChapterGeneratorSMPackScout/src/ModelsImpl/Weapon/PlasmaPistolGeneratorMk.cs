@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Scout.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// ПИСТОЛЕТ_ПЛАЗМЕННЫЙ_ГЕНЕРАТОР
+    /// </summary>
+    public class PlasmaPistolGeneratorMk : PlasmaPistolGeneratorBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.Scout.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// КУЛАК_СИЛОВОЙ_КАРТИНКА
+    /// </summary>
+    public class PowerFistImageMk :
+        PowerFistImageBase
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using ChapterGenerator.SM.Pack.Scout.Models.Weapon;
+namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// МЕЧ_СИЛОВОЙ_КОЛПАЧОК
+    /// </summary>
+    public class PowerSwordCrossguardMk : PowerSwordCrossguardBase
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Scout.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete hammer head at the base level of 4500.
+    /// </summary>
+    public class ThunderHammerHeadMk : ThunderHammerHeadBase
+    {
+    }
+}

@@ -1,0 +1,20 @@
+namespace ChapterGenerator.SM.Pack.Scout.Client.Service
+{
+	using ChapterGenerator.Common.Client.Service;
+	using ChapterGenerator.Engine.Attributes;
+
+	using ChapterGenerator.SM.Pack.Scout.Client.Properties;
+
+	using System.Drawing;
+
+	[Service]
+	internal class SignControlService : SignControlServiceCommon
+	{
+		/// <summary>
+		/// Offset of the sign on the shoulder image, in pixels.
+		/// </summary>
+		protected override Point SignPadding { get; } = new Point(-1, 46);
+
+		protected override Bitmap ShoulderImage => Resources.Shoulder;
+	}
+}

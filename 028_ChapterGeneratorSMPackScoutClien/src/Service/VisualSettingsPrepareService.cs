@@ -1,0 +1,68 @@
+namespace ChapterGenerator.SM.Pack.Scout.Client.Service
+{
+	using ChapterGenerator.Engine.Attributes;
+	using ChapterGenerator.Engine.Service;
+	using ChapterGenerator.Engine.Client.VisualSettings;
+	using ChapterGenerator.SM.Base.Client.Service;
+	using ChapterGenerator.SM.Pack.Scout.Client.VisualSettings;
+	using ChapterGenerator.SM.Base.Client.VisualSettings;
+
+	using System.Linq;
+	using System.Collections.Generic;
+
+	[Service]
+	public class VisualSettingsPrepareService : InfrantryVisualSettingsPrepareService
+	{
+		/// <summary>
+		/// Never assigned, so both stay false.
+		/// </summary>
+		protected override bool EpicVisible { get; }
+		protected override bool RareVisible { get; }
+
+		public override List<IVisualSettings> GetModelSettings()
+		{
+			var lD = base.GetModelSettings();
+			// The model choice is added but hidden.
+			var m = Locator.CreateObject<ModelTypeVisualSettingsView>();
+			m.SetVisible(false);
+			lD.Add(m);
+			// Calls the base again, so the base model settings appear both before and after the
+			// model view.
+			lD.AddRange(base.GetModelSettings());
+			return lD;
+		}
+
+		public override List<IVisualSettings> GetStorageSettings()
+		{
+			var lD = base.GetStorageSettings();
+			var w = Locator.CreateObject<ModelWeaponVisualSettingsView>();
+			lD.Add(w);
+			return lD;
+		}
+
+		public override List<IVisualSettings> GetAdditionalSettings()
+		{
+			var lD = base.GetAdditionalSettings();
+			lD.Add(Locator.CreateObject<CloackVisualSettingsView>());
+			// Hides additional options that do not apply to this unit.
+			foreach (var v in lD.OfType<BackPackIconVisualSettingsView>())
+			{
+				v.SetVisible(false);
+			}
+			foreach (var v in lD.OfType<ChainVisualSettingsView>())
+			{
+				v.SetVisible(false);
+			}
+			foreach (var v in lD.OfType<SealVisualSettingsView>())
+			{
+				v.SetVisible(false);
+			}
+			foreach (var v in lD.OfType<HelmetVisualSettingsView>())
+			{
+				// The helmet option is shown under the caption "Маска".
+				v.SetTitle(LS.T("Маска"));
+			}
+			return lD;
+		}
+	}
+}

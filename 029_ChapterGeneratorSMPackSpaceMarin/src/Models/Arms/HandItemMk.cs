@@ -1,0 +1,16 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using XmlConvert.XmlProperties;
+using XmlConvert;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
+{
+    /// <summary>
+    /// костяшки кисти обычные
+    /// </summary>
+    public abstract class HandItemMk : HandItemBase
+    {
+    }
+}

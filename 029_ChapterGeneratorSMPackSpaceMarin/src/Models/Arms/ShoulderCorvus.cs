@@ -1,0 +1,9 @@
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
+{
+    /// <summary>
+    /// Grouping type with no members of its own.
+    /// </summary>
+    public abstract class ShoulderCorvus : ShoulderMk
+    {
+    }
+}

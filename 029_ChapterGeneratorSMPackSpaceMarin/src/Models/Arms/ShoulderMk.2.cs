@@ -1,0 +1,27 @@
+using ChapterGenerator.Common.Enum;
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
+{
+    /// <summary>
+    /// Наплечник Mk
+    /// </summary>
+    public abstract class ShoulderMk : ShoulderBase
+    {
+        #region Fields
+
+        #endregion
+
+        #region Methods
+
+        #endregion
+
+        #region Properties
+
+        #endregion
+    }
+}

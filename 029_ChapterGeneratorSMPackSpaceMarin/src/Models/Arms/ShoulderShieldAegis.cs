@@ -1,0 +1,18 @@
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
+{
+    using ChapterGenerator.Engine.Constants;
+    using ChapterGenerator.Engine.Service;
+    using ChapterGenerator.Engine.Service.Locator;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Services;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+    /// <summary>
+    /// Shoulder shield variants for the Aegis pattern; the type exists only so selection can pick
+    /// them out.
+    /// </summary>
+    public abstract class ShoulderShieldAegis : ShoulderShieldBase
+    {
+    }
+}

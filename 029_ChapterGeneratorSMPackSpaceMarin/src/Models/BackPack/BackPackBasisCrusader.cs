@@ -1,0 +1,17 @@
+using ChapterGenerator.Common.Enum;
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack
+{
+    /// <summary>
+    /// Рюкзак крестоносца
+    /// </summary>
+    public abstract class BackPackBasisCrusader : BackPackBasisBase
+    {
+    }
+}

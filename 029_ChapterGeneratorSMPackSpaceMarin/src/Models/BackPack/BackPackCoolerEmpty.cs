@@ -1,0 +1,18 @@
+using ChapterGenerator.Common.Enum;
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack;
+using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Shoulder;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack
+{
+    /// <summary>
+    /// Задняя часть рюкзака артифактора MK VII 
+    /// </summary>
+    public abstract class BackPackCoolerEmpty : BackPackCoolerBase
+    {
+    }
+}

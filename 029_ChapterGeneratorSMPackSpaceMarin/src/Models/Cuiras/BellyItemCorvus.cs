@@ -1,0 +1,15 @@
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
+{
+    using SpaceMarine.Enum;
+
+    #region 15520 BellyItemCorvus
+
+    /// <summary>
+    /// Abstract belly group that keeps BellyItemBase defaults.
+    /// </summary>
+    public abstract class BellyItemCorvus : BellyItemBase
+    {
+    }
+
+    #endregion
+}

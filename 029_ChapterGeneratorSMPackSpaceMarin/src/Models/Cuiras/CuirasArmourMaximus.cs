@@ -1,0 +1,28 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Constants;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
+using ChapterGenerator.StandardElementary.ModelsImpl.Icon;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
+{
+    /// <summary>
+    /// Maximus armour: its depth of 1310 sits just below the tech torso depth of 1312.
+    /// </summary>
+    public abstract class CuirasArmourMaximus : CuirasImageBase
+    {
+        private int level = 1310;
+
+        public override int Level
+        {
+            get
+            {
+                return level;
+            }
+            set
+            {
+                level = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
+{
+    /// <summary>
+    /// Pendant layer with nothing added to PendantBase.
+    /// </summary>
+    public abstract class PendantMk : PendantBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
+{
+    /// <summary>
+    /// Heresy short relief, inheriting depth 950.
+    /// </summary>
+    public abstract class ShortReliefHeresy : ShortReliefMk
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
+{
+    /// <summary>
+    /// Back collar that keeps all CollarBackBase defaults.
+    /// </summary>
+    public abstract class CollarBackIron : CollarBackBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
+{
+	public abstract class CollarFrontCrusade : CollarFrontBase
+	{
+	}
+}

@@ -1,0 +1,25 @@
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Extension;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+using ChapterGenerator.SM.Base.Extension;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
+{
+    /// <summary>
+    /// Front collar relief at 1350, after the front collar at 1340, and filled with the cuiras
+    /// centre colour.
+    /// </summary>
+    public abstract class CollarFrontReliefBase : StuffBase
+    {
+        private ColorFillEnum _colorFill = ColorFillEnum.FillCuirasCenter;
+        public override ColorFillEnum ColorFill { get { return _colorFill; } set { _colorFill = value; } }
+        private int _level = 1350;
+        public override int Level { get { return _level; } set { _level = value; } }
+    }
+}

@@ -1,0 +1,9 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
+{
+	public abstract class HelmetMaskCrusader : HelmetMaskRegular
+	{
+	}
+}

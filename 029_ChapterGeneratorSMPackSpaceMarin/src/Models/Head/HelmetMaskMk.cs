@@ -1,0 +1,10 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
+{
+	public abstract class HelmetMaskMk : HelmetMaskRegular
+	{
+	}
+}

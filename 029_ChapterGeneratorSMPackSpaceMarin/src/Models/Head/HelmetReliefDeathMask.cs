@@ -1,0 +1,6 @@
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
+{
+	public abstract class HelmetReliefDeathMask : HelmetReliefBase
+	{
+	}
+}

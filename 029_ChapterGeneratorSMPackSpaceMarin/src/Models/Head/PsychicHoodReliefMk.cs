@@ -1,0 +1,12 @@
+using ChapterGenerator.Engine.OutputConvert.Exceptions;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
+{
+    /// <summary>
+    /// Abstract and adds nothing, so it cannot be instantiated directly.
+    /// </summary>
+    public abstract class PsychicHoodReliefMk : PsychicHoodReliefBase
+    {
+        protected PsychicHoodReliefMk() { }
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs
+{
+	/// <summary>
+	/// Базовый класс корпуса бедра
+	/// </summary>
+	public abstract class HipBody: HipBase
+	{
+	}
+}

@@ -1,0 +1,61 @@
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
+{
+  using ChapterGenerator.Engine.Model;
+
+  using Enum;
+
+  /// <summary>
+  /// Generate an AngelusCloseRangeWeapon for the marine.
+  /// </summary>
+  public abstract class AngelusCloseRangeWeaponBase : StuffWeapon
+  {
+    /// <summary>
+    /// Gets the hand.
+    /// </summary>
+    public override HandEnum Hand => HandEnum.Range;
+
+    /// <summary>
+    /// Color of fill.
+    /// </summary>
+    private ColorFillEnum _colorFill;
+
+    /// <summary>
+    /// Number of colors of the stuff
+    /// </summary>
+    public override ColorFillEnum ColorFill
+    {
+      get
+      {
+        return this._colorFill;
+      }
+
+      set
+      {
+        // Stores the fill as given with no check.
+        this._colorFill = value;
+      }
+    }
+
+    /// <summary>
+    /// Level of the part
+    /// </summary>
+    public override int Level
+    {
+      get
+      {
+        return this._level;
+      }
+
+      set
+      {
+        this._level = value;
+      }
+    }
+
+    /// <summary>
+    /// Layer 3000 for pistols derived from this base, which report HandEnum.Range even though the
+    /// name says close range.
+    /// </summary>
+    private int _level = 3000;
+  }
+}

@@ -1,0 +1,30 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Heavy bolter hand at layer 5000, filled with the fist-side colour like the cannon hand.
+    /// </summary>
+    public abstract class HeavyBolterHandBase : StuffBase
+    {
+        private ColorFillEnum _colorFill = ColorFillEnum.FillFistSide;
+        private int _level = 5000;
+
+
+        #region Свойства
+
+        public override ColorFillEnum ColorFill
+        {
+            get { return _colorFill; }
+            set { _colorFill = value; }
+        }
+
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+
+        #endregion
+	}
+}

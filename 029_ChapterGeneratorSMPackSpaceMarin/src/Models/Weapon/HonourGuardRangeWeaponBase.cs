@@ -1,0 +1,39 @@
+using ChapterGenerator.Engine.Common.Attribute;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Abstract base for honour guard ranged weapons. It reports Range as the hand and defaults to
+    /// Level 3000.
+    /// </summary>
+    public abstract class HonourGuardRangeWeaponBase : StuffWeapon
+    {
+        /// <summary>
+        /// This default layer is shared with the other weapon bases.
+        /// </summary>
+        private int _level = 3000;
+        private ColorFillEnum _colorFill;
+        public override HandEnum Hand
+        {
+            get
+            {
+                return HandEnum.Range;
+            }
+        }
+        public override ColorFillEnum ColorFill
+        {
+            get { return _colorFill; }
+            set { _colorFill = value; }
+        }
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+        protected HonourGuardRangeWeaponBase()
+        {
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Interfaces.WeaponPart;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Base for las cannon receiver parts at level 4600; its ColorStyle sets the colour of the
+    /// barrels.
+    /// </summary>
+    public abstract class LasCannonReceiverBase : StuffBase
+    {
+        private ColorFillEnum _colorFill;
+        private int _level = 4600;
+
+        public override ColorFillEnum ColorFill
+        {
+            get
+            {
+                return _colorFill;
+            }
+
+            set
+            {
+                _colorFill = value;
+            }
+        }
+
+        public override int Level
+        {
+            get
+            {
+                return _level;
+            }
+
+            set
+            {
+                _level = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using ChapterGenerator.Common.AutoInit;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Abstract grouping for the medium cross shield plank; concrete marks derive from it.
+    /// </summary>
+    public abstract class StormShieldPlankMedCross : StormShieldPlankBase
+    {
+        protected StormShieldPlankMedCross()
+        {
+        }
+    }
+}

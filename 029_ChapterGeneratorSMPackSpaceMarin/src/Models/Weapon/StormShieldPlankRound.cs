@@ -1,0 +1,15 @@
+using ChapterGenerator.Engine.Extension;
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Round shape of the plank.
+    /// </summary>
+    public abstract class StormShieldPlankRound : StormShieldPlankBase { }
+}

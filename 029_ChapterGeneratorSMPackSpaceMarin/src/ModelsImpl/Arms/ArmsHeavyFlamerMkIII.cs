@@ -1,0 +1,11 @@
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms
+{
+    using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
+
+    /// <summary>
+    /// Heavy flamer arm for MkIII that uses ArmsBase unchanged.
+    /// </summary>
+    public class ArmsHeavyFlamerMkIII : ArmsBase
+    {
+    }
+}

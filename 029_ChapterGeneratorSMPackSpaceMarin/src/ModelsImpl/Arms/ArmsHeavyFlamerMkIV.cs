@@ -1,0 +1,16 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using XmlConvert;
+using XmlConvert.XmlProperties;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.Engine.Service;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms
+{
+    /// <summary>
+    /// Тяжеловесный огнемёт
+    /// </summary>
+    public class ArmsHeavyFlamerMkIV : ArmsBase
+    {
+    }
+}

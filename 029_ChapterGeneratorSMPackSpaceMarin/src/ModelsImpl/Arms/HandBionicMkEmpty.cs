@@ -1,0 +1,18 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using XmlConvert.XmlProperties;
+using XmlConvert;
+using ChapterGenerator.SM.Pack.SpaceMarine;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Soft;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms
+{
+    /// <summary>
+    /// Кисть бионическая
+    /// </summary>
+    public class HandBionicMkEmpty : HandMk
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using XmlConvert;
+using XmlConvert.XmlProperties;
+using ChapterGenerator.SM.Pack.SpaceMarine;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Soft;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms
+{
+    /// <summary>
+    /// Кисть бионическая
+    /// </summary>
+    public class HandBionicMkRange : HandMk
+    {
+    }
+}

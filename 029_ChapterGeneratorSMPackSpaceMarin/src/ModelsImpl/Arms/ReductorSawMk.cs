@@ -1,0 +1,16 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
+using XmlConvert;
+using XmlConvert.XmlProperties;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.Engine.Service;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms
+{
+    /// <summary>
+    /// редуктор - пила
+    /// </summary>
+    public class ReductorSawMk : ReductorSawBase
+    {
+    }
+}

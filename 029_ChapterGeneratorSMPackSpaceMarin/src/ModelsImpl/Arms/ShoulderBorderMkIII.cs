@@ -1,0 +1,15 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
+using XmlConvert;
+using XmlConvert.XmlProperties;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.Engine.Service;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms
+{
+    /// <summary>
+    /// Бордюр нагрудника
+    /// </summary>
+    public class ShoulderBorderMkIII : ShoulderBorderIron
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using ChapterGenerator.Common.Enum;
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.TempModels;
+using ChapterGenerator.SM.Base.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack
+{
+    /// <summary>
+    /// Takes its layer and fill from BackPackBasisBase through BackPackBasisCorax and
+    /// BackPackBasisMk.
+    /// </summary>
+    public class BackPackBasisMkVI : BackPackBasisCorax
+    {
+
+    }
+}

@@ -1,0 +1,18 @@
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack
+{
+    /// <summary>
+    /// Рюкзак Mk VII
+    /// </summary>
+    public class BackPackBasisMkVII : BackPackBasisAquila
+    {
+
+    }
+}

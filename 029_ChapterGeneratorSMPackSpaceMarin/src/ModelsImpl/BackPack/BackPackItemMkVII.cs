@@ -1,0 +1,17 @@
+using ChapterGenerator.Common.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack
+{
+    /// <summary>
+    /// Добавоччный рюкзак (Mk VII)
+    /// </summary>
+    public class BackPackItemMkVII : BackPackItemMk
+    {
+
+    }
+}

@@ -1,0 +1,15 @@
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack
+{
+    /// <summary>
+    /// Ранец MkVII Aquila
+    /// </summary>
+    public class BackPackMkVII : Models.Weapon.BackPackAquila
+    {
+
+    }
+}

@@ -1,0 +1,12 @@
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack
+{
+    /// <summary>
+    /// Прыжковый ранец MkIV
+    /// </summary>
+    public class JumpPackMkIV : Models.Weapon.JumpPackMaximus { }
+}

@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras
+{
+    /// <summary>
+    /// Барельеф с сценой на переднике. Седьмое представление.
+    /// </summary>
+    public class ApronReliefMkVII : ApronReliefMk
+    {
+        
+    }
+}

@@ -1,0 +1,16 @@
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras
+{
+    using Models.Cuiras;
+    using SpaceMarine.Enum;
+
+    #region 15120 BellyItemMkIV
+
+    /// <summary>
+    /// Concrete belly item in the Maximus group.
+    /// </summary>
+    public class BellyItemMkIV : BellyItemMaximus
+    {
+    }
+
+    #endregion
+}

@@ -1,0 +1,23 @@
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+using System.Collections.Generic;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras
+{
+    /// <summary>
+    /// Chain whose hanging strands use the rope vertical part.
+    /// </summary>
+    public class ChainMkVIIRope : ChainMk
+    {
+        /// <summary>
+        /// The flip flag is passed through so a right-side strand is drawn mirrored.
+        /// </summary>
+        protected override List<StuffBase> GetVertical(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool flip)
+        {
+            return Locator.GetService<StuffBaseManager>().SelectStuffs<ChainVerticalMkVIIRope>(stuffs, settings, true, flip);
+        }
+    }
+}

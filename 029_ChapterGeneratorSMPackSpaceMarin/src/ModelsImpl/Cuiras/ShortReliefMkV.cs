@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras
+{
+    /// <summary>
+    /// Concrete Mark V short relief with no overrides.
+    /// </summary>
+    public class ShortReliefMkV : ShortReliefHeresy
+    {
+    }
+}

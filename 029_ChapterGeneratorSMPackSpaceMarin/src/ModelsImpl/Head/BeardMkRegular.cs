@@ -1,0 +1,11 @@
+using ChapterGenerator.Engine.Collection;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
+using ChapterGenerator.SM.Pack.SpaceMarine.Properties;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head
+{
+	public class BeardMkRegular : BeardBase
+	{
+	}
+}

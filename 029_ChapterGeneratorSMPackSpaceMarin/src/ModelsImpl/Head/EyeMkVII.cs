@@ -1,0 +1,9 @@
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head
+{
+    /// <summary>
+    /// Concrete eye of the Mk group.
+    /// </summary>
+    public class EyeMkVII : Models.Head.EyeMk
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head
+{
+    /// <summary>
+    /// Concrete filter of the Mk group.
+    /// </summary>
+    public class HelmetFilterMkVII : Models.Head.HelmetFilterMk
+    {
+    }
+
+    /// <summary>
+    /// Derives from HelmetFilterMkVII, so it inherits that class's Generate.
+    /// </summary>
+    public class HelmetFilterMkVIIKnight : HelmetFilterMkVII
+    {        
+    }
+}

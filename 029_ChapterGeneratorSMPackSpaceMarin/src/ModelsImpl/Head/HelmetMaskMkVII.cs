@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head
+{
+    /// <summary>
+    /// Concrete mask of the Aquila group.
+    /// </summary>
+    public class HelmetMaskMkVII : Models.Head.HelmetMaskAquila
+    {       
+    }
+}

@@ -1,0 +1,10 @@
+using ChapterGenerator.Engine.Collection;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
+using ChapterGenerator.SM.Pack.SpaceMarine.Properties;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head
+{
+	public class HelmetReliefMkII : HelmetReliefCrusader
+	{
+	}
+}

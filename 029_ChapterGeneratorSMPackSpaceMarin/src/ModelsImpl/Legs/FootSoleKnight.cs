@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
+{
+    /// <summary>
+    /// Sole for FootKnight, and it adds nothing to FootSoleBase.
+    /// </summary>
+    public class FootSoleKnight: FootSoleBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
+{
+    /// <summary>
+    /// MkVII tech foot. It has no sole override, so it adds no sole here.
+    /// </summary>
+    public class FootTechVII: FootRegular
+    {
+    }
+}

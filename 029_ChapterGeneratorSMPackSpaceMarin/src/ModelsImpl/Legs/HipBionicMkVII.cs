@@ -1,0 +1,13 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
+{
+	/// <summary>
+	/// Класс бионического бедра Mk.VII
+	/// </summary>
+	public class HipBionicMkVII: HipBionicMk
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using ChapterGenerator.Engine.Constants;
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
+{
+	/// <summary>
+	/// Корпус бёдра Mk.II
+	/// </summary>
+	public class HipMkII: HipCrusader
+	{
+	}
+}

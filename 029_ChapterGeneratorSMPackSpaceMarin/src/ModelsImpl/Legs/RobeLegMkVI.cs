@@ -1,0 +1,13 @@
+using ChapterGenerator.Engine.Extension;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
+{
+    /// <summary>
+    /// Robe leg for MkVI. All behaviour comes from RobeLegMk.
+    /// </summary>
+    public class RobeLegMkVI : RobeLegMk
+    {
+    }
+}

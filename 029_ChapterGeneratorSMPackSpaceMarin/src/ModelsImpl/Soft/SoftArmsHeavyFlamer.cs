@@ -1,0 +1,15 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Soft;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Soft
+{
+    /// <summary>
+    /// Concrete heavy arm joint that draws at the inherited level 4250.
+    /// </summary>
+    public class SoftArmsHeavyFlamer : SoftArmsHeavy
+    {
+
+        public SoftArmsHeavyFlamer ()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+	/// <summary>
+	/// Panel art for the Tigrus pistol, selected as a list of layers.
+	/// </summary>
+	public class BoltPistolPanelTigrus : BoltPistolPanelBase
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Marker type so the selector can find Tigrus sight art; it keeps the shared sight depth and
+    /// fill.
+    /// </summary>
+    public class BolterSightTigrus : BolterSightBase
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete book with the BookBase layer and sub-parts unchanged.
+    /// </summary>
+    public class BookMk : BookBase
+	{
+	}
+}

@@ -1,0 +1,16 @@
+#region Using Directives
+
+using global::ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+
+#endregion
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Mk grav cannon backpack part with no overrides.
+    /// </summary>
+    public class GravCannonBackPackMk : GravCannonBackPackBase
+    {
+        
+    }
+}

@@ -1,0 +1,13 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+using ChapterGenerator.Engine.Common.Attribute;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete hand flamer panel. It adds nothing to the base.
+    /// </summary>
+    [Description("HandFlamerPanelMk", "2", "0")]
+    public class HandFlamerPanelMk : HandFlamerPanelBase
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Attributes;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete barrel part that the manager can select for the las cannon.
+    /// </summary>
+    public class LasCannonBarrelMk : LasCannonBarrelBase
+    { }
+}

@@ -1,0 +1,14 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete hand part, selected with the flip reversed.
+    /// </summary>
+    public class PlasmaCannonHandMk : PlasmaCannonHandBase
+    {
+    }
+}

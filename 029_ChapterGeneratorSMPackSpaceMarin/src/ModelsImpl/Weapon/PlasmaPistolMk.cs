@@ -1,0 +1,15 @@
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.SM.Base.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+using System.Drawing.Drawing2D;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete plasma pistol. It adds nothing to PlasmaPistolBase.
+    /// </summary>
+    public class PlasmaPistolMk : PlasmaPistolBase
+    {
+    }
+}

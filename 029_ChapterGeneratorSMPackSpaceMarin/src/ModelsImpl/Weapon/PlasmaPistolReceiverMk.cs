@@ -1,0 +1,16 @@
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.SM.Base.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+using System.Drawing.Drawing2D;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete plasma pistol receiver part. It adds nothing and keeps the base Level of 4500.
+    /// </summary>
+    public class PlasmaPistolReceiverMk : PlasmaPistolReceiverBase
+    {
+    }
+}

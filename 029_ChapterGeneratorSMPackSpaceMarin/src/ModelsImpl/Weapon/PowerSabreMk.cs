@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+using ChapterGenerator.Engine.Extension;
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Sabre: sword parts with the sabre blade.
+    /// </summary>
+    public class PowerSabreMk : PowerSwordBase
+    {
+        public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
+        {
+            List<StuffBase> generatedStuffs = base.Generate(stuffs, settings);
+            // Selects the concrete sabre blade type, so straight sword blades are never used here.
+            var swordBlade = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerSabreBladeMk>(stuffs, settings, false, Flip);
+            generatedStuffs.AddRange(swordBlade);
+            var swordGrip = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerSwordGripBase>(stuffs, settings, false, Flip);
+            generatedStuffs.AddRange(swordGrip);
+            var swordCrossguard = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerSwordCrossguardBase>(stuffs, settings, false, Flip);
+            generatedStuffs.AddRange(swordCrossguard);
+            // Pommel is a single pick; the other parts may bring several layers.
+            StuffBase swordPommel = Locator.GetService<StuffBaseManager>().SelectStuff<PowerSwordPommelBase>(stuffs, settings, false, Flip);
+            generatedStuffs.Add(swordPommel);
+            return generatedStuffs;
+        }
+    }
+}

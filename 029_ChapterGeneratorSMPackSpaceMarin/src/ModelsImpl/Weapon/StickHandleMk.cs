@@ -1,0 +1,9 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete stick handle.
+    /// </summary>
+    public class StickHandleMk : StickHandleBase { }
+}

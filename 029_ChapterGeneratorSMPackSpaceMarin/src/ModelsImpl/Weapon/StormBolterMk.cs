@@ -1,0 +1,15 @@
+using ChapterGenerator.Common.AutoInit;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete storm bolter, selectable through StormBolterBase.
+    /// </summary>
+    public class StormBolterMk : StormBolterBase
+    {
+        public StormBolterMk()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Основа - Шторм-щит.
+    /// </summary>
+    public class StormShieldPlankDragonScaleMkVII: StormShieldPlankDragonScale
+    {
+    }
+}

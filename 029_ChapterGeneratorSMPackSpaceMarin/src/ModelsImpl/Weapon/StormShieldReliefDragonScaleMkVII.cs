@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Рельеф - Шторм-щит.
+    /// </summary>
+    public class StormShieldReliefDragonScaleMkVII: StormShieldReliefDragonScale
+    {
+    }
+}

@@ -1,0 +1,99 @@
+using System.Linq;
+
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View
+{
+    public partial class CreatingModelControl : global::System.Windows.Forms.UserControl, global::ChapterGenerator.Engine.Client.View.ICreatingModelControl<ChapterGenerator.SM.Pack.SpaceMarine.Settings.GenerateSettingsSpaceMarine>
+    {
+        #region Vars
+
+        private void RemoveForHeavyFlammer(System.Collections.Generic.List<global::ChapterGenerator.SM.Pack.SpaceMarine.Models.StuffBase> modelStuffs, bool flip)
+        {
+            var modelsToRemove = new global::System.Collections.Generic.List<global::ChapterGenerator.SM.Pack.SpaceMarine.Models.StuffBase>();
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Soft.SoftArmsMkVII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Soft.SoftArmsHandleMkVII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Soft.SoftArmsGripMkVII));
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.HandMkEmpty));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.HandMkCloseHandle));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.HandMkCloseGrip));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.HandMkRange));
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.HandBionicMkEmpty));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.HandBionicMkCloseGrip));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.HandBionicMkRange));
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.HandItemMkEmpty));
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsMkII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsMkIII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsMkIV));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsMkVII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsBionicMkVII));
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsReliefMkII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsReliefMkIII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsReliefMkIV));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsReliefMkVII));
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsFrameMkIII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsFrameMkVII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsFrameBionicMkVII));
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsCloseHandleMkII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsCloseHandleMkIII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsCloseHandleMkIV));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsCloseHandleMkVII));
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsCloseGripMkII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsCloseGripMkIII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsCloseGripMkIV));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsCloseGripMkVII));
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsHeavyMkII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsHeavyMkIII));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsHeavyMkIV));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsHeavyMkVII));
+
+            if (flip)
+            {
+                modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsMkII));
+                modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsReliefMkII));
+                modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsFrameMkII));
+                modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsHeavyMkIII));
+            }
+
+            if (!flip)
+            {
+                modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsCloseHandleMkII));
+                modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms.ArmsCloseGripMkII));
+            }
+
+            modelsToRemove.ForEach(s => modelStuffs.Remove(s));
+        }
+
+        private void RemoveForJumpPack(System.Collections.Generic.List<global::ChapterGenerator.SM.Pack.SpaceMarine.Models.StuffBase> modelStuffs)
+        {
+            var modelsToRemove = new global::System.Collections.Generic.List<global::ChapterGenerator.SM.Pack.SpaceMarine.Models.StuffBase>();
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon.LasCannonBackPackMk));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon.MultiMeltaBackPackMk));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon.PlasmaCannonBackPackMk));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon.HeavyBolterBackPackMk));
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon.MissileLauncherBackPackMk));
+
+            modelsToRemove.ForEach(s => modelStuffs.Remove(s));
+        }
+
+        private void RemoveForHeavyBackPack(System.Collections.Generic.List<global::ChapterGenerator.SM.Pack.SpaceMarine.Models.StuffBase> modelStuffs)
+        {
+            var modelsToRemove = new global::System.Collections.Generic.List<global::ChapterGenerator.SM.Pack.SpaceMarine.Models.StuffBase>();
+
+            modelsToRemove.AddRange(modelStuffs.Where(s => s is global::ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack.BackPackItemBase));
+
+            modelsToRemove.ForEach(s => modelStuffs.Remove(s));
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,26 @@
+using ChapterGenerator.SM.Pack.Terminator.Enum;
+using ChapterGenerator.SM.Pack.Terminator.Settings;
+
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Arms
+{
+    /// <summary>
+    /// Drill shares layer 6100 with the saw; order between the two is not fixed here.
+    /// </summary>
+    public abstract class ReductorDrillBase : StuffBase
+    {
+        private ColorFillEnum _colorFill = ColorFillEnum.FillWristSide;
+        private int _level = 6100;
+
+        public override ColorFillEnum ColorFill
+        {
+            get { return _colorFill; }
+            set { _colorFill = value; }
+        }
+
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+    }
+}

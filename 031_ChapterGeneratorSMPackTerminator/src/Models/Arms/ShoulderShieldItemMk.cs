@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.Terminator.Enum;
+using ChapterGenerator.SM.Pack.Terminator.Settings;
+
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Arms
+{
+    /// <summary>
+    /// Adds nothing; keeps shield item fill and layer.
+    /// </summary>
+    public abstract class ShoulderShieldItemMk : ShoulderShieldItemBase
+    {
+    }
+}

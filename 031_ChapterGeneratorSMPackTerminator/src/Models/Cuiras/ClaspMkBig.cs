@@ -1,0 +1,9 @@
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras
+{
+    /// <summary>
+    /// Grouping level under ClaspMk.
+    /// </summary>
+    public abstract class ClaspMkBig : ClaspMk
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using ChapterGenerator.Common.Helper;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Base.Database;
+using ChapterGenerator.SM.Pack.Terminator.Database.Models.Cuiras;
+using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Cuiras;
+using ChapterGenerator.SM.Pack.Terminator.Settings;
+
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras {
+  /// <summary>
+  /// Empty abstract layer between the cuirass image variants and CuirasImageBase; it adds nothing
+  /// and inherits all behaviour.
+  /// </summary>
+  public abstract class CuirasImageMk : CuirasImageBase {
+  }
+}

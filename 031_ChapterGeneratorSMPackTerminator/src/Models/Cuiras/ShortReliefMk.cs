@@ -1,0 +1,12 @@
+using ChapterGenerator.SM.Pack.Terminator.Database.Models.Cuiras;
+using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Cuiras;
+using ChapterGenerator.SM.Pack.Terminator.Settings;
+
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras {
+  /// <summary>
+  /// Empty abstract relief layer over ShortBase that adds no pieces of its own.
+  /// </summary>
+  public abstract class ShortReliefMk : ShortBase {
+
+  }
+}

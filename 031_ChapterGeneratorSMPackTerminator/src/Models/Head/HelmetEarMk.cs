@@ -1,0 +1,10 @@
+using ChapterGenerator.SM.Pack.Terminator.Database.Models.Head;
+using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Head;
+
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Head {
+  /// <summary>
+  /// Empty abstract ear layer that inherits all of HelmetEarBase.
+  /// </summary>
+  public abstract class HelmetEarMk : HelmetEarBase {
+  }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Terminator.Database.Models.Head;
+using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Head;
+using ChapterGenerator.SM.Pack.Terminator.Settings;
+
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Head {
+  /// <summary>
+  /// Empty abstract mask layer that adds nothing to HelmetMaskBase.
+  /// </summary>
+  public abstract class HelmetMaskMk : HelmetMaskBase {
+  }
+}

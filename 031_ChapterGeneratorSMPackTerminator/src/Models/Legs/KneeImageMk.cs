@@ -1,0 +1,14 @@
+using ChapterGenerator.Common.Helper;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Base.Database;
+using ChapterGenerator.SM.Pack.Terminator.Database.Models.Legs;
+using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Legs;
+using ChapterGenerator.SM.Pack.Terminator.Settings;
+
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Legs {
+  /// <summary>
+  /// Empty abstract layer between the knee image variants and KneeImageBase.
+  /// </summary>
+  public abstract class KneeImageMk : KneeImageBase {
+  }
+}

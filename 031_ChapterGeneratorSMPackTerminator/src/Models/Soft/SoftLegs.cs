@@ -1,0 +1,15 @@
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Soft
+{
+    /// <summary>
+    /// Soft leg part. Its settable level starts at 0.
+    /// </summary>
+    public abstract class SoftLegs:SoftBase
+    {
+        private int _level;
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Weapon
+{
+    #region Using Directives
+
+    using ChapterGenerator.SM.Pack.Terminator.Enum;
+
+    #endregion
+
+    /// <summary>
+    /// The default layer is 4500, above the axe grip (3100) and the handle (3000).
+    /// </summary>
+    public abstract class PowerAxeBladeBase : StuffBase
+    {
+        private ColorFillEnum _colorFill;
+
+        private int _level = 4500;
+
+        public override ColorFillEnum ColorFill
+        {
+            get
+            {
+                return this._colorFill;
+            }
+
+            set
+            {
+                this._colorFill = value;
+            }
+        }
+
+        public override int Level
+        {
+            get
+            {
+                return this._level;
+            }
+
+            set
+            {
+                this._level = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Weapon
+{
+    #region Using Directives
+
+    using ChapterGenerator.SM.Pack.Terminator.Enum;
+
+    #endregion
+
+    /// <summary>
+    /// The default fill is FillFistSide and the default layer is 4100, below the fist and finger
+    /// images at 4200.
+    /// </summary>
+    public abstract class PowerFistGloveBase : StuffBase
+    {
+        private ColorFillEnum _colorFill = ColorFillEnum.FillFistSide;
+        private int _level = 4100;
+
+        public override ColorFillEnum ColorFill
+        {
+            get
+            {
+                return this._colorFill;
+            }
+
+            set
+            {
+                this._colorFill = value;
+            }
+        }
+
+        public override int Level
+        {
+            get
+            {
+                return this._level;
+            }
+
+            set
+            {
+                this._level = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ChapterGenerator.SM.Pack.Terminator.Models.Weapon
+{
+    /// <summary>
+    /// Моделька - штурмовой щит, рельеф большой (абстрактный класс).
+    /// </summary>
+    public abstract class StormShieldReliefBig : StormShieldReliefBase
+    {
+    }
+}

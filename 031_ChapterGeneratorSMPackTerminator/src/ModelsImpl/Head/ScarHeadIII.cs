@@ -1,0 +1,11 @@
+namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Head
+{
+    using ChapterGenerator.SM.Pack.Terminator.Models.Head;
+
+    /// <summary>
+    /// Scar type for HeadIII with no behaviour of its own.
+    /// </summary>
+    public class ScarHeadIII : ScarHead
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using ChapterGenerator.SM.Pack.Terminator.Models.Legs;
+
+namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs
+{
+    public class ShinImageMkC : ShinImageBase
+    {
+    }
+}

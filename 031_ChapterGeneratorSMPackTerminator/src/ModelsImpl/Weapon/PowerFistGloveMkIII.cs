@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Terminator.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Weapon
+{
+	/// <summary>
+	/// Concrete glove type requested by the MkIII fist.
+	/// </summary>
+	public class PowerFistGloveMkIII : PowerFistGloveBase
+	{
+	}
+}

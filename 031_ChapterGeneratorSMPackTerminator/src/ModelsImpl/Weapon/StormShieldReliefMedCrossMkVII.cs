@@ -1,0 +1,11 @@
+using ChapterGenerator.SM.Pack.Terminator.Models.Weapon;
+
+namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Relief variant for the cross shield, picked by its type alone.
+    /// </summary>
+    public class StormShieldReliefMedCrossMkVII : StormShieldReliefMedCross
+    {
+    }
+}

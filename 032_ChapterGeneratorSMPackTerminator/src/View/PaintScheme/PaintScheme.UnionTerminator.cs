@@ -1,0 +1,23 @@
+using DevComponents.DotNetBar;
+using ChapterGenerator.SM.Base.Client;
+using System.Windows.Forms;
+using ChapterGenerator.Engine.Client;
+using ChapterGenerator.Engine.DBModel;
+using ChapterGenerator.Engine.Enum;
+
+namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
+{
+    /// <summary>
+    /// Форма окрашивания объединённого терминатора
+    /// </summary>
+    public partial class PaintSchemeUnion : PaintSchemeTerminator
+    {
+        public PaintSchemeUnion()
+        {
+            InitializeComponent();
+            // Runs after InitializeComponent so the seven colour controls already exist; skipped
+            // when DesignMode is true.
+            if (!DesignMode) this.Prepare();
+        }
+    }
+}

@@ -1,0 +1,715 @@
+namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme 
+{
+	partial class PaintSchemeFull 
+    {
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+
+		/// <summary>
+        /// Required method for Designer support
+		/// </summary>
+		private void InitializeComponent()
+        {
+            this.selectColorControl42 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl41 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_Default = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl24 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl25 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl26 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl27 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_TopRight = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl30 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl31 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl32 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl33 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl34 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl35 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl36 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl37 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_MaskRight = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_HelmetRight = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_Honor = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_Cloth = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_Metalic = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl16 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl15 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl14 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl13 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_Eye = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_TopLeft = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl9 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl8 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl7 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl6 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl5 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl4 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl3 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.selectColorControl2 = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_MaskLeft = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_HelmetLeft = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_Blade = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.sc_Eagle = new ChapterGenerator.Engine.Client.View.SelectColorControl();
+            this.MainPanel.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // MainPanel
+            // 
+            this.MainPanel.Controls.Add(this.sc_Eagle);
+            this.MainPanel.Controls.Add(this.sc_Blade);
+            this.MainPanel.Controls.Add(this.selectColorControl42);
+            this.MainPanel.Controls.Add(this.selectColorControl41);
+            this.MainPanel.Controls.Add(this.sc_Default);
+            this.MainPanel.Controls.Add(this.selectColorControl24);
+            this.MainPanel.Controls.Add(this.selectColorControl25);
+            this.MainPanel.Controls.Add(this.selectColorControl26);
+            this.MainPanel.Controls.Add(this.selectColorControl27);
+            this.MainPanel.Controls.Add(this.sc_TopRight);
+            this.MainPanel.Controls.Add(this.selectColorControl30);
+            this.MainPanel.Controls.Add(this.selectColorControl31);
+            this.MainPanel.Controls.Add(this.selectColorControl32);
+            this.MainPanel.Controls.Add(this.selectColorControl33);
+            this.MainPanel.Controls.Add(this.selectColorControl34);
+            this.MainPanel.Controls.Add(this.selectColorControl35);
+            this.MainPanel.Controls.Add(this.selectColorControl36);
+            this.MainPanel.Controls.Add(this.selectColorControl37);
+            this.MainPanel.Controls.Add(this.sc_MaskRight);
+            this.MainPanel.Controls.Add(this.sc_HelmetRight);
+            this.MainPanel.Controls.Add(this.sc_Honor);
+            this.MainPanel.Controls.Add(this.sc_Cloth);
+            this.MainPanel.Controls.Add(this.sc_Metalic);
+            this.MainPanel.Controls.Add(this.selectColorControl16);
+            this.MainPanel.Controls.Add(this.selectColorControl15);
+            this.MainPanel.Controls.Add(this.selectColorControl14);
+            this.MainPanel.Controls.Add(this.selectColorControl13);
+            this.MainPanel.Controls.Add(this.sc_Eye);
+            this.MainPanel.Controls.Add(this.sc_TopLeft);
+            this.MainPanel.Controls.Add(this.selectColorControl9);
+            this.MainPanel.Controls.Add(this.selectColorControl8);
+            this.MainPanel.Controls.Add(this.selectColorControl7);
+            this.MainPanel.Controls.Add(this.selectColorControl6);
+            this.MainPanel.Controls.Add(this.selectColorControl5);
+            this.MainPanel.Controls.Add(this.selectColorControl4);
+            this.MainPanel.Controls.Add(this.selectColorControl3);
+            this.MainPanel.Controls.Add(this.selectColorControl2);
+            this.MainPanel.Controls.Add(this.sc_MaskLeft);
+            this.MainPanel.Controls.Add(this.sc_HelmetLeft);
+            this.MainPanel.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.MainPanel.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.MainPanel.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(239)))), ((int)(((byte)(255)))));
+            this.MainPanel.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.MainPanel.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.MainPanel.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.MainPanel.Style.GradientAngle = 90;
+            this.MainPanel.Controls.SetChildIndex(this.sc_HelmetLeft, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_MaskLeft, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl2, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl3, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl4, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl5, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl6, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl7, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl8, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl9, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_TopLeft, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_Eye, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl13, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl14, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl15, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl16, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_Metalic, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_Cloth, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_Honor, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_HelmetRight, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_MaskRight, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl37, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl36, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl35, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl34, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl33, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl32, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl31, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl30, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_TopRight, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl27, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl26, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl25, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl24, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_Default, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl41, 0);
+            this.MainPanel.Controls.SetChildIndex(this.selectColorControl42, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_Blade, 0);
+            this.MainPanel.Controls.SetChildIndex(this.sc_Eagle, 0);
+            // 
+            // selectColorControl42
+            // 
+            this.selectColorControl42.HintText = null;
+            this.selectColorControl42.Location = new System.Drawing.Point(353, 80);
+            this.selectColorControl42.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl42.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl42.Name = "selectColorControl42";
+            this.selectColorControl42.PictureName = "SignRight";
+            this.selectColorControl42.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl42.TabIndex = 190;
+            this.selectColorControl42.Tag = "SignRight";
+            // 
+            // selectColorControl41
+            // 
+            this.selectColorControl41.HintText = null;
+            this.selectColorControl41.Location = new System.Drawing.Point(248, 80);
+            this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl41.Name = "selectColorControl41";
+            this.selectColorControl41.PictureName = "SignLeft";
+            this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl41.TabIndex = 189;
+            this.selectColorControl41.Tag = "SignLeft";
+            // 
+            // sc_Default
+            // 
+            this.sc_Default.HintText = null;
+            this.sc_Default.Location = new System.Drawing.Point(56, 371);
+            this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Default.Name = "sc_Default";
+            this.sc_Default.PictureName = "Default";
+            this.sc_Default.Size = new System.Drawing.Size(103, 26);
+            this.sc_Default.TabIndex = 188;
+            this.sc_Default.Tag = "Default";
+            // 
+            // selectColorControl24
+            // 
+            this.selectColorControl24.HintText = null;
+            this.selectColorControl24.Location = new System.Drawing.Point(353, 314);
+            this.selectColorControl24.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl24.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl24.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl24.Name = "selectColorControl24";
+            this.selectColorControl24.PictureName = "HipRight";
+            this.selectColorControl24.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl24.TabIndex = 187;
+            this.selectColorControl24.Tag = "HipRight";
+            // 
+            // selectColorControl25
+            // 
+            this.selectColorControl25.HintText = null;
+            this.selectColorControl25.Location = new System.Drawing.Point(353, 185);
+            this.selectColorControl25.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl25.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl25.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl25.Name = "selectColorControl25";
+            this.selectColorControl25.PictureName = "FistRight";
+            this.selectColorControl25.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl25.TabIndex = 186;
+            this.selectColorControl25.Tag = "FistRight";
+            // 
+            // selectColorControl26
+            // 
+            this.selectColorControl26.HintText = null;
+            this.selectColorControl26.Location = new System.Drawing.Point(353, 158);
+            this.selectColorControl26.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl26.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl26.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl26.Name = "selectColorControl26";
+            this.selectColorControl26.PictureName = "WristRight";
+            this.selectColorControl26.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl26.TabIndex = 185;
+            this.selectColorControl26.Tag = "WristRight";
+            // 
+            // selectColorControl27
+            // 
+            this.selectColorControl27.HintText = null;
+            this.selectColorControl27.Location = new System.Drawing.Point(353, 132);
+            this.selectColorControl27.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl27.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl27.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl27.Name = "selectColorControl27";
+            this.selectColorControl27.PictureName = "ForearmRight";
+            this.selectColorControl27.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl27.TabIndex = 184;
+            this.selectColorControl27.Tag = "ForearmRight";
+            // 
+            // sc_TopRight
+            // 
+            this.sc_TopRight.HintText = null;
+            this.sc_TopRight.Location = new System.Drawing.Point(353, 2);
+            this.sc_TopRight.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_TopRight.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_TopRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_TopRight.Name = "sc_TopRight";
+            this.sc_TopRight.PictureName = "TopRight";
+            this.sc_TopRight.Size = new System.Drawing.Size(103, 26);
+            this.sc_TopRight.TabIndex = 183;
+            this.sc_TopRight.Tag = "TopRight";
+            // 
+            // selectColorControl30
+            // 
+            this.selectColorControl30.HintText = null;
+            this.selectColorControl30.Location = new System.Drawing.Point(353, 106);
+            this.selectColorControl30.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl30.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl30.Name = "selectColorControl30";
+            this.selectColorControl30.PictureName = "ShoulderRight";
+            this.selectColorControl30.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl30.TabIndex = 182;
+            this.selectColorControl30.Tag = "ShoulderRight";
+            // 
+            // selectColorControl31
+            // 
+            this.selectColorControl31.HintText = null;
+            this.selectColorControl31.Location = new System.Drawing.Point(353, 391);
+            this.selectColorControl31.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl31.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl31.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl31.Name = "selectColorControl31";
+            this.selectColorControl31.PictureName = "FootRight";
+            this.selectColorControl31.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl31.TabIndex = 181;
+            this.selectColorControl31.Tag = "FootRight";
+            // 
+            // selectColorControl32
+            // 
+            this.selectColorControl32.HintText = null;
+            this.selectColorControl32.Location = new System.Drawing.Point(353, 340);
+            this.selectColorControl32.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl32.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl32.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl32.Name = "selectColorControl32";
+            this.selectColorControl32.PictureName = "KneeRight";
+            this.selectColorControl32.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl32.TabIndex = 180;
+            this.selectColorControl32.Tag = "KneeRight";
+            // 
+            // selectColorControl33
+            // 
+            this.selectColorControl33.HintText = null;
+            this.selectColorControl33.Location = new System.Drawing.Point(353, 366);
+            this.selectColorControl33.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl33.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl33.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl33.Name = "selectColorControl33";
+            this.selectColorControl33.PictureName = "ShinRight";
+            this.selectColorControl33.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl33.TabIndex = 179;
+            this.selectColorControl33.Tag = "ShinRight";
+            // 
+            // selectColorControl34
+            // 
+            this.selectColorControl34.HintText = null;
+            this.selectColorControl34.Location = new System.Drawing.Point(353, 288);
+            this.selectColorControl34.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl34.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl34.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl34.Name = "selectColorControl34";
+            this.selectColorControl34.PictureName = "ShortRight";
+            this.selectColorControl34.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl34.TabIndex = 178;
+            this.selectColorControl34.Tag = "ShortRight";
+            // 
+            // selectColorControl35
+            // 
+            this.selectColorControl35.HintText = null;
+            this.selectColorControl35.Location = new System.Drawing.Point(353, 262);
+            this.selectColorControl35.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl35.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl35.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl35.Name = "selectColorControl35";
+            this.selectColorControl35.PictureName = "BeltRight";
+            this.selectColorControl35.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl35.TabIndex = 177;
+            this.selectColorControl35.Tag = "BeltRight";
+            // 
+            // selectColorControl36
+            // 
+            this.selectColorControl36.HintText = null;
+            this.selectColorControl36.Location = new System.Drawing.Point(353, 236);
+            this.selectColorControl36.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl36.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl36.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl36.Name = "selectColorControl36";
+            this.selectColorControl36.PictureName = "BellyRight";
+            this.selectColorControl36.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl36.TabIndex = 176;
+            this.selectColorControl36.Tag = "BellyRight";
+            // 
+            // selectColorControl37
+            // 
+            this.selectColorControl37.HintText = null;
+            this.selectColorControl37.Location = new System.Drawing.Point(353, 210);
+            this.selectColorControl37.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl37.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl37.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl37.Name = "selectColorControl37";
+            this.selectColorControl37.PictureName = "CuirasRight";
+            this.selectColorControl37.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl37.TabIndex = 175;
+            this.selectColorControl37.Tag = "CuirasRight";
+            // 
+            // sc_MaskRight
+            // 
+            this.sc_MaskRight.HintText = null;
+            this.sc_MaskRight.Location = new System.Drawing.Point(353, 54);
+            this.sc_MaskRight.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_MaskRight.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_MaskRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_MaskRight.Name = "sc_MaskRight";
+            this.sc_MaskRight.PictureName = "MaskRight";
+            this.sc_MaskRight.Size = new System.Drawing.Size(103, 26);
+            this.sc_MaskRight.TabIndex = 174;
+            this.sc_MaskRight.Tag = "MaskRight";
+            // 
+            // sc_HelmetRight
+            // 
+            this.sc_HelmetRight.HintText = null;
+            this.sc_HelmetRight.Location = new System.Drawing.Point(353, 28);
+            this.sc_HelmetRight.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_HelmetRight.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_HelmetRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_HelmetRight.Name = "sc_HelmetRight";
+            this.sc_HelmetRight.PictureName = "HelmetRight";
+            this.sc_HelmetRight.Size = new System.Drawing.Size(103, 26);
+            this.sc_HelmetRight.TabIndex = 173;
+            this.sc_HelmetRight.Tag = "HelmetRight";
+            // 
+            // sc_Honor
+            // 
+            this.sc_Honor.HintText = null;
+            this.sc_Honor.Location = new System.Drawing.Point(108, 474);
+            this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Honor.Name = "sc_Honor";
+            this.sc_Honor.PictureName = "Honor";
+            this.sc_Honor.Size = new System.Drawing.Size(103, 26);
+            this.sc_Honor.TabIndex = 172;
+            this.sc_Honor.Tag = "Honor";
+            // 
+            // sc_Cloth
+            // 
+            this.sc_Cloth.HintText = null;
+            this.sc_Cloth.Location = new System.Drawing.Point(3, 474);
+            this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Cloth.Name = "sc_Cloth";
+            this.sc_Cloth.PictureName = "Cloth";
+            this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
+            this.sc_Cloth.TabIndex = 171;
+            this.sc_Cloth.Tag = "Cloth";
+            // 
+            // sc_Metalic
+            // 
+            this.sc_Metalic.HintText = null;
+            this.sc_Metalic.Location = new System.Drawing.Point(56, 397);
+            this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Metalic.Name = "sc_Metalic";
+            this.sc_Metalic.PictureName = "Metalic";
+            this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
+            this.sc_Metalic.TabIndex = 170;
+            this.sc_Metalic.Tag = "Metalic";
+            // 
+            // selectColorControl16
+            // 
+            this.selectColorControl16.HintText = null;
+            this.selectColorControl16.Location = new System.Drawing.Point(249, 314);
+            this.selectColorControl16.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl16.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl16.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl16.Name = "selectColorControl16";
+            this.selectColorControl16.PictureName = "HipLeft";
+            this.selectColorControl16.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl16.TabIndex = 169;
+            this.selectColorControl16.Tag = "HipLeft";
+            // 
+            // selectColorControl15
+            // 
+            this.selectColorControl15.HintText = null;
+            this.selectColorControl15.Location = new System.Drawing.Point(248, 184);
+            this.selectColorControl15.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl15.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl15.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl15.Name = "selectColorControl15";
+            this.selectColorControl15.PictureName = "FistLeft";
+            this.selectColorControl15.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl15.TabIndex = 168;
+            this.selectColorControl15.Tag = "FistLeft";
+            // 
+            // selectColorControl14
+            // 
+            this.selectColorControl14.HintText = null;
+            this.selectColorControl14.Location = new System.Drawing.Point(248, 158);
+            this.selectColorControl14.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl14.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl14.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl14.Name = "selectColorControl14";
+            this.selectColorControl14.PictureName = "WristLeft";
+            this.selectColorControl14.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl14.TabIndex = 167;
+            this.selectColorControl14.Tag = "WristLeft";
+            // 
+            // selectColorControl13
+            // 
+            this.selectColorControl13.HintText = null;
+            this.selectColorControl13.Location = new System.Drawing.Point(248, 132);
+            this.selectColorControl13.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl13.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl13.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl13.Name = "selectColorControl13";
+            this.selectColorControl13.PictureName = "ForearmLeft";
+            this.selectColorControl13.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl13.TabIndex = 166;
+            this.selectColorControl13.Tag = "ForearmLeft";
+            // 
+            // sc_Eye
+            // 
+            this.sc_Eye.HintText = null;
+            this.sc_Eye.Location = new System.Drawing.Point(56, 345);
+            this.sc_Eye.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_Eye.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Eye.Name = "sc_Eye";
+            this.sc_Eye.PictureName = "Eye";
+            this.sc_Eye.Size = new System.Drawing.Size(103, 26);
+            this.sc_Eye.TabIndex = 165;
+            this.sc_Eye.Tag = "Eye";
+            // 
+            // sc_TopLeft
+            // 
+            this.sc_TopLeft.HintText = null;
+            this.sc_TopLeft.Location = new System.Drawing.Point(248, 2);
+            this.sc_TopLeft.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_TopLeft.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_TopLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_TopLeft.Name = "sc_TopLeft";
+            this.sc_TopLeft.PictureName = "TopLeft";
+            this.sc_TopLeft.Size = new System.Drawing.Size(103, 26);
+            this.sc_TopLeft.TabIndex = 164;
+            this.sc_TopLeft.Tag = "TopLeft";
+            // 
+            // selectColorControl9
+            // 
+            this.selectColorControl9.HintText = null;
+            this.selectColorControl9.Location = new System.Drawing.Point(248, 106);
+            this.selectColorControl9.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl9.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl9.Name = "selectColorControl9";
+            this.selectColorControl9.PictureName = "ShoulderLeft";
+            this.selectColorControl9.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl9.TabIndex = 163;
+            this.selectColorControl9.Tag = "ShoulderLeft";
+            // 
+            // selectColorControl8
+            // 
+            this.selectColorControl8.HintText = null;
+            this.selectColorControl8.Location = new System.Drawing.Point(249, 391);
+            this.selectColorControl8.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl8.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl8.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl8.Name = "selectColorControl8";
+            this.selectColorControl8.PictureName = "FootLeft";
+            this.selectColorControl8.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl8.TabIndex = 162;
+            this.selectColorControl8.Tag = "FootLeft";
+            // 
+            // selectColorControl7
+            // 
+            this.selectColorControl7.HintText = null;
+            this.selectColorControl7.Location = new System.Drawing.Point(249, 340);
+            this.selectColorControl7.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl7.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl7.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl7.Name = "selectColorControl7";
+            this.selectColorControl7.PictureName = "KneeLeft";
+            this.selectColorControl7.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl7.TabIndex = 161;
+            this.selectColorControl7.Tag = "KneeLeft";
+            // 
+            // selectColorControl6
+            // 
+            this.selectColorControl6.HintText = null;
+            this.selectColorControl6.Location = new System.Drawing.Point(249, 366);
+            this.selectColorControl6.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl6.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl6.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl6.Name = "selectColorControl6";
+            this.selectColorControl6.PictureName = "ShinLeft";
+            this.selectColorControl6.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl6.TabIndex = 160;
+            this.selectColorControl6.Tag = "ShinLeft";
+            // 
+            // selectColorControl5
+            // 
+            this.selectColorControl5.HintText = null;
+            this.selectColorControl5.Location = new System.Drawing.Point(249, 288);
+            this.selectColorControl5.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl5.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl5.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl5.Name = "selectColorControl5";
+            this.selectColorControl5.PictureName = "ShortLeft";
+            this.selectColorControl5.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl5.TabIndex = 159;
+            this.selectColorControl5.Tag = "ShortLeft";
+            // 
+            // selectColorControl4
+            // 
+            this.selectColorControl4.HintText = null;
+            this.selectColorControl4.Location = new System.Drawing.Point(249, 262);
+            this.selectColorControl4.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl4.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl4.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl4.Name = "selectColorControl4";
+            this.selectColorControl4.PictureName = "BeltLeft";
+            this.selectColorControl4.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl4.TabIndex = 158;
+            this.selectColorControl4.Tag = "BeltLeft";
+            // 
+            // selectColorControl3
+            // 
+            this.selectColorControl3.HintText = null;
+            this.selectColorControl3.Location = new System.Drawing.Point(249, 236);
+            this.selectColorControl3.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl3.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl3.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl3.Name = "selectColorControl3";
+            this.selectColorControl3.PictureName = "BellyLeft";
+            this.selectColorControl3.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl3.TabIndex = 157;
+            this.selectColorControl3.Tag = "BellyLeft";
+            // 
+            // selectColorControl2
+            // 
+            this.selectColorControl2.HintText = null;
+            this.selectColorControl2.Location = new System.Drawing.Point(249, 210);
+            this.selectColorControl2.MaximumSize = new System.Drawing.Size(109, 27);
+            this.selectColorControl2.MinimumSize = new System.Drawing.Size(98, 21);
+            this.selectColorControl2.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl2.Name = "selectColorControl2";
+            this.selectColorControl2.PictureName = "CuirasLeft";
+            this.selectColorControl2.Size = new System.Drawing.Size(103, 26);
+            this.selectColorControl2.TabIndex = 156;
+            this.selectColorControl2.Tag = "CuirasLeft";
+            // 
+            // sc_MaskLeft
+            // 
+            this.sc_MaskLeft.HintText = null;
+            this.sc_MaskLeft.Location = new System.Drawing.Point(248, 54);
+            this.sc_MaskLeft.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_MaskLeft.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_MaskLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_MaskLeft.Name = "sc_MaskLeft";
+            this.sc_MaskLeft.PictureName = "MaskLeft";
+            this.sc_MaskLeft.Size = new System.Drawing.Size(103, 26);
+            this.sc_MaskLeft.TabIndex = 155;
+            this.sc_MaskLeft.Tag = "MaskLeft";
+            // 
+            // sc_HelmetLeft
+            // 
+            this.sc_HelmetLeft.HintText = null;
+            this.sc_HelmetLeft.Location = new System.Drawing.Point(248, 28);
+            this.sc_HelmetLeft.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_HelmetLeft.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_HelmetLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_HelmetLeft.Name = "sc_HelmetLeft";
+            this.sc_HelmetLeft.PictureName = "HelmetLeft";
+            this.sc_HelmetLeft.Size = new System.Drawing.Size(103, 26);
+            this.sc_HelmetLeft.TabIndex = 154;
+            this.sc_HelmetLeft.Tag = "HelmetLeft";
+            // 
+            // sc_Blade
+            // 
+            this.sc_Blade.HintText = null;
+            this.sc_Blade.Location = new System.Drawing.Point(56, 423);
+            this.sc_Blade.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_Blade.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_Blade.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Blade.Name = "sc_Blade";
+            this.sc_Blade.PictureName = "Blade";
+            this.sc_Blade.Size = new System.Drawing.Size(103, 26);
+            this.sc_Blade.TabIndex = 191;
+            this.sc_Blade.Tag = "Blade";
+            // 
+            // sc_Eagle
+            // 
+            this.sc_Eagle.HintText = null;
+            this.sc_Eagle.Location = new System.Drawing.Point(56, 449);
+            this.sc_Eagle.MaximumSize = new System.Drawing.Size(109, 27);
+            this.sc_Eagle.MinimumSize = new System.Drawing.Size(98, 21);
+            this.sc_Eagle.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Eagle.Name = "sc_Eagle";
+            this.sc_Eagle.PictureName = "Eagle";
+            this.sc_Eagle.Size = new System.Drawing.Size(103, 26);
+            this.sc_Eagle.TabIndex = 192;
+            this.sc_Eagle.Tag = "Eagle";
+            // 
+            // PaintSchemeFull
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "PaintSchemeFull";
+            this.MainPanel.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+		}
+
+        #endregion
+
+        private System.ComponentModel.IContainer components;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl42;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl41;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_Default;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl24;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl25;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl26;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl27;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_TopRight;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl30;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl31;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl32;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl33;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl34;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl35;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl36;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl37;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_MaskRight;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_HelmetRight;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_Honor;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_Cloth;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_Metalic;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl16;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl15;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl14;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl13;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_Eye;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_TopLeft;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl9;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl8;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl7;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl6;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl5;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl4;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl3;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl selectColorControl2;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_MaskLeft;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_HelmetLeft;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_Blade;
+        public ChapterGenerator.Engine.Client.View.SelectColorControl sc_Eagle;
+	}
+}

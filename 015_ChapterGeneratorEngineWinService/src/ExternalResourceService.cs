@@ -12,7 +12,7 @@ namespace ChapterGenerator.Engine.Win.Service
 
     internal class ExternalResourceService : IExternalResourceService
     {
-        private const string resourcesPath = @"Resources\";
+        private const string resourcesPath = "Resources";
 
         /// <summary>
         /// Gets the object.

@@ -11,7 +11,7 @@ namespace ChapterGenerator.Engine.Win.Service
         /// <summary>
         /// Relative path, resolved against the process's current directory.
         /// </summary>
-        string resourcesPath = "Resources\\";
+        string resourcesPath = "Resources";
         Dictionary<string, ResourceManager> rmList =
             new Dictionary<string, ResourceManager>();
 

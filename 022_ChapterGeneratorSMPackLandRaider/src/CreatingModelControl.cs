@@ -8,7 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Client.View;
 using ChapterGenerator.Engine.Client.View.UserVariant;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Logging;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.LandRaider.Client.Manager;

@@ -15,7 +15,7 @@ using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Client.View;
 using ChapterGenerator.Engine.Client.View.SelectColor;
 using ChapterGenerator.Engine.Constants;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Logging;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;

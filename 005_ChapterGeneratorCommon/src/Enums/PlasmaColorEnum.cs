@@ -8,6 +8,9 @@ namespace ChapterGenerator.Common.Enums
         Blue,
         Green,
         Red,
-        Yellow
+        Yellow,
+        Purple,
+        Default,
+        Unusual
     }
 }

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Common.Service;
 using ChapterGenerator.Common.Settings;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
 
@@ -17,7 +17,7 @@ namespace ChapterGenerator.Common.Manager
     /// Chapter and variant lists are read once from the resource service and then cached for the
     /// lifetime of the instance.
     /// </summary>
-    public abstract class ChapterManagerCommon : IChapterManagerCommon
+    public abstract class ChapterManagerCommon
     {
         private List<ChapterCommon> _chapters;
         private object              _chapterVariants;
@@ -76,7 +76,7 @@ namespace ChapterGenerator.Common.Manager
             // A variant with an empty Pack list is offered to every package. Pack entries are
             // trimmed and lowercased before an exact comparison, so "regular" or the package short
             // id must match that form.
-            return (Locator.GetService<PackageService>().PackageType != PackageTypeEnum.Custom)
+            return (Locator.GetService<PackageService>().PackageType != PackageType.Custom)
                        ? ChapterVariants<T>().Where(s=> s.Pack.Count == 0 || s.Pack.Any(p=> p.Trim().ToLower().Equals("regular"))).ToList()
                        : ChapterVariants<T>().Where(s=> s.Pack.Count == 0 || s.Pack.Any(p=>p.Trim().ToLower().Equals(Locator.GetService<PackageService>().PackageShortId))).ToList();
         }

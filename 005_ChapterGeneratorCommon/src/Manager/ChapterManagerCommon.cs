@@ -7,8 +7,9 @@ using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Common.Service;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Settings;
 
 namespace ChapterGenerator.Common.Manager
@@ -17,7 +18,7 @@ namespace ChapterGenerator.Common.Manager
     /// Base manager that lazily loads chapters and chapter variants from XML resource strings and
     /// filters variants by product edition.
     /// </summary>
-    public abstract class ChapterManagerCommon<T> : IChapterManagerCommon<T> where T : IGenerateSettingsElementary
+    public abstract class ChapterManagerCommon<T> : IChapterManagerCommon<T>, IChapterManager where T : IGenerateSettingsElementary
     {
         protected IEngineService EngineService;
 
@@ -124,6 +125,29 @@ namespace ChapterGenerator.Common.Manager
             get { return PackageConstCommon.DefaultChapterVariantUid; }
         }
 
+        public virtual System.Guid EmptyChapterVariantUid
+        {
+            get { return PackageConstCommon.EmptyChapterVariantUid; }
+        }
+
+        List<IChapterCommon> IChapterManager.GetChapters()
+        {
+            return Chapters.Select(c => (IChapterCommon) c).ToList();
+        }
+
+        IChapterCommon IChapterManager.GetChapter(string chapterGuid)
+        {
+            return GetChapter(chapterGuid);
+        }
+
+        /// <summary>
+        /// Looks among all variants, whatever edition they are meant for; Uids compare ignoring case.
+        /// </summary>
+        public IChapterVariantCommon GetChapterVariant(System.Guid uid)
+        {
+            return ChapterVariants.FirstOrDefault(v => string.Equals(v.Uid, uid.ToString(), System.StringComparison.OrdinalIgnoreCase));
+        }
+
         public List<IChapterVariantCommon<T>> GetChapterVariantsWithSettings(ChapterCommon chapter)
         {
             // Reference equality, so only the exact instance exposed by a variant matches; an
@@ -143,7 +167,7 @@ namespace ChapterGenerator.Common.Manager
         public List<IChapterVariantCommon<T>> GetChaptersVariantsWithSettings()
         {
             return
-                EngineService.PackageService.PackageType == PackageTypeEnum.MK7
+                EngineService.PackageService.PackageType == PackageType.MK7
                     ? ChapterVariants.Where(
                         s => s.Pack.Count == 0 || s.Pack.Any(p => p.Trim().ToLower().Equals(EngineService.PackageService.PackageShortId)))
                         .ToList()

@@ -9,7 +9,8 @@ using ChapterGenerator.Common.Model;
 using ChapterGenerator.Common.Model.Sign;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Service.Agregator;
+using ChapterGenerator.Engine.Enums;
 
 namespace ChapterGenerator.Common.Manager
 {

@@ -4,9 +4,10 @@ using ChapterGenerator.Common.Model;
 using ChapterGenerator.Common.Model.Sign;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Settings;
 
 namespace ChapterGenerator.Common.Manager
@@ -57,7 +58,7 @@ namespace ChapterGenerator.Common.Manager
                 // Same edition rule as chapter variants, compared case-insensitively here, with
                 // the package service resolved per group and per tag.
                 if (signGroups != null)
-                    _signGroups.AddRange(signGroups.Where(s => s.Pack.Count == 0 || s.Pack.Any(p => p.Trim().Equals(Locator.GetService<IPackageService>().PackageType == PackageTypeEnum.MK7 ? Locator.GetService<IPackageService>().PackageShortId : "regular", System.StringComparison.OrdinalIgnoreCase))));
+                    _signGroups.AddRange(signGroups.Where(s => s.Pack.Count == 0 || s.Pack.Any(p => p.Trim().Equals(Locator.GetService<IPackageService>().PackageType == PackageType.MK7 ? Locator.GetService<IPackageService>().PackageShortId : "regular", System.StringComparison.OrdinalIgnoreCase))));
             }
         }
 

@@ -8,7 +8,6 @@ using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Helpers;
-using ChapterGenerator.Engine.Service.Registrator;
 using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Common.Settings;
 
@@ -19,6 +18,14 @@ namespace ChapterGenerator.Common.Model
         protected ChapterCommon Chapter;
         
         public IChapterVariantCommon ChapterVariant {get; set;}
+
+        /// <summary>
+        /// How many seal groups GetSeal places; none unless a stuff says otherwise.
+        /// </summary>
+        protected virtual int GetSealCount(IGenerateSettings settings)
+        {
+            return 0;
+        }
         
         /// <summary>
         /// Places GetSealCount(settings) seal groups, each at a different random point drawn from

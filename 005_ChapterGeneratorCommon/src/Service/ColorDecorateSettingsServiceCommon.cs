@@ -8,6 +8,7 @@ using ChapterGenerator.Engine.Constants;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Helpers;
 using ChapterGenerator.Engine.Service.Agregator;
+using PlasmaColorEnum = ChapterGenerator.Common.Enums.PlasmaColorEnum;
 
 namespace ChapterGenerator.Common.Service
 {

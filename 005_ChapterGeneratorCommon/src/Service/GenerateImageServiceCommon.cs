@@ -5,9 +5,10 @@ using System.IO;
 using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Constants;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Service.Drawing;
 
 namespace ChapterGenerator.Common.Service

@@ -5,6 +5,7 @@ using ChapterGenerator.Common.Model;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Service.Drawing;
 
 

@@ -2,7 +2,7 @@ using System.Drawing;
 using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Constants;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 
 namespace ChapterGenerator.Common.Service
 {

@@ -1,7 +1,6 @@
 using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Agregator;
-using ChapterGenerator.Engine.Service.Registrator;
 
 namespace ChapterGenerator.Common.Service
 {

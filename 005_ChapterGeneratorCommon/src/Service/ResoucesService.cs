@@ -24,6 +24,8 @@ namespace ChapterGenerator.Common.Service
 
     public abstract ResourceManager ModuleBaseResourceManager { get; }
 
+    public virtual ResourceManager ModuleResourceManager => ModuleBaseResourceManager;
+
     #endregion
   }
 }

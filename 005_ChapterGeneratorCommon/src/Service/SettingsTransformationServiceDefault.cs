@@ -3,7 +3,6 @@ using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Common.Service.Agregator;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Settings;
-using ChapterGenerator.Engine.Service.Registrator;
 using ChapterGenerator.Engine.Service;
 
 namespace ChapterGenerator.Common.Service

@@ -12,6 +12,8 @@ namespace ChapterGenerator.Common.Settings
     where T : Engine.Settings.IGenerateSettingsElementary
   {
     public T Settings { get; set; }
+
+    Engine.Settings.IGenerateSettings IChapterVariantCommon.Settings => Settings as Engine.Settings.IGenerateSettings;
   }
 
   [Serializable]
@@ -53,9 +55,11 @@ namespace ChapterGenerator.Common.Settings
     [XmlIgnore] public List<string> Pack => _pack;
 
     /// <summary>
-    /// Looks the chapter up by this variant's own Uid, not by ChapterElementaryUid.
+    /// Looks the chapter up by ChapterElementaryUid.
     /// </summary>
-    public IChapterCommon Chapter => Locator.GetService<IChapterManagerCommon>().GetChapter(Uid);
+    public IChapterCommon Chapter => Locator.GetService<IChapterManagerCommon>().GetChapter(ChapterElementaryUid);
+
+    Engine.Settings.IGenerateSettings IChapterVariantCommon.Settings => null;
 
   }
 

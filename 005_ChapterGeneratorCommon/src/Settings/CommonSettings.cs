@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Common.Service;

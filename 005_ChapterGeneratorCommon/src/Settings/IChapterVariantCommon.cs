@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ChapterGenerator.Engine.Settings;
 
 namespace ChapterGenerator.Common.Settings
 {
@@ -19,6 +20,8 @@ namespace ChapterGenerator.Common.Settings
         IChapterCommon Chapter { get;}
 
         List<string> Pack { get; }
+
+        IGenerateSettings Settings { get; }
     }
 
     public interface IChapterVariantCommon<T> : IChapterVariantCommon

@@ -10,5 +10,9 @@ namespace ChapterGenerator.Common.Settings
         SignGroup LeftSignGroup { get; set; }
 
         SignGroup RightSignGroup { get; set; }
+
+        string LeftSignGroupHtml { get; set; }
+
+        string RightSignGroupHtml { get; set; }
     }
 }

@@ -1,8 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using ChapterGenerator.Common.Manager;
-using ChapterGenerator.Engine.Enum;
-using ChapterGenerator.Engine.Model.Sign;
+using ChapterGenerator.Engine.Enums;
+using ChapterGenerator.Common.Model.Sign;
 using ChapterGenerator.Engine.Service;
 
 namespace ChapterGenerator.Common.Settings

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Common.Model.Sign;
 using ChapterGenerator.Common.Manager;

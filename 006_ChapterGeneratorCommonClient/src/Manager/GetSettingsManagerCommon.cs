@@ -26,12 +26,10 @@ namespace ChapterGenerator.Common.Client.Manager
             // "Pkg.A.User.dat"; it must match the name SaveUserSettings writes, so change both
             // together.
             var userSettings = string.Format(
-                  "{0}.User.{1}",
-                  Locator.GetService<PackageService>().PackageFullId,
-                  "dat");
-            // The extra true argument is passed through to the temp-file service; what it controls
-            // is decided there, and the result is returned as loaded.
-            return Locator.GetService<TempFileService>().LoadBinFile<ChapterVariantCommon<T>>(userSettings, true);
+                  "{0}.User",
+                  Locator.GetService<PackageService>().PackageFullId);
+            // The temp-file service adds ".dat"; a missing file gives null.
+            return Locator.GetService<ITempFileService>().LoadBinOrNull<ChapterVariantCommon<T>>(userSettings);
         }
 
         /// <summary>
@@ -47,12 +45,11 @@ namespace ChapterGenerator.Common.Client.Manager
                 // serialized here and not handed back to the interface.
                 var chapter = this.GetChapterVariant(true);
                 var userSettings = string.Format(
-                      "{0}.User.{1}",
-                      Locator.GetService<PackageService>().PackageFullId,
-                      "dat");
+                      "{0}.User",
+                      Locator.GetService<PackageService>().PackageFullId);
                 // Must use the same file name as LoadUserSettings, or the next session will not
                 // find the saved settings.
-                Locator.GetService<TempFileService>().SaveBinFile(userSettings, chapter);
+                Locator.GetService<ITempFileService>().SaveBin(userSettings, chapter);
             }
             catch (Exception exception)
             {

@@ -18,7 +18,7 @@ namespace ChapterGenerator.Common.Client.Service
     /// saved variants to "&lt;id&gt;.UserVariants".
     /// </summary>
     public abstract class GetSettingsServiceCommon<T>: IGetSettingsServiceCommon<T>
-        where T: IGenerateSettingsElementary
+        where T: class, IGenerateSettingsElementary
     {
         [UsedImplicitly]
         public abstract void SetSettings(T settings);
@@ -34,9 +34,11 @@ namespace ChapterGenerator.Common.Client.Service
         public ChapterVariantCommon<T> LoadUserSettings()
         {
             // Same name as SaveUserSettings builds; the two must stay in step or saved settings
-            // will not be found.
+            // will not be found. The file holds the settings alone, as the user settings service
+            // writes them.
             string fileName = $"{Locator.GetService<IPackageService>().PackageFullId}.User";
-            return Locator.GetService<ITempFileService>().LoadXml<ChapterVariantCommon<T>>(fileName);
+            var settings = Locator.GetService<ITempFileService>().LoadXml<T>(fileName);
+            return settings == null ? null : new ChapterVariantCommon<T> { Settings = settings };
         }
 
         public virtual void SaveUserSettings()
@@ -47,7 +49,7 @@ namespace ChapterGenerator.Common.Client.Service
                 // only logged.
                 var variant = this.GetChapterVariant();
                 string fileName = $"{Locator.GetService<IPackageService>().PackageFullId}.User";
-                Locator.GetService<ITempFileService>().SaveXml(fileName, variant);
+                Locator.GetService<ITempFileService>().SaveXml(fileName, variant.Settings);
             }
             catch (Exception ex)
             {

@@ -9,7 +9,7 @@ namespace ChapterGenerator.Common.Client.Service
     using ChapterGenerator.Common.Settings;
     using ChapterGenerator.Engine.Attributes;
     using ChapterGenerator.Engine.Client.Service;
-    using ChapterGenerator.Engine.Enum;
+    using ChapterGenerator.Engine.Enums;
     using ChapterGenerator.Engine.Manager;
     using ChapterGenerator.Engine.Service;
     using ChapterGenerator.Engine.Settings;
@@ -30,7 +30,7 @@ namespace ChapterGenerator.Common.Client.Service
             public void LoadChapters<T>(ButtonItem buttonItem) where T : IGenerateSettingsElementary
             {
                 var chapters = Locator.GetService<IChapterManagerCommon>().GetChapters();
-                var chaptersVariants = Locator.GetService<IChapterManagerCommon>().GetChaptersVariants<T>();
+                var chaptersVariants = Locator.GetService<IChapterManagerCommon<T>>().GetChaptersVariantsWithSettings();
                 var buttons = new List<ButtonItem>();
                 // Ordinal comparison keeps the menu order independent of the current culture.
                 chapters.Sort((chapter1, chapter2) => string.Compare(chapter1.DisplayName, chapter2.DisplayName, StringComparison.Ordinal));
@@ -41,7 +41,7 @@ namespace ChapterGenerator.Common.Client.Service
                 var resetButton = new ButtonItem
                     {
                         Tag = Locator.GetService<IResoucesService>().DefaultChapter,
-                        Text = LocalizationText.MenuResetSettings
+                        Text = LS.T("Сбросить настройки")
                     };
                 resetButton.Click += this.BtnVariantItemClick<T>;
                 resetButton.BeginGroup = true;
@@ -106,7 +106,7 @@ namespace ChapterGenerator.Common.Client.Service
                 // The Tag holds either a variant Uid or the default chapter value; the lookup
                 // compares ignoring case.
                 var variantUid = buttonItem.Tag.ToString();
-                var variants = Locator.GetService<IChapterManagerCommon>().GetChaptersVariants<T>();
+                var variants = Locator.GetService<IChapterManagerCommon<T>>().GetChaptersVariantsWithSettings();
                 // The variant list is fetched again on each click, so it reflects the current
                 // variants rather than those present when the menu was built.
                 var variant = variants.FirstOrDefault(v => string.Equals(v.Uid, variantUid, StringComparison.OrdinalIgnoreCase));
@@ -130,9 +130,9 @@ namespace ChapterGenerator.Common.Client.Service
                 Locator.GetService<MainPackServiceElementary>().CreatingModel().PaletteControl.MyColors.SaveColors();
 
                 // Сохранение состояния дерева настроек
-                if (Locator.GetService<ConfigurationManager>().GeneratorTypeEnum == GeneratorTypeEnum.External)
+                if (Locator.GetService<IContextService>().GeneratorTypeEnum == PackageType.Tree)
                 {
-                    // The settings-tree state is saved only for the external generator type; other
+                    // The settings-tree state is saved only for the tree generator type; other
                     // types skip this step.
                     Locator.GetService<ConstructorTreeService>()
                           .SaveUserTreeState(Locator.GetService<MainPackServiceElementary>().CreatingModel().ConstructorViewerControl.GetFolderRootState());

@@ -89,12 +89,9 @@ namespace ChapterGenerator.Common.Client.View
                 tmpGenerateImageManager.ImageWidth,
                 tmpGenerateImageManager.ImageHeight);
 
-            var tConfigurationManager = Engine.Service.Locator.GetService
-                <Engine.Manager.ConfigurationManager>();
+            var tGeneratorTypeEnum = Engine.Service.Locator.GetService<Engine.Service.IContextService>().GeneratorTypeEnum;
 
-            var tGeneratorTypeEnum = tConfigurationManager.GeneratorTypeEnum;
-
-            if (tGeneratorTypeEnum == Engine.Enum.GeneratorTypeEnum.Chapter)
+            if (tGeneratorTypeEnum == Engine.Enums.PackageType.Generator)
             {
                 dcModel.Visible = false;
             }
@@ -106,7 +103,7 @@ namespace ChapterGenerator.Common.Client.View
             (Bar_Zoom.GaugeItems[0] as DevComponents.Instrumentation.GaugeText).Text = ((int)Bar_Zoom.LinearScales[0].Pointers[0].Value).ToString();
 
 
-            if (tGeneratorTypeEnum == Engine.Enum.GeneratorTypeEnum.Chapter)
+            if (tGeneratorTypeEnum == Engine.Enums.PackageType.Generator)
             {
                 dcVariants.Visible = false;
                 return;
@@ -241,7 +238,7 @@ namespace ChapterGenerator.Common.Client.View
             this.panelDockContainer4 = new DevComponents.DotNetBar.PanelDockContainer();
             this.paletteControl = new ChapterGenerator.Engine.Client.View.PaletteControl();
             this.panelDockContainer5 = new DevComponents.DotNetBar.PanelDockContainer();
-            this.userVariantList = new ChapterGenerator.Engine.Client.View.UserVariant.UserVariantList();
+            this.userVariantList = new ChapterGenerator.Common.Client.View.UserVariant.UserVariantList();
             this.dockContainerItem2 = new DevComponents.DotNetBar.DockContainerItem();
             this.dcVariants = new DevComponents.DotNetBar.DockContainerItem();
             this.rightDock = new DevComponents.DotNetBar.DockSite();
@@ -1423,7 +1420,7 @@ namespace ChapterGenerator.Common.Client.View
         public ChapterGenerator.Engine.Client.View.SignControl signControl3;
         public DevComponents.DotNetBar.PanelDockContainer panelDockContainer5;
         public DevComponents.DotNetBar.DockContainerItem dcVariants;
-        public ChapterGenerator.Engine.Client.View.UserVariant.UserVariantList userVariantList;
+        public ChapterGenerator.Common.Client.View.UserVariant.UserVariantList userVariantList;
         public DevComponents.DotNetBar.Bar barRight;
         public DevComponents.DotNetBar.LabelX lblRare;
         public DevComponents.Instrumentation.GaugeControl Bar_Rare;

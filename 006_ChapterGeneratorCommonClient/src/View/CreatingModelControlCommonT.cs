@@ -160,7 +160,7 @@ namespace ChapterGenerator.Common.Client.View
                 try
                 {
                     string variantUid = Locator.GetService<IChapterManagerCommon>().DefaultChapterVariantUid.ToString();
-                    var listChaptersVariants = Locator.GetService<IChapterManagerCommon>().GetChaptersVariants<TS>();
+                    var listChaptersVariants = Locator.GetService<IChapterManagerCommon<TS>>().GetChaptersVariantsWithSettings();
                     // Uids are compared as strings ignoring case; if no variant matches, nothing
                     // is applied.
                     var defaultChapterVariant =

@@ -11,7 +11,7 @@ namespace ChapterGenerator.Common.Client.View
     using Common.Settings;
     using Engine.Client.Service;
     using Engine.Client.View;
-    using Engine.Enum;
+    using Engine.Enums;
     using Engine.Logging;
     using Engine.Manager;
     using Engine.Model;
@@ -156,7 +156,7 @@ namespace ChapterGenerator.Common.Client.View
             // In Constructor mode the model is built from two selection lists taken from the
             // constructor viewer, GetSelected() and GetSelected(true), in that order; in any other
             // mode it is generated at random from the settings alone.
-            var models = Locator.GetService<ConfigurationManager>().GeneratorTypeEnum == GeneratorTypeEnum.Constructor
+            var models = Locator.GetService<IContextService>().GeneratorTypeEnum == PackageType.Constructor
                             ? Locator.GetService<IConstructManagerElementary<T, TS>>()
                                 .ConstructModel(settings, new List<List<Guid>>
                                     {
@@ -309,7 +309,7 @@ namespace ChapterGenerator.Common.Client.View
                     // is applied.
                     var defUid = Locator.GetService<IChapterManagerCommon>().DefaultChapterVariantUid.ToString();
 
-                    var variants = Locator.GetService<IChapterManagerCommon>().GetChaptersVariants<TS>();
+                    var variants = Locator.GetService<IChapterManagerCommon<TS>>().GetChaptersVariantsWithSettings();
 
                     var variant =
                         variants.FirstOrDefault(

@@ -1,17 +1,13 @@
 using System;
 using System.Collections.Generic;
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.Engine.Xml;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using System.Drawing;
 using System.Windows.Forms;
-using ChapterGenerator.Engine.Util;
-using ChapterGenerator.Common.Util;
 using log4net;
-using ChapterGenerator.Engine.Client.Lang;
 using ChapterGenerator.Engine.Model.Sign;
 
 

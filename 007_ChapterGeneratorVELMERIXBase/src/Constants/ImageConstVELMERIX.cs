@@ -1,6 +1,4 @@
 using ChapterGenerator.Common.Constants;
-using ChapterGenerator.Engine.Util;
-using ChapterGenerator.Engine.Enum;
 
 namespace ChapterGenerator.VELMERIX.Base.Constants
 {

@@ -1,7 +1,6 @@
 using System;
 using ChapterGenerator.VELMERIX.Base.Service;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Util;
 
 namespace ChapterGenerator.VELMERIX.Base.Constants
 {

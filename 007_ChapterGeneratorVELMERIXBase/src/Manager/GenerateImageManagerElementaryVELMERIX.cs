@@ -4,7 +4,7 @@ namespace ChapterGenerator.VELMERIX.Base.Manager
 
     using ChapterGenerator.Common.Manager;
     using ChapterGenerator.Common.Settings;
-    using ChapterGenerator.Engine.Enum;
+    using ChapterGenerator.Engine.Enums;
     using ChapterGenerator.Engine.Model;
 
     public abstract class GenerateImageManagerElementaryVELMERIX<T, TS> : GenerateImageManagerCommon<T, TS>

@@ -4,11 +4,11 @@ using ChapterGenerator.Common.Model.Sign;
 using ChapterGenerator.VELMERIX.Base.Properties;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Util;
+using ChapterGenerator.Engine.Service.Agregator;
 
 namespace ChapterGenerator.VELMERIX.Base.Manager
 {
-    [Service]
+    [ServiceAttribute]
     public class InfrantrySignManagerElementaryVELMERIX : InfrantrySignManagerElementary
     {
         public InfrantrySignManagerElementaryVELMERIX(IEngineService engineService) : base(engineService)

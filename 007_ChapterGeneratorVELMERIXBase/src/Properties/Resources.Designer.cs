@@ -50,23 +50,10 @@ namespace ChapterGenerator.VELMERIX.Base.Properties
         
         /// <summary>
         ///   Looks up a localized string similar to &lt;?xml version=&quot;1.0&quot; encoding=&quot;utf-8&quot;?&gt;
-        ///&lt;ArrayOfChapterElementaryVELMERIX xmlns:xsi=&quot;http://www.w3.org/2001/XMLSchema-instance&quot; xmlns:xsd=&quot;http://www.w3.org/2001/XMLSchema&quot;&gt;
-        ///  &lt;ChapterElementaryVELMERIX&gt;
+        ///&lt;ArrayOfChapterCommon xmlns:xsi=&quot;http://www.w3.org/2001/XMLSchema-instance&quot; xmlns:xsd=&quot;http://www.w3.org/2001/XMLSchema&quot;&gt;
+        ///  &lt;ChapterCommon&gt;
         ///    &lt;Uid&gt;51c4b7e0-7dad-4e6d-9608-02b6dbb2dee8&lt;/Uid&gt;
-        ///    &lt;ChapterName&gt;Word Bearers&lt;/ChapterName&gt;
-        ///    &lt;ChapterColor&gt;
-        ///      &lt;Item&gt;
-        ///        &lt;Description&gt;Magenta&lt;/Description&gt;
-        ///        &lt;EncodingColorEnum&gt;0&lt;/EncodingColorEnum&gt;
-        ///      &lt;/Item&gt;
-        ///      &lt;Item&gt;
-        ///        &lt;Description&gt;White&lt;/Description&gt;
-        ///        &lt;EncodingColorEnum&gt;1&lt;/EncodingColorEnum&gt;
-        ///      &lt;/Item&gt;
-        ///      &lt;Item&gt;
-        ///        &lt;Description&gt;Red&lt;/Description&gt;
-        ///        &lt;EncodingColorEnum&gt;2&lt;/EncodingColorEnum&gt;
-        ///      &lt;/Item&gt;
+        ///    &lt;DisplayName&gt;Word Bearers&lt;/DisplayName&gt;
         ///  [rest of string was truncated]&quot;;.
         /// </summary>
         internal static string CorruptSMChapter {

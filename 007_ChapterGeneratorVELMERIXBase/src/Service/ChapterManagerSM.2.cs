@@ -9,7 +9,7 @@ namespace ChapterGenerator.VELMERIX.Base.Service
     /// Chapter-management service for this package; all behaviour comes from ChapterManagerCommon
     /// except the default variant.
     /// </summary>
-    [Service]
+    [ServiceAttribute]
     public class ChapterManagerSM : ChapterManagerCommon
     {        
         /// <summary>

@@ -10,7 +10,7 @@ namespace ChapterGenerator.VELMERIX.Base.Service {
     /// rather than a fixed value.
     /// </summary>
     public abstract class ChapterManagerSM<T> : ChapterManagerCommon<T>
-        where T : IGenerateSettings
+        where T : IGenerateSettingsElementary
     {
         public ChapterManagerSM(IEngineService engineService) : base(engineService) { }
         /// <summary>

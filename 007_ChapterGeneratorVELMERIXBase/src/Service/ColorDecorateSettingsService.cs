@@ -8,7 +8,7 @@ namespace ChapterGenerator.VELMERIX.Base.Service {
     using ChapterGenerator.Engine.Constants;
     using ChapterGenerator.Engine.Service.Agregator;
     
-    [Service]
+    [ServiceAttribute]
     public class ColorDecorateSettingsService : ColorDecorateSettingsServiceCommon {
         public ColorDecorateSettingsService(IEngineService engineService) : base(engineService) {
         }

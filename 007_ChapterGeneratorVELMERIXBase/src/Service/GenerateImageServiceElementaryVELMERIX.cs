@@ -1,16 +1,14 @@
 using System.Collections.Generic;
 using System.Drawing;
 using ChapterGenerator.Common.Constants;
-using ChapterGenerator.Common.Model.Vehicle;
 using ChapterGenerator.Common.Service;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.VELMERIX.Base.Constants;
-using ChapterGenerator.Engine.Enum;
-using ChapterGenerator.Engine.Extension;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Service.Drawing;
-using ChapterGenerator.Engine.Util;
 
 namespace ChapterGenerator.VELMERIX.Base.Service
 {

@@ -16,7 +16,7 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ViewModels;
 using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Common.Extensions;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Extension;
 using ChapterGenerator.Engine.IO;
 using ChapterGenerator.Engine.Manager;

@@ -4,7 +4,7 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Drawing;
 using ChapterGenerator.Common.Constants;

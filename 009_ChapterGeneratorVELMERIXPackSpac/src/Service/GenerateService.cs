@@ -6,7 +6,7 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Preview;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Constants;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 using System.Collections.Generic;

@@ -5,7 +5,7 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
 using ChapterGenerator.Common.Settings;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings
 {

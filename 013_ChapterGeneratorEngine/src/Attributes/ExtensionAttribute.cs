@@ -3,10 +3,20 @@ namespace ChapterGenerator.Engine.Attributes
   using System;
 
   /// <summary>
-  /// Marker placed on classes only, carrying no data of its own.
+  /// Placed on classes only; extensions of one kind are listed in the order of their ids.
   /// </summary>
   [AttributeUsage(AttributeTargets.Class)]
   public class ExtensionAttribute : Attribute
   {
+    public ExtensionAttribute()
+    {
+    }
+
+    public ExtensionAttribute(int extensionId)
+    {
+      ExtensionId = extensionId;
+    }
+
+    public int ExtensionId { get; private set; }
   }
 }

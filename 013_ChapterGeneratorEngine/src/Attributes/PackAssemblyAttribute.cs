@@ -2,7 +2,7 @@ namespace ChapterGenerator.Engine.Attributes
 {
   using System;
 
-  using ChapterGenerator.Engine.Enum;
+  using ChapterGenerator.Engine.Enums;
 
   /// <summary>
   /// AllowMultiple lets one assembly declare several packages, each with its own Uid and Order.
@@ -15,7 +15,7 @@ namespace ChapterGenerator.Engine.Attributes
     public string ModuleFullId { get; set; }
     public string ModuleShortId { get; set; }
     public string DisplayName { get; set; }
-    public PackageTypeEnum PackageType { get; set; }
+    public PackageType PackageType { get; set; }
     public int Order { get; set; }
     public bool Constructor { get; set; }
   }

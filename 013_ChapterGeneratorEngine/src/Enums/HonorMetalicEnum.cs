@@ -10,5 +10,7 @@ namespace ChapterGenerator.Engine.Enums
     Bronze,
     GunMetal,
     Hydra,
+    White,
+    Iron,
   }
 }

@@ -7,5 +7,18 @@ namespace ChapterGenerator.Engine.Enums
   {
     Base,
     Pack,
+
+    // Resource sets registered by the parts under their own names.
+    ArmorColor,
+    Bin,
+    Common,
+    Extension,
+    Image,
+    Main,
+    PackSm,
+    Resource,
+    Settings,
+    Texture,
+    VELMERIX,
   }
 }

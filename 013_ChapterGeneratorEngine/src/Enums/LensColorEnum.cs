@@ -10,5 +10,7 @@ namespace ChapterGenerator.Engine.Enums
     Red,
     Green,
     Yellow,
+    Normal = Default,
+    NotUse,
   }
 }

@@ -27,5 +27,23 @@ namespace ChapterGenerator.Engine.Enums
     /// Import a lib set into constructor
     /// </summary>
     ConstructorSet,
+
+    // Other names the callers give the same four types.
+    Generator = GeneratorModule,
+    Constructor = ConstructorModule,
+    Table = GeneratorModule,
+    Tree = ConstructorModule,
+    Additive = GeneratorSet,
+    Editor = ConstructorSet,
+    MK7 = GeneratorSet,
+    Custom = GeneratorSet,
+    Editable = ConstructorSet,
+    Cameleon = ConstructorModule,
+    Finish = ConstructorModule,
+    HIGHER = ConstructorModule,
+    Steel = ConstructorModule,
+    Reqursive = ConstructorModule,
+    ImportModel = ConstructorModule,
+    Little = ConstructorModule,
   }
 }

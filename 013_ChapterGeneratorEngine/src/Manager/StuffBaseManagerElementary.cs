@@ -9,7 +9,7 @@ using System.Xml;
 using ChapterGenerator.Engine.Logging;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using Locator = ChapterGenerator.Engine.Service.Locator;
 
 namespace ChapterGenerator.Engine.Manager

@@ -1,15 +1,19 @@
 using System;
-using ChapterGenerator.Engine.Editor;
 using System.Drawing.Design;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-namespace ChapterGenerator.Engine.Model
+namespace ChapterGenerator.Engine.Model.ConstructorContainer
 {
 	[Serializable]
 	public abstract class HeapElementary : ContainerElementary
 	{
 		#region Members
+
+		/// <summary>
+		/// The client's collection editor, named because the engine does not reference the client.
+		/// </summary>
+		private const string GridCollectionEditorName = "ChapterGenerator.Engine.Client.Editor.GridCollectionEditor, ChapterGenerator.Engine.Client";
 
 		/// <summary>
 		/// The lists start empty, so a new heap never returns null collections, but the setters
@@ -28,7 +32,7 @@ namespace ChapterGenerator.Engine.Model
 		/// The grid collection editor edits this list in place; the setter only replaces the whole
 		/// list.
 		/// </summary>
-		[Editor(typeof(GridCollectionEditor), typeof(UITypeEditor)),]
+		[Editor(GridCollectionEditorName, typeof(UITypeEditor)),]
 		public List<FolderElementary> Folders
 		{
 			get
@@ -41,7 +45,7 @@ namespace ChapterGenerator.Engine.Model
 			}
 		}
 
-		[Editor(typeof(GridCollectionEditor), typeof(UITypeEditor)),]
+		[Editor(GridCollectionEditorName, typeof(UITypeEditor)),]
 		public List<GroupElementary> Groups
 		{
 			get
@@ -54,7 +58,7 @@ namespace ChapterGenerator.Engine.Model
 			}
 		}
 
-		[Editor(typeof(GridCollectionEditor), typeof(UITypeEditor)),]
+		[Editor(GridCollectionEditorName, typeof(UITypeEditor)),]
 		public List<ItemElementary> Items
 		{
 			get
@@ -67,7 +71,7 @@ namespace ChapterGenerator.Engine.Model
 			}
 		}
 
-		[Editor(typeof(GridCollectionEditor), typeof(UITypeEditor)),]
+		[Editor(GridCollectionEditorName, typeof(UITypeEditor)),]
 		public List<FolderLinkElementary> FolderLinks
 		{
 			get

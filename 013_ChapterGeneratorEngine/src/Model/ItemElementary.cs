@@ -1,6 +1,6 @@
 using System;
 
-namespace ChapterGenerator.Engine.Model
+namespace ChapterGenerator.Engine.Model.ConstructorContainer
 {
 	/// <summary>
 	/// An item holds no stuff itself; it refers to it only by identifier.
@@ -11,6 +11,11 @@ namespace ChapterGenerator.Engine.Model
 		#region Properties
 
 		public Guid StuffGuid {get; set; }
+
+		/// <summary>
+		/// The stuff is drawn mirrored.
+		/// </summary>
+		public bool Flip { get; set; }
 
 		#endregion
 	}

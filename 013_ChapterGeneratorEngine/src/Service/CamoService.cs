@@ -4,9 +4,10 @@ namespace ChapterGenerator.Engine.Service
 	using System.Linq;
 	using ChapterGenerator.Engine.Attributes;
 	using ChapterGenerator.Engine.Model.Camo;
+	using ChapterGenerator.Engine.Service.Drawing;
 
 	[Service]
-	public class CamoService
+	public class CamoService : ICamoService
 	{
 		private List<ICamoPattern> _camoPatterns;
 
@@ -24,6 +25,19 @@ namespace ChapterGenerator.Engine.Service
 				// Every pattern is prepared before any caller can see the list.
 				_camoPatterns.ForEach(p => p.Prepare());
 			}
+		}
+
+		/// <summary>
+		/// The patterns repeat over any picture, so the size changes nothing.
+		/// </summary>
+		public void Prepare(int width, int height)
+		{
+			Prepare();
+		}
+
+		IEnumerable<ICamoPattern> ICamoService.CamoPatterns
+		{
+			get { return CamoPatterns; }
 		}
 
 		public List<ICamoPattern> CamoPatterns

@@ -1,19 +1,20 @@
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using System.Drawing;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Service.Drawing;
 
 namespace ChapterGenerator.Engine.Service
 {
     [Service]
-    public class ColorService
+    public class ColorService : IColorService
     {
         /// <summary>
         /// Maps a stored colour string to a drawable colour according to mode; i and j are used
         /// only in Camo mode, where the pattern supplies the colour for that position.
         /// </summary>
-        public Color GetColor(ColorModeEnum mode, string colorHtml, IGenerateSettingsElementary settings,int i, int j)
+        public Color GetColor(ColorModeEnum mode, string colorHtml, CamoPatternMapDecorateSettings camoMap, int i, int j)
         {
             switch (mode)
             {
@@ -31,10 +32,15 @@ namespace ChapterGenerator.Engine.Service
                 case ColorModeEnum.Camo:
                     var pattern = Locator.GetService<CamoService>().GetPattern(colorHtml);
 
-                    return settings.GetPatternColor(pattern, i, j);
+                    return camoMap.GetCamoPatternColor(pattern, i, j);
             }
             // Any mode not handled above, or a failed honour metal parse, yields white.
             return System.Drawing.Color.White;
+        }
+
+        public Color GetColor(ColorModeEnum mode, string colorHtml, IGenerateSettings settings, int i, int j)
+        {
+            return GetColor(mode, colorHtml, settings.GetDecorateSettings<CamoPatternMapDecorateSettings>(), i, j);
         }
 
         public Color GetColorMetal(object color)

@@ -17,5 +17,10 @@ namespace ChapterGenerator.Engine.Service
     /// Reads the resource as XML and turns it into T.
     /// </summary>
     T GetXmlObject<T>(InternalResourceType resourceType, string objectKey) where T : class;
+
+    /// <summary>
+    /// The same, from a part's own resources.
+    /// </summary>
+    T GetXmlObject<T>(System.Resources.ResourceManager resourceManager, string objectKey) where T : class;
   }
 }

@@ -24,6 +24,12 @@ namespace ChapterGenerator.Engine.Service
     /// </summary>
     bool Equal(string name);
 
+    bool IsPackage(string name);
+
+    bool IsPackageName(string name);
+
+    bool NotIsPackageName(string name);
+
     bool IsModule { get; }
 
     bool IsSet { get; }

@@ -44,8 +44,13 @@ namespace ChapterGenerator.Engine.Service
 
         public T GetXmlObject<T>(InternalResourceType resourceType, string objectKey) where T : class
         {
+            return GetXmlObject<T>(resourceManagers[resourceType], objectKey);
+        }
+
+        public T GetXmlObject<T>(ResourceManager resourceManager, string objectKey) where T : class
+        {
             // The resource must be a string holding XML for T.
-            using (var reader = new StringReader(resourceManagers[resourceType].GetObject(objectKey) as string))
+            using (var reader = new StringReader(resourceManager.GetObject(objectKey) as string))
             using (var xmlReader = XmlReader.Create(reader))
             {
                 var serializer = new XmlSerializer(typeof(T));

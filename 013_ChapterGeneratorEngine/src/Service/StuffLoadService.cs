@@ -5,6 +5,9 @@ using System.IO;
 using System.Linq;
 using System.Xml;
 using System.Reflection;
+using System.Resources;
+using System.Collections;
+using System.Globalization;
 
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Constants;
@@ -247,6 +250,25 @@ namespace ChapterGenerator.Engine.Service
                 {
                     engineService.LoggerService.Error(ex.Message, ex);
                     throw;
+                }
+            }
+
+            return stuffs;
+        }
+
+        /// <summary>
+        /// Reads the stuffs of the string entries whose keys start with prefix, from a pack's own
+        /// resources.
+        /// </summary>
+        internal IEnumerable<IStuff> ReadStuffs(ResourceManager resourceManager, string prefix)
+        {
+            var stuffs = new List<IStuff>();
+            foreach (DictionaryEntry entry in resourceManager.GetResourceSet(CultureInfo.InvariantCulture, true, true))
+            {
+                var stuffString = entry.Value as string;
+                if (entry.Key.ToString().StartsWith(prefix) && !string.IsNullOrWhiteSpace(stuffString))
+                {
+                    stuffs.AddRange(DeserializeStuffXml(ref stuffString));
                 }
             }
 

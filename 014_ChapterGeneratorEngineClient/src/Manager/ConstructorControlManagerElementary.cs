@@ -8,7 +8,7 @@ namespace ChapterGenerator.Engine.Client.Manager
     /// <summary>
     /// Registered as a service so callers reach it through Locator rather than constructing it.
     /// </summary>
-    [Service]
+    [ServiceAttribute]
     public class ConstructorControlManagerElementary : IConstructorControlManagerElementary
     {
         /// <summary>

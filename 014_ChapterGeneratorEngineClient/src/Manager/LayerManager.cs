@@ -2,6 +2,6 @@ using ChapterGenerator.Engine.Attributes;
 
 namespace ChapterGenerator.Engine.Client.Manager
 {
-    [Service]
+    [ServiceAttribute]
     public class LayerManager : LayerManagerElementary { }
 }

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Client.View;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.Engine.Client.Model;
 using ChapterGenerator.Engine.Helper;

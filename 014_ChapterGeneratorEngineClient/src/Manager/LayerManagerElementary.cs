@@ -7,7 +7,7 @@ using System.Resources;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.View.SelectColor;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Helper;
 using ChapterGenerator.Engine.Settings;
 using System.Drawing;

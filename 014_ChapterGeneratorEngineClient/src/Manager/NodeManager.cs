@@ -4,7 +4,7 @@ using ChapterGenerator.Engine.Service;
 
 namespace ChapterGenerator.Engine.Client.Manager
 {
-    [Service]
+    [ServiceAttribute]
     public class NodeManager : INodeManager
     {
         #region INodeManager Members

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Helper;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;

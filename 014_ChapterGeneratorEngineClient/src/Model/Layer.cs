@@ -4,7 +4,7 @@ using System.Linq;
 using ChapterGenerator.Engine.Client.View.SelectColor;
 using System.Windows.Forms;
 using System.Drawing;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 
 namespace ChapterGenerator.Engine.Client.Model
 {

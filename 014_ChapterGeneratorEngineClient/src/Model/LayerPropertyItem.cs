@@ -1,5 +1,5 @@
 using System.Drawing;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 
 namespace ChapterGenerator.Engine.Client.Model
 {

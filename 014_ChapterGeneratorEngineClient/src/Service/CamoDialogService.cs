@@ -6,7 +6,7 @@ namespace ChapterGenerator.Engine.Client.Service
     /// <summary>
     /// Creates the dialog lazily and reuses one instance for the life of the service.
     /// </summary>
-    [Service]
+    [ServiceAttribute]
     public class CamoDialogService
     {
         #region Поля

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace ChapterGenerator.Engine.Client.Service
 {
-    [Service]
+    [ServiceAttribute]
     class ClientActionService : IClientActionService
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace ChapterGenerator.Engine.Client.Service
             actions[key].Add(action);
         }
 
-        public void Invoke(string key, object[] param = null)
+        public void Invoke(string key, params object[] param)
         {
             // Unknown keys are ignored rather than raising an error.
             if (actions.ContainsKey(key))

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace ChapterGenerator.Engine.Client.Service
 {
-    [Service]
+    [ServiceAttribute]
     public class ConstructorControlServiceElementary : IConstructorControlServiceElementary
     {
         public Image GetIcon(string iconName)

@@ -11,8 +11,8 @@ namespace ChapterGenerator.Engine.Client.Service
         /// </summary>
         void Register(string key,IClientAction action);
         /// <summary>
-        /// Parameters default to null when omitted.
+        /// The arguments reach each action as one array; an explicit null passes a null array.
         /// </summary>
-        void Invoke(string key, object[] param = null);
+        void Invoke(string key, params object[] param);
     }
 }

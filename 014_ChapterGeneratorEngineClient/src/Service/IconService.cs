@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 namespace ChapterGenerator.Engine.Client.Service
 {
-    [Service]
+    [ServiceAttribute]
     public class IconService : IIconService
     {
         private Dictionary<int, Dictionary<FlatColor, Image>> icons = new Dictionary<int, Dictionary<FlatColor, Image>>();

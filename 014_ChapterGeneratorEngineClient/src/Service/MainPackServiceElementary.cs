@@ -8,7 +8,7 @@ namespace ChapterGenerator.Engine.Client.Service
     /// Keeps references to the main panels so other code can reach them through the service
     /// locator.
     /// </summary>
-    [Service]
+    [ServiceAttribute]
     public class MainPackServiceElementary
     {
         #region Поля

@@ -8,7 +8,7 @@ using ChapterGenerator.Engine.Settings;
 
 namespace ChapterGenerator.Engine.Client.Service
 {
-    [Service]
+    [ServiceAttribute]
     public class VisualSettingsService: IVisualSettingsService
     {
         private IGenerateSettings currentSettings;

@@ -143,7 +143,7 @@ namespace ChapterGenerator.Engine.Client.View
             get { return _constructorControlManager ?? (_constructorControlManager = ChapterGenerator.Engine.Service.Locator.GetService<ChapterGenerator.Engine.Client.Manager.IConstructorControlManagerElementary>()); }
         }
 
-        private ChapterGenerator.Engine.Model.FolderRoot _folder = new ChapterGenerator.Engine.Model.FolderRoot();
+        private ChapterGenerator.Engine.Model.ConstructorContainer.FolderRoot _folder = new ChapterGenerator.Engine.Model.ConstructorContainer.FolderRoot();
 
         private ChapterGenerator.Engine.Client.View.Controls.NodeFolderRoot _rootNode;
 

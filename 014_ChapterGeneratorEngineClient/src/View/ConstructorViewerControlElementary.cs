@@ -5,6 +5,8 @@ using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Client.View.Controls;
 using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Model.ConstructorContainer;
+using UserControl = System.Windows.Forms.UserControl;
 using ChapterGenerator.Engine.Client.Manager;
 using ChapterGenerator.Engine.Service;
 using DevComponents.AdvTree;

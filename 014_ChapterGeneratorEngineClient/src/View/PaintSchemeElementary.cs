@@ -9,7 +9,7 @@ namespace ChapterGenerator.Engine.Client.View
     using ChapterGenerator.Engine.Client.Manager;
     using ChapterGenerator.Engine.Client.Model;
     using ChapterGenerator.Engine.Client.View.SelectColor;
-    using ChapterGenerator.Engine.Enum;
+    using ChapterGenerator.Engine.Enums;
     using ChapterGenerator.Engine.Logging;
     using ChapterGenerator.Engine.Service;
     using ChapterGenerator.Engine.Settings;

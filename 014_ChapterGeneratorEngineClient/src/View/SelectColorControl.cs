@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Client.Model;
 using ChapterGenerator.Engine.Constants;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Settings;
@@ -24,7 +24,7 @@ namespace ChapterGenerator.SM.Base.Manager
             PlasmaColorEnum.Blue,
         };
 
-        public override List<ChapterGenerator.Engine.Enum.PlasmaColorEnum> PlasmaList
+        public override List<ChapterGenerator.Engine.Enums.PlasmaColorEnum> PlasmaList
         {
             get { return _plasmaList; }
         }

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using ChapterGenerator.Common.Manager;
+using ChapterGenerator.Common.Model.Sign;
 using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.SM.Base.Properties;
 
 namespace ChapterGenerator.SM.Base.Manager
@@ -8,23 +10,27 @@ namespace ChapterGenerator.SM.Base.Manager
     /// <summary>
     /// Управление выбором знаков отличия пехоты. Космические десантники
     /// </summary>
-    [Service]
+    [ServiceAttribute]
     public class InfrantrySignManagerElementarySM: InfrantrySignManagerElementary
     {
+        public InfrantrySignManagerElementarySM(IEngineService engineService) : base(engineService)
+        {
+        }
+
         /// <summary>
         /// Получить наборы знаков отличия
         /// </summary>
         /// <returns></returns>
-        public override  List<string> GetSignGroupsResource()
+        protected override List<List<SignGroup>> GetSignGroupsResource()
         {
             // The order of this list is the order the sign groups are offered. It matches
             // ResourcesServiceSM.GetSignGroupsResource, so changing one without the other makes
             // the two sources disagree.
-            return new List<string>
+            return new List<List<SignGroup>>
             {
-                Resources.SignGroup_Tactical,
-                Resources.SignGroup_Company,
-                Resources.SignGroup_Chapter
+                EngineService.InternalResourceService.GetXmlObject<List<SignGroup>>(Resources.ResourceManager, "SignGroup_Tactical"),
+                EngineService.InternalResourceService.GetXmlObject<List<SignGroup>>(Resources.ResourceManager, "SignGroup_Company"),
+                EngineService.InternalResourceService.GetXmlObject<List<SignGroup>>(Resources.ResourceManager, "SignGroup_Chapter")
             };
         }
     }

@@ -1,5 +1,4 @@
 using ChapterGenerator.Common;
-using ChapterGenerator.Engine.Helper;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 

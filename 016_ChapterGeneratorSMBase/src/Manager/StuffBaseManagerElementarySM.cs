@@ -1,4 +1,3 @@
-using ChapterGenerator.Engine.Enum;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 

@@ -1,5 +1,4 @@
 using ChapterGenerator.Common.Model;
-using ChapterGenerator.Engine.Models;
 using ChapterGenerator.SM.Base.Constants;
 
 namespace ChapterGenerator.SM.Base.Models

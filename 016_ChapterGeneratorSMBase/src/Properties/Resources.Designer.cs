@@ -60,5 +60,32 @@ namespace ChapterGenerator.SM.Base.Properties {
                 return ResourceManager.GetString("LoyalSMChapter", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Выполняет поиск локализованной строки, похожей на XML List&lt;SignGroup&gt;.
+        /// </summary>
+        internal static string SignGroup_Chapter {
+            get {
+                return ResourceManager.GetString("SignGroup_Chapter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Выполняет поиск локализованной строки, похожей на XML List&lt;SignGroup&gt;.
+        /// </summary>
+        internal static string SignGroup_Company {
+            get {
+                return ResourceManager.GetString("SignGroup_Company", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Выполняет поиск локализованной строки, похожей на XML List&lt;SignGroup&gt;.
+        /// </summary>
+        internal static string SignGroup_Tactical {
+            get {
+                return ResourceManager.GetString("SignGroup_Tactical", resourceCulture);
+            }
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace ChapterGenerator.SM.Base.Service
     /// Registered as an engine service; everything except the default chapter variant comes from
     /// ChapterManagerCommon.
     /// </summary>
-    [Service]
+    [ServiceAttribute]
     public class ChapterManagerSM : ChapterManagerCommon
     {
         /// <summary>

@@ -9,7 +9,7 @@ using ChapterGenerator.Engine.Service.Agregator;
 
 namespace ChapterGenerator.SM.Base.Service
 {
-    [Service]
+    [ServiceAttribute]
     public class ColorDecorateSettingsService : ColorDecorateSettingsServiceCommon
     {
         /// <summary>

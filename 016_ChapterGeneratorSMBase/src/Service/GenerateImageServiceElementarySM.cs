@@ -4,7 +4,7 @@ using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Common.Service;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Constants;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 

@@ -13,7 +13,7 @@ namespace ChapterGenerator.SM.Base.Service
     {
         public override string ChapterResource => Resources.LoyalSMChapter;
 
-        public override List<string> GetSignGroupsResource()
+        public virtual List<string> GetSignGroupsResource()
         {
             // A new list is built on every call, so callers may modify the result without
             // affecting later calls.

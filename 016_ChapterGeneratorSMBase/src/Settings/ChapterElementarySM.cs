@@ -1,4 +1,5 @@
 using System;
+using System.Xml.Serialization;
 
 namespace ChapterGenerator.SM.Base.Settings
 {
@@ -6,6 +7,7 @@ namespace ChapterGenerator.SM.Base.Settings
     /// Chapter of the Space Marine
     /// </summary>
     [Serializable]
+    [XmlType("ChapterCommon")]
     public class ChapterElementarySM : ChapterGenerator.Engine.Settings.ChapterElementary
     {
         /// <summary>

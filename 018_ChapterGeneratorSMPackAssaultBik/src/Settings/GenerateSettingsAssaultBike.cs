@@ -1,6 +1,6 @@
 using System;
 using ChapterGenerator.Common.Settings;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.SM.Pack.AssaultBike.Enum;
 
 namespace ChapterGenerator.SM.Pack.AssaultBike.Settings

@@ -5,7 +5,7 @@ using System.Resources;
 using ChapterGenerator.SM.Base.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.SM.Pack.Dreadnought.Models;
 using ChapterGenerator.SM.Pack.Dreadnought.Settings;

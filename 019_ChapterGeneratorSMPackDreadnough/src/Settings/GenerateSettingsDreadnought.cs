@@ -3,7 +3,7 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.Settings
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using ChapterGenerator.Common.Settings;
-    using ChapterGenerator.Engine.Enum;
+    using ChapterGenerator.Engine.Enums;
     using ChapterGenerator.SM.Pack.Dreadnought.Enum;
     using ChapterGenerator.SM.Pack.Dreadnought.Models;
 

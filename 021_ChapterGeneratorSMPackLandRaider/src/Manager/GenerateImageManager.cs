@@ -7,7 +7,7 @@ using System.Reflection;
 using System.Resources;
 using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.LandRaider.Enum;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Drawing;
 using ChapterGenerator.SM.Pack.LandRaider.Enum;

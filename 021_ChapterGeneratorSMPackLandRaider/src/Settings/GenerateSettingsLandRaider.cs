@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using ChapterGenerator.SM.Pack.LandRaider.Enum;
 using ChapterGenerator.Common.Helpers;
 using ChapterGenerator.Common.Settings;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 
 namespace ChapterGenerator.SM.Pack.LandRaider.Settings
 {

@@ -9,7 +9,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Manager
     /// Pack-level chapter manager. It only fixes the settings type to GenerateSettingsPrimaris and
     /// leaves all behaviour to the base class.
     /// </summary>
-    [Service]
+    [ServiceAttribute]
     public class ChapterManager: ChapterManagerSM<GenerateSettingsPrimaris>
     {
         public ChapterManager(IEngineService engineService): base (engineService)

@@ -14,7 +14,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Manager
     /// Pack stuff picker. Before calling the engine's elementary selection, it narrows the
     /// candidates to those fitting the current model type.
     /// </summary>
-    [Service]
+    [ServiceAttribute]
     public class StuffManager: StuffManagerEngine
     {
         private readonly IEngineService engineService;

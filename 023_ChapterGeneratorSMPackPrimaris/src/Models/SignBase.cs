@@ -4,10 +4,7 @@ using System.Xml.Serialization;
 using ChapterGenerator.Common.Model.Sign;
 using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Sign;
 using ChapterGenerator.Common.Model;
-using ChapterGenerator.Common.Models;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Sign.Elem;
 using ChapterGenerator.Engine.Model;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ChapterGenerator.SM.Pack.Primaris.Constants;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Seal;
 using ChapterGenerator.Engine.Helpers;
 using ChapterGenerator.SM.Pack.Primaris.Manager;

@@ -3,11 +3,9 @@ using ChapterGenerator.Common.Service;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Helpers;
-using ChapterGenerator.Engine.Loader.Agregator;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Agregator;
-using ChapterGenerator.Engine.Service.Locator;
 using ChapterGenerator.Engine.Settings;
 using System.Drawing;
 using Enums = ChapterGenerator.SM.Pack.Primaris.Enums;
@@ -22,7 +20,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Service
     /// colouring hooks used by the common infantry image service: settings tweaks, metallic
     /// overrides and per-pixel armour colours split into left and right halves.
     /// </summary>
-    [Service]
+    [ServiceAttribute]
     public class GenerateImageService : GenerateInfrantryImageServiceCommon
     {
         private const int Height = 306;

@@ -2,11 +2,9 @@ using ChapterGenerator.Common.Service.Agregator;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Drawing;
 using ChapterGenerator.Engine.Helpers;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.Engine.Regiment;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Settings;
@@ -28,7 +26,7 @@ using System.Linq;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Service
 {
-    [Service]
+    [ServiceAttribute]
     public class GenerateService : GenerateServiceCommon
     {
         public GenerateService(IStuffManager stuffManager,

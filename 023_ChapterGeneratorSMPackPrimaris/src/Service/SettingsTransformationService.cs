@@ -10,7 +10,7 @@ using ChapterGenerator.SM.Pack.Primaris.Settings;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Service
 {
-    [Service]
+    [ServiceAttribute]
     public class SettingsTransformationService : SettingsTransformationServiceDefault
     {
         public SettingsTransformationService(ICommonService commonService, IEngineService engineService) : base(commonService, engineService)

@@ -7,7 +7,7 @@ using ChapterGenerator.SM.Pack.Primaris.Settings;
 namespace ChapterGenerator.SM.Pack.Primaris.Service
 {
 	///<inheritdoc cref="UserSettingsServiceCommon"/>
-	[Service]
+	[ServiceAttribute]
 	public class UserSettingsService : UserSettingsServiceCommon<GenerateSettingsPrimaris>
 	{
 		/// <summary>

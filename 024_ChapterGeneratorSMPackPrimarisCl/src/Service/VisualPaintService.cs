@@ -10,7 +10,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Client.Service
 	/// Binds the engine paint service to the Primaris settings type and its fragment constants; it
 	/// adds no behaviour of its own.
 	/// </summary>
-	[Service]
+	[ServiceAttribute]
 	public class VisualPaintService : VisualPaintServiceEngine<GenerateSettingsPrimaris, FragmentConst>
 	{
 		public VisualPaintService(IStuffManager stuffManager) : base(stuffManager)

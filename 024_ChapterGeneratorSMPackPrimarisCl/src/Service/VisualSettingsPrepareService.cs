@@ -15,7 +15,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Client.Service
 	/// Adds the Primaris-specific views to the infantry base lists; the order of items in each list
 	/// is the order they are shown.
 	/// </summary>
-	[Service]
+	[ServiceAttribute]
 	public class VisualSettingsPrepareService : InfrantryVisualSettingsPrepareService
 	{ 
 		

@@ -25,8 +25,8 @@ namespace ChapterGenerator.SM.Pack.Primaris.Client.VisualSettings
 
 		protected override void Prepare()
 		{
-			// Before any settings are applied, the list is filled with the Mk3 model set.
-			Prepare((int)PowerArmorEnum.Mk3);
+			// Before any settings are applied, the list is filled with the MkX model set.
+			Prepare((int)PowerArmorEnum.MkX);
 		}
 
 		protected void Prepare(int armour)

@@ -26,7 +26,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Client.VisualSettings
 
 		protected override void Prepare()
 		{
-			Prepare((int)PowerArmorEnum.Mk3, (int)ModelEnum.Primaris);
+			Prepare((int)PowerArmorEnum.MkX, (int)ModelEnum.Brother);
 		}
 
 		protected override void Prepare(int armour, int model)

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using ChapterGenerator.Common.Service;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.SM.Pack.Rhino.Enum;
 using ChapterGenerator.SM.Pack.Rhino.Settings;
 using ChapterGenerator.SM.Pack.Rhino.Models;

@@ -1,5 +1,5 @@
 using ChapterGenerator.Common.Settings;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.SM.Pack.Rhino.Enum;
 using System;
 using System.Drawing;

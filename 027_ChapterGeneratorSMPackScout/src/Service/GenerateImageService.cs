@@ -8,7 +8,7 @@ using ChapterGenerator.SM.Pack.Scout.Models;
 using ChapterGenerator.SM.Pack.Scout.Properties;
 using ChapterGenerator.SM.Pack.Scout.Settings;
 using ChapterGenerator.Engine.Constants;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Base.Service;

@@ -8,7 +8,7 @@ using System.Resources;
 using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Constants;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Interface;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;

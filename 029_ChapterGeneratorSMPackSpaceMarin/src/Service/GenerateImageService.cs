@@ -3,7 +3,7 @@ using System.Drawing;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Drawing;
 using ChapterGenerator.SM.Base.Service;

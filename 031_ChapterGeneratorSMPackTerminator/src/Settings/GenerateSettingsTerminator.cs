@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ChapterGenerator.Common.Settings;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Terminator.Enum;
 using ChapterGenerator.SM.Pack.Terminator.Models;

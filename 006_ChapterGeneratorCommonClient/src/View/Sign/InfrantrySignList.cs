@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using ChapterGenerator.Common.Client.Net;
 
 
 using ChapterGenerator.Common.Client.Model;
@@ -13,10 +12,8 @@ using ChapterGenerator.Engine.Client.Enums;
 using ChapterGenerator.Engine.Client.Model;
 using ChapterGenerator.Engine.Client.Model.ClientAction;
 using ChapterGenerator.Engine.Client.Service;
-using ChapterGenerator.Engine.Client.View.Blocks.Blocks;
 using ChapterGenerator.Engine.Client.View.Controls;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Service.Service;
 
 namespace ChapterGenerator.Common.Client.View.Sign
 {

@@ -1,22 +1,13 @@
 using ChapterGenerator.Common.Client.Model;
 using ChapterGenerator.Common.Client.Service;
 using ChapterGenerator.Engine.Client.Enums;
-using ChapterGenerator.Engine.Client.Net;
-using ChapterGenerator.Engine.Client.Rtf;
 using ChapterGenerator.Engine.Client.Service;
-using ChapterGenerator.Engine.Client.View.Blocks.Blocks;
 using ChapterGenerator.Engine.Client.View.Controls;
-using ChapterGenerator.Engine.Client.View.Element;
-using ChapterGenerator.Engine.Client.View.Element.Sign;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Shared.Net.Entity.Model;
-using ChapterGenerator.Engine.Shared.Net.Entity.Model.AdditionalTitlePage;
-using ChapterGenerator.Engine.Shared.Service;
 using Microsoft.Win32;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ChapterGenerator.Engine.Service.Service;
 
 
 namespace ChapterGenerator.Common.Client.View.Sign

@@ -2,7 +2,7 @@ using ChapterGenerator.VELMERIX.Base.Camera;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Head;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 

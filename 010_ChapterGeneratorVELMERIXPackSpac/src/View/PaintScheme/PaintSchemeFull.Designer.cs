@@ -135,7 +135,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl42.Location = new System.Drawing.Point(321, 133);
             this.selectColorControl42.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl42.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl42.Name = "selectColorControl42";
             this.selectColorControl42.PicturName = "SignRight";
             this.selectColorControl42.Size = new System.Drawing.Size(103, 26);
@@ -148,7 +148,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(212, 133);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PicturName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -175,7 +175,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(55, 341);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PicturName = "Default";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -197,7 +197,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl24.Location = new System.Drawing.Point(321, 393);
             this.selectColorControl24.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl24.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl24.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl24.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl24.Name = "selectColorControl24";
             this.selectColorControl24.PicturName = "HipRight";
             this.selectColorControl24.Size = new System.Drawing.Size(103, 26);
@@ -210,7 +210,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl25.Location = new System.Drawing.Point(321, 264);
             this.selectColorControl25.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl25.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl25.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl25.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl25.Name = "selectColorControl25";
             this.selectColorControl25.PicturName = "FistRight";
             this.selectColorControl25.Size = new System.Drawing.Size(103, 26);
@@ -223,7 +223,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl26.Location = new System.Drawing.Point(321, 237);
             this.selectColorControl26.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl26.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl26.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl26.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl26.Name = "selectColorControl26";
             this.selectColorControl26.PicturName = "WristRight";
             this.selectColorControl26.Size = new System.Drawing.Size(103, 26);
@@ -236,7 +236,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl27.Location = new System.Drawing.Point(321, 211);
             this.selectColorControl27.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl27.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl27.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl27.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl27.Name = "selectColorControl27";
             this.selectColorControl27.PicturName = "ForearmRight";
             this.selectColorControl27.Size = new System.Drawing.Size(103, 26);
@@ -249,7 +249,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl28.Location = new System.Drawing.Point(321, 185);
             this.selectColorControl28.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl28.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl28.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl28.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl28.Name = "selectColorControl28";
             this.selectColorControl28.PicturName = "BorderRight";
             this.selectColorControl28.Size = new System.Drawing.Size(103, 26);
@@ -262,7 +262,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_TopRight.Location = new System.Drawing.Point(321, 55);
             this.sc_TopRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_TopRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_TopRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_TopRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_TopRight.Name = "sc_TopRight";
             this.sc_TopRight.PicturName = "TopRight";
             this.sc_TopRight.Size = new System.Drawing.Size(103, 26);
@@ -275,7 +275,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl30.Location = new System.Drawing.Point(321, 159);
             this.selectColorControl30.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl30.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl30.Name = "selectColorControl30";
             this.selectColorControl30.PicturName = "ShoulderRight";
             this.selectColorControl30.Size = new System.Drawing.Size(103, 26);
@@ -288,7 +288,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl31.Location = new System.Drawing.Point(321, 470);
             this.selectColorControl31.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl31.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl31.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl31.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl31.Name = "selectColorControl31";
             this.selectColorControl31.PicturName = "FootRight";
             this.selectColorControl31.Size = new System.Drawing.Size(103, 26);
@@ -301,7 +301,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl32.Location = new System.Drawing.Point(321, 419);
             this.selectColorControl32.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl32.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl32.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl32.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl32.Name = "selectColorControl32";
             this.selectColorControl32.PicturName = "KneeRight";
             this.selectColorControl32.Size = new System.Drawing.Size(103, 26);
@@ -314,7 +314,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl33.Location = new System.Drawing.Point(321, 445);
             this.selectColorControl33.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl33.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl33.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl33.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl33.Name = "selectColorControl33";
             this.selectColorControl33.PicturName = "ShinRight";
             this.selectColorControl33.Size = new System.Drawing.Size(103, 26);
@@ -327,7 +327,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl34.Location = new System.Drawing.Point(321, 367);
             this.selectColorControl34.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl34.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl34.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl34.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl34.Name = "selectColorControl34";
             this.selectColorControl34.PicturName = "ShortRight";
             this.selectColorControl34.Size = new System.Drawing.Size(103, 26);
@@ -340,7 +340,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl35.Location = new System.Drawing.Point(321, 341);
             this.selectColorControl35.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl35.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl35.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl35.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl35.Name = "selectColorControl35";
             this.selectColorControl35.PicturName = "BeltRight";
             this.selectColorControl35.Size = new System.Drawing.Size(103, 26);
@@ -353,7 +353,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl36.Location = new System.Drawing.Point(321, 315);
             this.selectColorControl36.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl36.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl36.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl36.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl36.Name = "selectColorControl36";
             this.selectColorControl36.PicturName = "BellyRight";
             this.selectColorControl36.Size = new System.Drawing.Size(103, 26);
@@ -366,7 +366,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl37.Location = new System.Drawing.Point(321, 289);
             this.selectColorControl37.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl37.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl37.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl37.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl37.Name = "selectColorControl37";
             this.selectColorControl37.PicturName = "CuirasRight";
             this.selectColorControl37.Size = new System.Drawing.Size(103, 26);
@@ -379,7 +379,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_MaskRight.Location = new System.Drawing.Point(321, 107);
             this.sc_MaskRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_MaskRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_MaskRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_MaskRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_MaskRight.Name = "sc_MaskRight";
             this.sc_MaskRight.PicturName = "MaskRight";
             this.sc_MaskRight.Size = new System.Drawing.Size(103, 26);
@@ -392,7 +392,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_HelmetRight.Location = new System.Drawing.Point(321, 81);
             this.sc_HelmetRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_HelmetRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_HelmetRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_HelmetRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_HelmetRight.Name = "sc_HelmetRight";
             this.sc_HelmetRight.PicturName = "HelmetRight";
             this.sc_HelmetRight.Size = new System.Drawing.Size(103, 26);
@@ -405,7 +405,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_PackRight.Location = new System.Drawing.Point(321, 29);
             this.sc_PackRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_PackRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_PackRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_PackRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_PackRight.Name = "sc_PackRight";
             this.sc_PackRight.PicturName = "PackRight";
             this.sc_PackRight.Size = new System.Drawing.Size(103, 26);
@@ -418,7 +418,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_CoolerRight.Location = new System.Drawing.Point(321, 5);
             this.sc_CoolerRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_CoolerRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_CoolerRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_CoolerRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_CoolerRight.Name = "sc_CoolerRight";
             this.sc_CoolerRight.PicturName = "CoolerRight";
             this.sc_CoolerRight.Size = new System.Drawing.Size(103, 26);
@@ -431,7 +431,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(55, 445);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PicturName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -444,7 +444,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(55, 419);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PicturName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
@@ -457,7 +457,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_PackLeft.Location = new System.Drawing.Point(212, 29);
             this.sc_PackLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_PackLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_PackLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_PackLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_PackLeft.Name = "sc_PackLeft";
             this.sc_PackLeft.PicturName = "PackLeft";
             this.sc_PackLeft.Size = new System.Drawing.Size(103, 26);
@@ -470,7 +470,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_CoolerLeft.Location = new System.Drawing.Point(212, 3);
             this.sc_CoolerLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_CoolerLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_CoolerLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_CoolerLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_CoolerLeft.Name = "sc_CoolerLeft";
             this.sc_CoolerLeft.PicturName = "CoolerLeft";
             this.sc_CoolerLeft.Size = new System.Drawing.Size(103, 26);
@@ -483,7 +483,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(55, 393);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PicturName = "Metalic";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -496,7 +496,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl16.Location = new System.Drawing.Point(213, 393);
             this.selectColorControl16.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl16.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl16.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl16.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl16.Name = "selectColorControl16";
             this.selectColorControl16.PicturName = "HipLeft";
             this.selectColorControl16.Size = new System.Drawing.Size(103, 26);
@@ -509,7 +509,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl15.Location = new System.Drawing.Point(212, 263);
             this.selectColorControl15.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl15.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl15.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl15.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl15.Name = "selectColorControl15";
             this.selectColorControl15.PicturName = "FistLeft";
             this.selectColorControl15.Size = new System.Drawing.Size(103, 26);
@@ -522,7 +522,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl14.Location = new System.Drawing.Point(212, 237);
             this.selectColorControl14.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl14.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl14.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl14.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl14.Name = "selectColorControl14";
             this.selectColorControl14.PicturName = "WristLeft";
             this.selectColorControl14.Size = new System.Drawing.Size(103, 26);
@@ -535,7 +535,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl13.Location = new System.Drawing.Point(212, 211);
             this.selectColorControl13.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl13.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl13.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl13.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl13.Name = "selectColorControl13";
             this.selectColorControl13.PicturName = "ForearmLeft";
             this.selectColorControl13.Size = new System.Drawing.Size(103, 26);
@@ -548,7 +548,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl12.Location = new System.Drawing.Point(212, 185);
             this.selectColorControl12.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl12.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl12.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl12.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl12.Name = "selectColorControl12";
             this.selectColorControl12.PicturName = "BorderLeft";
             this.selectColorControl12.Size = new System.Drawing.Size(103, 26);
@@ -561,7 +561,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Eye.Location = new System.Drawing.Point(55, 289);
             this.sc_Eye.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Eye.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Eye.Name = "sc_Eye";
             this.sc_Eye.PicturName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size(103, 26);
@@ -574,7 +574,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_TopLeft.Location = new System.Drawing.Point(212, 55);
             this.sc_TopLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_TopLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_TopLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_TopLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_TopLeft.Name = "sc_TopLeft";
             this.sc_TopLeft.PicturName = "TopLeft";
             this.sc_TopLeft.Size = new System.Drawing.Size(103, 26);
@@ -587,7 +587,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl9.Location = new System.Drawing.Point(212, 159);
             this.selectColorControl9.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl9.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl9.Name = "selectColorControl9";
             this.selectColorControl9.PicturName = "ShoulderLeft";
             this.selectColorControl9.Size = new System.Drawing.Size(103, 26);
@@ -600,7 +600,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl8.Location = new System.Drawing.Point(213, 470);
             this.selectColorControl8.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl8.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl8.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl8.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl8.Name = "selectColorControl8";
             this.selectColorControl8.PicturName = "FootLeft";
             this.selectColorControl8.Size = new System.Drawing.Size(103, 26);
@@ -613,7 +613,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl7.Location = new System.Drawing.Point(213, 419);
             this.selectColorControl7.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl7.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl7.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl7.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl7.Name = "selectColorControl7";
             this.selectColorControl7.PicturName = "KneeLeft";
             this.selectColorControl7.Size = new System.Drawing.Size(103, 26);
@@ -626,7 +626,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl6.Location = new System.Drawing.Point(213, 445);
             this.selectColorControl6.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl6.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl6.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl6.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl6.Name = "selectColorControl6";
             this.selectColorControl6.PicturName = "ShinLeft";
             this.selectColorControl6.Size = new System.Drawing.Size(103, 26);
@@ -639,7 +639,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl5.Location = new System.Drawing.Point(213, 367);
             this.selectColorControl5.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl5.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl5.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl5.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl5.Name = "selectColorControl5";
             this.selectColorControl5.PicturName = "ShortLeft";
             this.selectColorControl5.Size = new System.Drawing.Size(103, 26);
@@ -652,7 +652,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl4.Location = new System.Drawing.Point(213, 341);
             this.selectColorControl4.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl4.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl4.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl4.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl4.Name = "selectColorControl4";
             this.selectColorControl4.PicturName = "BeltLeft";
             this.selectColorControl4.Size = new System.Drawing.Size(103, 26);
@@ -665,7 +665,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl3.Location = new System.Drawing.Point(213, 315);
             this.selectColorControl3.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl3.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl3.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl3.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl3.Name = "selectColorControl3";
             this.selectColorControl3.PicturName = "BellyLeft";
             this.selectColorControl3.Size = new System.Drawing.Size(103, 26);
@@ -678,7 +678,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl2.Location = new System.Drawing.Point(213, 289);
             this.selectColorControl2.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl2.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl2.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl2.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl2.Name = "selectColorControl2";
             this.selectColorControl2.PicturName = "CuirasLeft";
             this.selectColorControl2.Size = new System.Drawing.Size(103, 26);
@@ -691,7 +691,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_MaskLeft.Location = new System.Drawing.Point(212, 107);
             this.sc_MaskLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_MaskLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_MaskLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_MaskLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_MaskLeft.Name = "sc_MaskLeft";
             this.sc_MaskLeft.PicturName = "MaskLeft";
             this.sc_MaskLeft.Size = new System.Drawing.Size(103, 26);
@@ -704,7 +704,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_HelmetLeft.Location = new System.Drawing.Point(212, 81);
             this.sc_HelmetLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_HelmetLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_HelmetLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_HelmetLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_HelmetLeft.Name = "sc_HelmetLeft";
             this.sc_HelmetLeft.PicturName = "HelmetLeft";
             this.sc_HelmetLeft.Size = new System.Drawing.Size(103, 26);

@@ -6,7 +6,7 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Client.Manager;
 using ChapterGenerator.Engine.Client.Model;
 using ChapterGenerator.Engine.Client.View;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
 using System.Linq;

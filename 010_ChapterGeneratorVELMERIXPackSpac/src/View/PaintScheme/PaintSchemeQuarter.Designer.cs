@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using ChapterGenerator.Engine.Client.View;
 using ChapterGenerator.Engine.Client.Model;
 using ChapterGenerator.Engine.Client.Manager;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Service;
@@ -80,7 +80,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterTopRight.Location = new System.Drawing.Point(321, 3);
             this.sc_QuarterTopRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_QuarterTopRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterTopRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_QuarterTopRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_QuarterTopRight.Name = "sc_QuarterTopRight";
             this.sc_QuarterTopRight.PicturName = "QuarterTopRight";
             this.sc_QuarterTopRight.Size = new System.Drawing.Size(103, 26);
@@ -94,7 +94,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(55, 445);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PicturName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -107,7 +107,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(55, 419);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PicturName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
@@ -120,7 +120,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterTopLeft.Location = new System.Drawing.Point(212, 3);
             this.sc_QuarterTopLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_QuarterTopLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterTopLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_QuarterTopLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_QuarterTopLeft.Name = "sc_QuarterTopLeft";
             this.sc_QuarterTopLeft.PicturName = "QuarterTopLeft";
             this.sc_QuarterTopLeft.Size = new System.Drawing.Size(103, 26);
@@ -134,7 +134,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(55, 393);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PicturName = "Metalic";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -147,7 +147,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Eye.Location = new System.Drawing.Point(55, 289);
             this.sc_Eye.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Eye.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Eye.Name = "sc_Eye";
             this.sc_Eye.PicturName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size(103, 26);
@@ -160,7 +160,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterBottomLeft.Location = new System.Drawing.Point(213, 55);
             this.sc_QuarterBottomLeft.MaximumSize = new System.Drawing.Size(109, 26);
             this.sc_QuarterBottomLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterBottomLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_QuarterBottomLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_QuarterBottomLeft.Name = "sc_QuarterBottomLeft";
             this.sc_QuarterBottomLeft.PicturName = "QuarterBottomLeft";
             this.sc_QuarterBottomLeft.Size = new System.Drawing.Size(103, 26);
@@ -203,7 +203,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl42.Location = new System.Drawing.Point(321, 29);
             this.selectColorControl42.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl42.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl42.Name = "selectColorControl42";
             this.selectColorControl42.PicturName = "SignRight";
             this.selectColorControl42.Size = new System.Drawing.Size(103, 26);
@@ -216,7 +216,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(212, 29);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PicturName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -229,7 +229,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(55, 341);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PicturName = "Default";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -242,7 +242,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterBottomRight.Location = new System.Drawing.Point(321, 55);
             this.sc_QuarterBottomRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_QuarterBottomRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterBottomRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Color;
+            this.sc_QuarterBottomRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_QuarterBottomRight.Name = "sc_QuarterBottomRight";
             this.sc_QuarterBottomRight.PicturName = "QuarterBottomRight";
             this.sc_QuarterBottomRight.Size = new System.Drawing.Size(103, 26);

@@ -54,7 +54,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(55, 445);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Single;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PicturName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -67,7 +67,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(55, 419);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Single;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PicturName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
@@ -80,7 +80,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(55, 393);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Single;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PicturName = "Metalic";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -93,7 +93,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl12.Location = new System.Drawing.Point(212, 55);
             this.selectColorControl12.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl12.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl12.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Single;
+            this.selectColorControl12.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.selectColorControl12.Name = "selectColorControl12";
             this.selectColorControl12.PicturName = "BorderLeft";
             this.selectColorControl12.Size = new System.Drawing.Size(103, 26);
@@ -106,7 +106,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Eye.Location = new System.Drawing.Point(55, 289);
             this.sc_Eye.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Eye.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Single;
+            this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_Eye.Name = "sc_Eye";
             this.sc_Eye.PicturName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size(103, 26);
@@ -149,7 +149,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_SignRight.Location = new System.Drawing.Point(321, 3);
             this.sc_SignRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_SignRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Single;
+            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_SignRight.Name = "sc_SignRight";
             this.sc_SignRight.PicturName = "SignRight";
             this.sc_SignRight.Size = new System.Drawing.Size(103, 26);
@@ -162,7 +162,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(212, 3);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Single;
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PicturName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -189,7 +189,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(55, 341);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Single;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PicturName = "DefaultStandard";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -211,7 +211,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl28.Location = new System.Drawing.Point(321, 55);
             this.selectColorControl28.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl28.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl28.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Single;
+            this.selectColorControl28.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.selectColorControl28.Name = "selectColorControl28";
             this.selectColorControl28.PicturName = "BorderRight";
             this.selectColorControl28.Size = new System.Drawing.Size(103, 26);
@@ -224,7 +224,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl30.Location = new System.Drawing.Point(321, 29);
             this.selectColorControl30.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl30.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Single;
+            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.selectColorControl30.Name = "selectColorControl30";
             this.selectColorControl30.PicturName = "ShoulderRight";
             this.selectColorControl30.Size = new System.Drawing.Size(103, 26);
@@ -237,7 +237,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl9.Location = new System.Drawing.Point(212, 29);
             this.selectColorControl9.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl9.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Single;
+            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.selectColorControl9.Name = "selectColorControl9";
             this.selectColorControl9.PicturName = "ShoulderLeft";
             this.selectColorControl9.Size = new System.Drawing.Size(103, 26);

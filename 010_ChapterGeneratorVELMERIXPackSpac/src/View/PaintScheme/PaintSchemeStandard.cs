@@ -8,7 +8,7 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Client.Manager;
 using ChapterGenerator.Engine.Client.Model;
 using ChapterGenerator.Engine.Client.View;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme

@@ -95,7 +95,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.View.PaintScheme
             this.sc_SignRight.Location = new System.Drawing.Point(353, 2);
             this.sc_SignRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_SignRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Complex;
+            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Complex;
             this.sc_SignRight.Name = "sc_SignRight";
             this.sc_SignRight.PictureName = "SignRight";
             this.sc_SignRight.Size = new System.Drawing.Size(103, 26);
@@ -110,7 +110,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl1.Location = new System.Drawing.Point(249, 2);
             this.selectColorControl1.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl1.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl1.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Complex;
+            this.selectColorControl1.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Complex;
             this.selectColorControl1.Name = "selectColorControl1";
             this.selectColorControl1.PictureName = "SignLeft";
             this.selectColorControl1.Size = new System.Drawing.Size(103, 26);
@@ -125,7 +125,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl3.Location = new System.Drawing.Point(353, 28);
             this.selectColorControl3.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl3.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl3.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Complex;
+            this.selectColorControl3.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Complex;
             this.selectColorControl3.Name = "selectColorControl3";
             this.selectColorControl3.PictureName = "ShoulderRight";
             this.selectColorControl3.Size = new System.Drawing.Size(103, 26);
@@ -140,7 +140,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl4.Location = new System.Drawing.Point(249, 28);
             this.selectColorControl4.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl4.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl4.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Complex;
+            this.selectColorControl4.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Complex;
             this.selectColorControl4.Name = "selectColorControl4";
             this.selectColorControl4.PictureName = "ShoulderLeft";
             this.selectColorControl4.Size = new System.Drawing.Size(103, 26);
@@ -155,7 +155,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(56, 371);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Complex;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Complex;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PictureName = "DefaultStandard";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -170,7 +170,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(108, 474);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Complex;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Complex;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -185,7 +185,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(3, 474);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Complex;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Complex;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
@@ -200,7 +200,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(56, 397);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Complex;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Complex;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PictureName = "Metalic";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -215,7 +215,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.View.PaintScheme
             this.sc_Eye.Location = new System.Drawing.Point(56, 345);
             this.sc_Eye.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Eye.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Complex;
+            this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Complex;
             this.sc_Eye.Name = "sc_Eye";
             this.sc_Eye.PictureName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size(103, 26);

@@ -15,5 +15,6 @@ namespace ChapterGenerator.Engine.Service.Agregator
     IInternalResourceService InternalResourceService { get; }
     ITempFileService TempFileService { get; }
     ILoggerService LoggerService { get; }
+    IRandomService RandomService { get; }
   }
 }

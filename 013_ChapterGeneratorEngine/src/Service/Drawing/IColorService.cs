@@ -14,6 +14,11 @@ namespace ChapterGenerator.Engine.Service.Drawing
     Color GetColor(ColorModeEnum mode, string colorHtml, CamoPatternMapDecorateSettings camoMap, int i, int j);
 
     /// <summary>
+    /// The same, with the camo map of the settings.
+    /// </summary>
+    Color GetColor(ColorModeEnum mode, string colorHtml, IGenerateSettings settings, int i, int j);
+
+    /// <summary>
     /// Turns a colour back into text for the given mode.
     /// </summary>
     string SetColor(ColorModeEnum mode, Color color);

@@ -20,6 +20,23 @@ namespace ChapterGenerator.Engine.Client.Enums.Flat
         DisableMiddle,
         DisableLight,
         Scroll,
-        ScrollThumb
+        ScrollThumb,
+        BackMiddleLight,
+        White,
+        Light,
+        Panel,
+        Transperent,
+        Black,
+        Blue,
+        LightBlue,
+        DarkBlue,
+        Red,
+        Result,
+        BrandMainPurple,
+        FlatColor2,
+        MarineColor,
+        Hot,
+        GreenForest,
+        DimGray
     }
 }

@@ -14,6 +14,10 @@ namespace ChapterGenerator.Engine.Client.Enums.Flat
         H7 = 7,
         H3B = 8,
         H2B = 9,
-        H6B = 10
+        H6B = 10,
+        Normal = 11,
+        Small = 12,
+        ExtraSmall = 13,
+        Little = 14
     }
 }

@@ -110,6 +110,8 @@ namespace ChapterGenerator.Engine.Client.View.ColorSelector
 
         Color IColorSelector.MetalicColor => metalicColor;
 
+        public Color MetalicColor => metalicColor;
+
         #endregion Properties
 
         #region Methodes

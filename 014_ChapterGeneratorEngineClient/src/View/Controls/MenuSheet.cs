@@ -9,6 +9,11 @@ namespace ChapterGenerator.Engine.Client.View.Controls
         /// IMenuSheet references.
         /// </summary>
         public virtual bool Enabled { get; } = true;
+
+        /// <summary>
+        /// Text of the menu button that opens the sheet.
+        /// </summary>
+        public virtual string DisplayName => Name;
         
         public MenuSheet()
         {

@@ -1,6 +1,7 @@
 namespace ChapterGenerator.Engine.Client.View.Controls
 {
     using ChapterGenerator.Engine.Model;
+    using ChapterGenerator.Engine.Model.ConstructorContainer;
 
     #region
 

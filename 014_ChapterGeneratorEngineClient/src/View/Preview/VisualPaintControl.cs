@@ -6,7 +6,6 @@ using ChapterGenerator.Engine.Client.Service.Paint;
 using ChapterGenerator.Engine.Client.View.Controls;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model.Colors;
-using ChapterGenerator.Engine.Model.Drawing;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Client.Properties;
 using ChapterGenerator.Engine.Service.Drawing;
@@ -18,6 +17,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Client.Model.ClientAction;
 using Label = ChapterGenerator.Engine.Client.View.Controls.Label;
+using UserControl = ChapterGenerator.Engine.Client.View.Controls.UserControl;
 
 namespace ChapterGenerator.Engine.Client.View.Preview
 {

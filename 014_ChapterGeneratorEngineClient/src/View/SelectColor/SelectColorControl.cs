@@ -1,7 +1,7 @@
 namespace ChapterGenerator.Engine.Client.View.SelectColor
 {
     using ChapterGenerator.Engine.Client.Model;
-    using ChapterGenerator.Engine.Enum;
+    using ChapterGenerator.Engine.Enums;
     using ChapterGenerator.Engine.Manager;
     using ChapterGenerator.Engine.Model.Camo;
     using ChapterGenerator.Engine.Service;

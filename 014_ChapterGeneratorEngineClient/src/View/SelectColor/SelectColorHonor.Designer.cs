@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Client.Model;
 using ChapterGenerator.Engine.Client.Service;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Client.Helper;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 
 namespace ChapterGenerator.Engine.Client.View.SelectColor
 {

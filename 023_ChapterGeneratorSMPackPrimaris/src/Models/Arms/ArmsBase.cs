@@ -1,7 +1,6 @@
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.Models.Weapon;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Weapon.Ancient;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Arms

@@ -4,8 +4,6 @@ using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
 using ChapterGenerator.SM.Pack.Primaris.Models.Weapon;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack.Item;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Weapon.Ancient;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Arms

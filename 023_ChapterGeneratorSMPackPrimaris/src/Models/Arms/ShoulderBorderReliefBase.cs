@@ -1,6 +1,5 @@
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
-using ChapterGenerator.SM.Pack.Primaris.Models.Specialize;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Arms;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 

@@ -3,8 +3,6 @@ using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
-using ChapterGenerator.SM.Pack.Primaris.Models.Specialize;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack.Bolt;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 

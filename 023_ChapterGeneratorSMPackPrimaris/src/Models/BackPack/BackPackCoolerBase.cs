@@ -1,9 +1,6 @@
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
-using ChapterGenerator.SM.Pack.Primaris.Exceptions;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack.CoolerXs;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack.CoolerIXs;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.BackPack

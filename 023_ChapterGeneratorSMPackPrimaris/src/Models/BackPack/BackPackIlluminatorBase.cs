@@ -5,7 +5,6 @@ using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
 using ChapterGenerator.SM.Pack.Primaris.Models.Head;
 using ChapterGenerator.SM.Pack.Primaris.Models.Weapon;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack.Illuminator;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 

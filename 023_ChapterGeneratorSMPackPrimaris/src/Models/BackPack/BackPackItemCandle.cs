@@ -6,7 +6,6 @@ using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
 using ChapterGenerator.SM.Pack.Primaris.Models.Weapon;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack.Item;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.BackPack
 {

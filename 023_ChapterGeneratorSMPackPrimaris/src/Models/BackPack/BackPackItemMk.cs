@@ -1,10 +1,8 @@
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
-using ChapterGenerator.Engine.Shape;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack.Bolt;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.BackPack

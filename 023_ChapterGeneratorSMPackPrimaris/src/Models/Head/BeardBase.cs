@@ -2,14 +2,9 @@ using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
-using ChapterGenerator.SM.Pack.Primaris.Shape;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
-using ChapterGenerator.SM.Pack.Primaris.Connect;
-using ChapterGenerator.SM.Pack.Primaris.Models.Specialize;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
-using ChapterGenerator.SM.Pack.Primaris.Helpers;
-using ChapterGenerator.Models;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Head
 {

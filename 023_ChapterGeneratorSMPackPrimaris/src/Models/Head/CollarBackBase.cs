@@ -1,7 +1,6 @@
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
-using ChapterGenerator.SM.Pack.Primaris.Models.Specialize;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Head
 {

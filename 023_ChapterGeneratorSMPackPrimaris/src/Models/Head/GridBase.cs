@@ -1,15 +1,11 @@
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
-using ChapterGenerator.SM.Pack.Primaris.Connect;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
-using ChapterGenerator.SM.Pack.Primaris.Shape;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
-using ChapterGenerator.Engine.Extensions;
 using ChapterGenerator.Engine.Helpers;
-using ChapterGenerator.SM.Pack.Primaris.Models.Specialize;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Head
 {

@@ -1,4 +1,3 @@
-using ChapterGenerator.SM.Pack.Primaris.Connect;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Head
 {

@@ -3,12 +3,9 @@ using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
-using ChapterGenerator.SM.Pack.Primaris.Shape;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
-using ChapterGenerator.SM.Pack.Primaris.Models.Specialize;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 using ChapterGenerator.Engine.Helpers;
-using ChapterGenerator.Models;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Head
 {

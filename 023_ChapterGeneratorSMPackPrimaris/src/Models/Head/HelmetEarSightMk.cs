@@ -4,7 +4,6 @@ using ChapterGenerator.SM.Pack.Primaris.Models.Seal;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
-using ChapterGenerator.SM.Pack.Primaris.Models.Specialize;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Seal;
 

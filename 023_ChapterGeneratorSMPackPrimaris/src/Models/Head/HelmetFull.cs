@@ -1,11 +1,8 @@
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
-using ChapterGenerator.Engine.Shape;
 using ChapterGenerator.Engine.Helpers;
-using ChapterGenerator.SM.Pack.Primaris.Connect;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack.Item;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
-using ChapterGenerator.SM.Pack.Primaris.Connect;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Head

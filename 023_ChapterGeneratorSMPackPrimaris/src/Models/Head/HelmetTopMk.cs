@@ -1,4 +1,3 @@
-using ChapterGenerator.SM.Pack.Primaris.Connect;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Head

@@ -1,6 +1,4 @@
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.Engine.Shape;
-using ChapterGenerator.SM.Pack.Primaris.Connect;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 using ChapterGenerator.Engine.Service;

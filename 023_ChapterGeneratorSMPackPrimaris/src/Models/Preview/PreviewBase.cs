@@ -1,7 +1,6 @@
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Pack.Primaris.Constants;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Preview
 {

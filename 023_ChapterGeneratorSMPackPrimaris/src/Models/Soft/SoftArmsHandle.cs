@@ -1,5 +1,4 @@
 using ChapterGenerator.SM.Pack.Primaris.Constants;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Soft
 {

@@ -1,4 +1,3 @@
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Soft
 {

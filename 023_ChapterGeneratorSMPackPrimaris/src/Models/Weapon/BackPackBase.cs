@@ -1,5 +1,4 @@
 using ChapterGenerator.SM.Pack.Primaris.Enums;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Weapon
 {

@@ -1,6 +1,5 @@
 using ChapterGenerator.SM.Pack.Primaris.Constants;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Base;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Weapon
 {

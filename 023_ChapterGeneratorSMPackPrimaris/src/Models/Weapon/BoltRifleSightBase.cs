@@ -1,6 +1,5 @@
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Settings;
-using ChapterGenerator.Engine.Shape;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 

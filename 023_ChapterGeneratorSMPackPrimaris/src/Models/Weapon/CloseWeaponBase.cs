@@ -2,7 +2,6 @@ using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
-using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Weapon.Ancient;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Weapon

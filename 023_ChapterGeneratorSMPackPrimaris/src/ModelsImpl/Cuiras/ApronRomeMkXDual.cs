@@ -5,8 +5,6 @@ using ChapterGenerator.SM.Pack.Primaris.Manager;
 using ChapterGenerator.SM.Pack.Primaris.Models;
 using ChapterGenerator.SM.Pack.Primaris.Models.BackPack;
 using ChapterGenerator.SM.Pack.Primaris.Models.Cuiras;
-using ChapterGenerator.SM.Pack.Primaris.Models.Hip;
-using ChapterGenerator.SM.Pack.Primaris.Models.Helmets;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 
 namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Cuiras {

@@ -5,7 +5,6 @@ using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
 using ChapterGenerator.SM.Pack.Primaris.Models;
 using ChapterGenerator.SM.Pack.Primaris.Models.Head;
-using ChapterGenerator.SM.Pack.Primaris.Models.Torso;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
 
 namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head

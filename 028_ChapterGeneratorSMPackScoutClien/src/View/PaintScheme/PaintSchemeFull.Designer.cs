@@ -184,7 +184,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl42.Location = new System.Drawing.Point(294, 31);
             this.selectColorControl42.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl42.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl42.Name = "selectColorControl42";
             this.selectColorControl42.PictureName = "SignRight";
             this.selectColorControl42.Size = new System.Drawing.Size(103, 26);
@@ -199,7 +199,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(185, 31);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -214,7 +214,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(27, 266);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PictureName = "Default";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -229,7 +229,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl24.Location = new System.Drawing.Point(294, 265);
             this.selectColorControl24.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl24.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl24.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl24.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl24.Name = "selectColorControl24";
             this.selectColorControl24.PictureName = "HipRight";
             this.selectColorControl24.Size = new System.Drawing.Size(103, 26);
@@ -244,7 +244,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl25.Location = new System.Drawing.Point(294, 136);
             this.selectColorControl25.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl25.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl25.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl25.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl25.Name = "selectColorControl25";
             this.selectColorControl25.PictureName = "FistRight";
             this.selectColorControl25.Size = new System.Drawing.Size(103, 26);
@@ -259,7 +259,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl26.Location = new System.Drawing.Point(294, 109);
             this.selectColorControl26.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl26.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl26.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl26.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl26.Name = "selectColorControl26";
             this.selectColorControl26.PictureName = "WristRight";
             this.selectColorControl26.Size = new System.Drawing.Size(103, 26);
@@ -274,7 +274,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl27.Location = new System.Drawing.Point(294, 83);
             this.selectColorControl27.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl27.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl27.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl27.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl27.Name = "selectColorControl27";
             this.selectColorControl27.PictureName = "ForearmRight";
             this.selectColorControl27.Size = new System.Drawing.Size(103, 26);
@@ -289,7 +289,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl30.Location = new System.Drawing.Point(294, 57);
             this.selectColorControl30.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl30.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl30.Name = "selectColorControl30";
             this.selectColorControl30.PictureName = "ShoulderRight";
             this.selectColorControl30.Size = new System.Drawing.Size(103, 26);
@@ -304,7 +304,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl32.Location = new System.Drawing.Point(294, 291);
             this.selectColorControl32.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl32.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl32.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl32.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl32.Name = "selectColorControl32";
             this.selectColorControl32.PictureName = "KneeRight";
             this.selectColorControl32.Size = new System.Drawing.Size(103, 26);
@@ -319,7 +319,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl34.Location = new System.Drawing.Point(294, 239);
             this.selectColorControl34.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl34.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl34.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl34.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl34.Name = "selectColorControl34";
             this.selectColorControl34.PictureName = "ShortRight";
             this.selectColorControl34.Size = new System.Drawing.Size(103, 26);
@@ -334,7 +334,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl35.Location = new System.Drawing.Point(294, 213);
             this.selectColorControl35.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl35.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl35.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl35.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl35.Name = "selectColorControl35";
             this.selectColorControl35.PictureName = "BeltRight";
             this.selectColorControl35.Size = new System.Drawing.Size(103, 26);
@@ -349,7 +349,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl36.Location = new System.Drawing.Point(294, 187);
             this.selectColorControl36.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl36.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl36.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl36.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl36.Name = "selectColorControl36";
             this.selectColorControl36.PictureName = "BellyRight";
             this.selectColorControl36.Size = new System.Drawing.Size(103, 26);
@@ -364,7 +364,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl37.Location = new System.Drawing.Point(294, 161);
             this.selectColorControl37.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl37.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl37.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl37.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl37.Name = "selectColorControl37";
             this.selectColorControl37.PictureName = "CuirasRight";
             this.selectColorControl37.Size = new System.Drawing.Size(103, 26);
@@ -379,7 +379,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_MaskRight.Location = new System.Drawing.Point(294, 5);
             this.sc_MaskRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_MaskRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_MaskRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.sc_MaskRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.sc_MaskRight.Name = "sc_MaskRight";
             this.sc_MaskRight.PictureName = "MaskRight";
             this.sc_MaskRight.Size = new System.Drawing.Size(103, 26);
@@ -394,7 +394,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(27, 292);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PictureName = "Metalic";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -409,7 +409,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl16.Location = new System.Drawing.Point(186, 265);
             this.selectColorControl16.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl16.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl16.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl16.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl16.Name = "selectColorControl16";
             this.selectColorControl16.PictureName = "HipLeft";
             this.selectColorControl16.Size = new System.Drawing.Size(103, 26);
@@ -424,7 +424,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl15.Location = new System.Drawing.Point(185, 135);
             this.selectColorControl15.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl15.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl15.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl15.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl15.Name = "selectColorControl15";
             this.selectColorControl15.PictureName = "FistLeft";
             this.selectColorControl15.Size = new System.Drawing.Size(103, 26);
@@ -439,7 +439,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl14.Location = new System.Drawing.Point(185, 109);
             this.selectColorControl14.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl14.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl14.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl14.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl14.Name = "selectColorControl14";
             this.selectColorControl14.PictureName = "WristLeft";
             this.selectColorControl14.Size = new System.Drawing.Size(103, 26);
@@ -454,7 +454,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl13.Location = new System.Drawing.Point(185, 83);
             this.selectColorControl13.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl13.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl13.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl13.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl13.Name = "selectColorControl13";
             this.selectColorControl13.PictureName = "ForearmLeft";
             this.selectColorControl13.Size = new System.Drawing.Size(103, 26);
@@ -469,7 +469,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl9.Location = new System.Drawing.Point(185, 57);
             this.selectColorControl9.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl9.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl9.Name = "selectColorControl9";
             this.selectColorControl9.PictureName = "ShoulderLeft";
             this.selectColorControl9.Size = new System.Drawing.Size(103, 26);
@@ -484,7 +484,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl7.Location = new System.Drawing.Point(186, 291);
             this.selectColorControl7.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl7.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl7.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl7.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl7.Name = "selectColorControl7";
             this.selectColorControl7.PictureName = "KneeLeft";
             this.selectColorControl7.Size = new System.Drawing.Size(103, 26);
@@ -499,7 +499,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl5.Location = new System.Drawing.Point(186, 239);
             this.selectColorControl5.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl5.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl5.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl5.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl5.Name = "selectColorControl5";
             this.selectColorControl5.PictureName = "ShortLeft";
             this.selectColorControl5.Size = new System.Drawing.Size(103, 26);
@@ -514,7 +514,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl4.Location = new System.Drawing.Point(186, 213);
             this.selectColorControl4.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl4.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl4.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl4.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl4.Name = "selectColorControl4";
             this.selectColorControl4.PictureName = "BeltLeft";
             this.selectColorControl4.Size = new System.Drawing.Size(103, 26);
@@ -529,7 +529,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl3.Location = new System.Drawing.Point(186, 187);
             this.selectColorControl3.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl3.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl3.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl3.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl3.Name = "selectColorControl3";
             this.selectColorControl3.PictureName = "BellyLeft";
             this.selectColorControl3.Size = new System.Drawing.Size(103, 26);
@@ -544,7 +544,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl2.Location = new System.Drawing.Point(186, 161);
             this.selectColorControl2.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl2.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl2.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.selectColorControl2.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.selectColorControl2.Name = "selectColorControl2";
             this.selectColorControl2.PictureName = "CuirasLeft";
             this.selectColorControl2.Size = new System.Drawing.Size(103, 26);
@@ -559,7 +559,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_MaskLeft.Location = new System.Drawing.Point(185, 5);
             this.sc_MaskLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_MaskLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_MaskLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.sc_MaskLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.sc_MaskLeft.Name = "sc_MaskLeft";
             this.sc_MaskLeft.PictureName = "MaskLeft";
             this.sc_MaskLeft.Size = new System.Drawing.Size(103, 26);
@@ -574,7 +574,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Eagle.Location = new System.Drawing.Point(27, 318);
             this.sc_Eagle.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Eagle.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Eagle.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.sc_Eagle.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.sc_Eagle.Name = "sc_Eagle";
             this.sc_Eagle.PictureName = "Eagle";
             this.sc_Eagle.Size = new System.Drawing.Size(103, 26);
@@ -589,7 +589,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(27, 370);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -604,7 +604,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(27, 344);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Weapon;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Weapon;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);

@@ -113,7 +113,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_SignRight.Location = new System.Drawing.Point(294, 31);
             this.sc_SignRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_SignRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.sc_SignRight.Name = "sc_SignRight";
             this.sc_SignRight.PictureName = "SignRight";
             this.sc_SignRight.Size = new System.Drawing.Size(103, 26);
@@ -128,7 +128,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(185, 31);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -143,7 +143,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(27, 266);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PictureName = "Default";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -158,7 +158,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl27.Location = new System.Drawing.Point(294, 84);
             this.selectColorControl27.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl27.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl27.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.selectColorControl27.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.selectColorControl27.Name = "selectColorControl27";
             this.selectColorControl27.PictureName = "ArmRight";
             this.selectColorControl27.Size = new System.Drawing.Size(103, 26);
@@ -173,7 +173,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl30.Location = new System.Drawing.Point(294, 57);
             this.selectColorControl30.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl30.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.selectColorControl30.Name = "selectColorControl30";
             this.selectColorControl30.PictureName = "ShoulderRight";
             this.selectColorControl30.Size = new System.Drawing.Size(103, 26);
@@ -188,7 +188,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Legs.Location = new System.Drawing.Point(238, 136);
             this.sc_Legs.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Legs.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Legs.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.sc_Legs.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.sc_Legs.Name = "sc_Legs";
             this.sc_Legs.PictureName = "Legs";
             this.sc_Legs.Size = new System.Drawing.Size(103, 26);
@@ -203,7 +203,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(27, 292);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PictureName = "MetalicEagle";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -218,7 +218,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl13.Location = new System.Drawing.Point(185, 84);
             this.selectColorControl13.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl13.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl13.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.selectColorControl13.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.selectColorControl13.Name = "selectColorControl13";
             this.selectColorControl13.PictureName = "ArmLeft";
             this.selectColorControl13.Size = new System.Drawing.Size(103, 26);
@@ -233,7 +233,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Helmet.Location = new System.Drawing.Point(238, 5);
             this.sc_Helmet.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Helmet.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Helmet.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.sc_Helmet.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.sc_Helmet.Name = "sc_Helmet";
             this.sc_Helmet.PictureName = "Mask";
             this.sc_Helmet.Size = new System.Drawing.Size(103, 26);
@@ -248,7 +248,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl9.Location = new System.Drawing.Point(185, 57);
             this.selectColorControl9.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl9.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.selectColorControl9.Name = "selectColorControl9";
             this.selectColorControl9.PictureName = "ShoulderLeft";
             this.selectColorControl9.Size = new System.Drawing.Size(103, 26);
@@ -263,7 +263,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Body.Location = new System.Drawing.Point(238, 110);
             this.sc_Body.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Body.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Body.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.sc_Body.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.sc_Body.Name = "sc_Body";
             this.sc_Body.PictureName = "Body";
             this.sc_Body.Size = new System.Drawing.Size(103, 26);
@@ -278,7 +278,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(27, 344);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -293,7 +293,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(27, 318);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.All;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.All;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);

@@ -93,7 +93,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl42.Location = new System.Drawing.Point(294, 31);
             this.selectColorControl42.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl42.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Texture;
+            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Texture;
             this.selectColorControl42.Name = "selectColorControl42";
             this.selectColorControl42.PictureName = "SignRight";
             this.selectColorControl42.Size = new System.Drawing.Size(103, 26);
@@ -108,7 +108,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(185, 31);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Texture;
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Texture;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -123,7 +123,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(27, 266);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Texture;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Texture;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PictureName = "Default";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -138,7 +138,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_QuarterBottomRight.Location = new System.Drawing.Point(294, 57);
             this.sc_QuarterBottomRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_QuarterBottomRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterBottomRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Texture;
+            this.sc_QuarterBottomRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Texture;
             this.sc_QuarterBottomRight.Name = "sc_QuarterBottomRight";
             this.sc_QuarterBottomRight.PictureName = "QuarterBottomRight";
             this.sc_QuarterBottomRight.Size = new System.Drawing.Size(103, 26);
@@ -153,7 +153,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_QuarterTopRight.Location = new System.Drawing.Point(294, 5);
             this.sc_QuarterTopRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_QuarterTopRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterTopRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Texture;
+            this.sc_QuarterTopRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Texture;
             this.sc_QuarterTopRight.Name = "sc_QuarterTopRight";
             this.sc_QuarterTopRight.PictureName = "QuarterTopRight";
             this.sc_QuarterTopRight.Size = new System.Drawing.Size(103, 26);
@@ -169,7 +169,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_QuarterTopLeft.Location = new System.Drawing.Point(185, 5);
             this.sc_QuarterTopLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_QuarterTopLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterTopLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Texture;
+            this.sc_QuarterTopLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Texture;
             this.sc_QuarterTopLeft.Name = "sc_QuarterTopLeft";
             this.sc_QuarterTopLeft.PictureName = "QuarterTopLeft";
             this.sc_QuarterTopLeft.Size = new System.Drawing.Size(103, 26);
@@ -185,7 +185,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(27, 292);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Texture;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Texture;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PictureName = "MetalicEagle";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -200,7 +200,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_QuarterBottomLeft.Location = new System.Drawing.Point(186, 57);
             this.sc_QuarterBottomLeft.MaximumSize = new System.Drawing.Size(109, 26);
             this.sc_QuarterBottomLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterBottomLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Texture;
+            this.sc_QuarterBottomLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Texture;
             this.sc_QuarterBottomLeft.Name = "sc_QuarterBottomLeft";
             this.sc_QuarterBottomLeft.PictureName = "QuarterBottomLeft";
             this.sc_QuarterBottomLeft.Size = new System.Drawing.Size(103, 26);
@@ -215,7 +215,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(27, 344);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Texture;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Texture;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -230,7 +230,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(27, 318);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Texture;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Texture;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);

@@ -100,7 +100,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_SignRight.Location = new System.Drawing.Point(294, 5);
             this.sc_SignRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_SignRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.sc_SignRight.Name = "sc_SignRight";
             this.sc_SignRight.PictureName = "SignRight";
             this.sc_SignRight.Size = new System.Drawing.Size(103, 26);
@@ -115,7 +115,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(185, 5);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -130,7 +130,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(27, 266);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PictureName = "DefaultStandard";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -145,7 +145,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl30.Location = new System.Drawing.Point(294, 31);
             this.selectColorControl30.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl30.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.selectColorControl30.Name = "selectColorControl30";
             this.selectColorControl30.PictureName = "ShoulderRight";
             this.selectColorControl30.Size = new System.Drawing.Size(103, 26);
@@ -160,7 +160,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(27, 292);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PictureName = "MetalicEagle";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -175,7 +175,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl9.Location = new System.Drawing.Point(185, 31);
             this.selectColorControl9.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl9.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.selectColorControl9.Name = "selectColorControl9";
             this.selectColorControl9.PictureName = "ShoulderLeft";
             this.selectColorControl9.Size = new System.Drawing.Size(103, 26);
@@ -190,7 +190,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(27, 344);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -205,7 +205,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(27, 318);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);

@@ -92,7 +92,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl42.Location = new System.Drawing.Point(293, 3);
             this.selectColorControl42.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl42.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.selectColorControl42.Name = "selectColorControl42";
             this.selectColorControl42.PictureName = "SignRight";
             this.selectColorControl42.Size = new System.Drawing.Size(103, 26);
@@ -107,7 +107,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(185, 3);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -122,7 +122,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(27, 266);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PictureName = "DefaultUnion";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -137,7 +137,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(27, 292);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PictureName = "MetalicEagle";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -152,7 +152,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(27, 344);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -167,7 +167,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(27, 318);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Absolut;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Absolut;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);

@@ -1,4 +1,4 @@
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;

@@ -228,7 +228,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl42.Location = new global::System.Drawing.Point(321, 133);
 			this.selectColorControl42.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl42.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl42.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl42.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl42.Name = "selectColorControl42";
 			this.selectColorControl42.PictureName = "SignRight";
 			this.selectColorControl42.Size = new global::System.Drawing.Size(103, 26);
@@ -241,7 +241,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl41.Location = new global::System.Drawing.Point(212, 133);
 			this.selectColorControl41.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl41.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl41.Name = "selectColorControl41";
 			this.selectColorControl41.PictureName = "SignLeft";
 			this.selectColorControl41.Size = new global::System.Drawing.Size(103, 26);
@@ -254,7 +254,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_Default.Location = new global::System.Drawing.Point(55, 315);
 			this.sc_Default.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_Default.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_Default.Name = "sc_Default";
 			this.sc_Default.PictureName = "Default";
 			this.sc_Default.Size = new global::System.Drawing.Size(103, 26);
@@ -267,7 +267,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl24.Location = new global::System.Drawing.Point(321, 393);
 			this.selectColorControl24.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl24.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl24.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl24.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl24.Name = "selectColorControl24";
 			this.selectColorControl24.PictureName = "HipRight";
 			this.selectColorControl24.Size = new global::System.Drawing.Size(103, 26);
@@ -280,7 +280,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl25.Location = new global::System.Drawing.Point(321, 264);
 			this.selectColorControl25.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl25.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl25.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl25.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl25.Name = "selectColorControl25";
 			this.selectColorControl25.PictureName = "FistRight";
 			this.selectColorControl25.Size = new global::System.Drawing.Size(103, 26);
@@ -293,7 +293,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl26.Location = new global::System.Drawing.Point(321, 237);
 			this.selectColorControl26.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl26.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl26.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl26.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl26.Name = "selectColorControl26";
 			this.selectColorControl26.PictureName = "WristRight";
 			this.selectColorControl26.Size = new global::System.Drawing.Size(103, 26);
@@ -306,7 +306,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl27.Location = new global::System.Drawing.Point(321, 211);
 			this.selectColorControl27.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl27.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl27.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl27.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl27.Name = "selectColorControl27";
 			this.selectColorControl27.PictureName = "ForearmRight";
 			this.selectColorControl27.Size = new global::System.Drawing.Size(103, 26);
@@ -319,7 +319,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl28.Location = new global::System.Drawing.Point(321, 185);
 			this.selectColorControl28.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl28.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl28.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl28.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl28.Name = "selectColorControl28";
 			this.selectColorControl28.PictureName = "BorderRight";
 			this.selectColorControl28.Size = new global::System.Drawing.Size(103, 26);
@@ -332,7 +332,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_TopRight.Location = new global::System.Drawing.Point(321, 55);
 			this.sc_TopRight.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_TopRight.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_TopRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_TopRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_TopRight.Name = "sc_TopRight";
 			this.sc_TopRight.PictureName = "TopRight";
 			this.sc_TopRight.Size = new global::System.Drawing.Size(103, 26);
@@ -345,7 +345,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl30.Location = new global::System.Drawing.Point(321, 159);
 			this.selectColorControl30.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl30.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl30.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl30.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl30.Name = "selectColorControl30";
 			this.selectColorControl30.PictureName = "ShoulderRight";
 			this.selectColorControl30.Size = new global::System.Drawing.Size(103, 26);
@@ -358,7 +358,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl32.Location = new global::System.Drawing.Point(321, 419);
 			this.selectColorControl32.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl32.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl32.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl32.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl32.Name = "selectColorControl32";
 			this.selectColorControl32.PictureName = "KneeRight";
 			this.selectColorControl32.Size = new global::System.Drawing.Size(103, 26);
@@ -371,7 +371,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl33.Location = new global::System.Drawing.Point(321, 445);
 			this.selectColorControl33.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl33.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl33.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl33.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl33.Name = "selectColorControl33";
 			this.selectColorControl33.PictureName = "ShinRight";
 			this.selectColorControl33.Size = new global::System.Drawing.Size(103, 26);
@@ -384,7 +384,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl34.Location = new global::System.Drawing.Point(321, 367);
 			this.selectColorControl34.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl34.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl34.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl34.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl34.Name = "selectColorControl34";
 			this.selectColorControl34.PictureName = "ShortRight";
 			this.selectColorControl34.Size = new global::System.Drawing.Size(103, 26);
@@ -397,7 +397,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl35.Location = new global::System.Drawing.Point(321, 341);
 			this.selectColorControl35.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl35.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl35.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl35.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl35.Name = "selectColorControl35";
 			this.selectColorControl35.PictureName = "BeltRight";
 			this.selectColorControl35.Size = new global::System.Drawing.Size(103, 26);
@@ -410,7 +410,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl36.Location = new global::System.Drawing.Point(321, 315);
 			this.selectColorControl36.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl36.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl36.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl36.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl36.Name = "selectColorControl36";
 			this.selectColorControl36.PictureName = "BellyRight";
 			this.selectColorControl36.Size = new global::System.Drawing.Size(103, 26);
@@ -423,7 +423,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl37.Location = new global::System.Drawing.Point(321, 289);
 			this.selectColorControl37.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl37.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl37.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl37.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl37.Name = "selectColorControl37";
 			this.selectColorControl37.PictureName = "CuirasRight";
 			this.selectColorControl37.Size = new global::System.Drawing.Size(103, 26);
@@ -436,7 +436,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_MaskRight.Location = new global::System.Drawing.Point(321, 107);
 			this.sc_MaskRight.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_MaskRight.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_MaskRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_MaskRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_MaskRight.Name = "sc_MaskRight";
 			this.sc_MaskRight.PictureName = "MaskRight";
 			this.sc_MaskRight.Size = new global::System.Drawing.Size(103, 26);
@@ -449,7 +449,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_HelmetRight.Location = new global::System.Drawing.Point(321, 81);
 			this.sc_HelmetRight.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_HelmetRight.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_HelmetRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_HelmetRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_HelmetRight.Name = "sc_HelmetRight";
 			this.sc_HelmetRight.PictureName = "HelmetRight";
 			this.sc_HelmetRight.Size = new global::System.Drawing.Size(103, 26);
@@ -462,7 +462,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_PackRight.Location = new global::System.Drawing.Point(321, 29);
 			this.sc_PackRight.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_PackRight.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_PackRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_PackRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_PackRight.Name = "sc_PackRight";
 			this.sc_PackRight.PictureName = "PackRight";
 			this.sc_PackRight.Size = new global::System.Drawing.Size(103, 26);
@@ -475,7 +475,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_CoolerRight.Location = new global::System.Drawing.Point(321, 3);
 			this.sc_CoolerRight.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_CoolerRight.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_CoolerRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_CoolerRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_CoolerRight.Name = "sc_CoolerRight";
 			this.sc_CoolerRight.PictureName = "CoolerRight";
 			this.sc_CoolerRight.Size = new global::System.Drawing.Size(103, 26);
@@ -488,7 +488,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_Honor.Location = new global::System.Drawing.Point(55, 445);
 			this.sc_Honor.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_Honor.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_Honor.Name = "sc_Honor";
 			this.sc_Honor.PictureName = "Honor";
 			this.sc_Honor.Size = new global::System.Drawing.Size(103, 26);
@@ -501,7 +501,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_Cloth.Location = new global::System.Drawing.Point(55, 419);
 			this.sc_Cloth.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_Cloth.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_Cloth.Name = "sc_Cloth";
 			this.sc_Cloth.PictureName = "Cloth";
 			this.sc_Cloth.Size = new global::System.Drawing.Size(103, 26);
@@ -514,7 +514,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_PackLeft.Location = new global::System.Drawing.Point(212, 29);
 			this.sc_PackLeft.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_PackLeft.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_PackLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_PackLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_PackLeft.Name = "sc_PackLeft";
 			this.sc_PackLeft.PictureName = "PackLeft";
 			this.sc_PackLeft.Size = new global::System.Drawing.Size(103, 26);
@@ -527,7 +527,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_CoolerLeft.Location = new global::System.Drawing.Point(212, 3);
 			this.sc_CoolerLeft.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_CoolerLeft.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_CoolerLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_CoolerLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_CoolerLeft.Name = "sc_CoolerLeft";
 			this.sc_CoolerLeft.PictureName = "CoolerLeft";
 			this.sc_CoolerLeft.Size = new global::System.Drawing.Size(103, 26);
@@ -540,7 +540,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_Metalic.Location = new global::System.Drawing.Point(55, 341);
 			this.sc_Metalic.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_Metalic.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_Metalic.Name = "sc_Metalic";
 			this.sc_Metalic.PictureName = "Metalic";
 			this.sc_Metalic.Size = new global::System.Drawing.Size(103, 26);
@@ -553,7 +553,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl16.Location = new global::System.Drawing.Point(213, 393);
 			this.selectColorControl16.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl16.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl16.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl16.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl16.Name = "selectColorControl16";
 			this.selectColorControl16.PictureName = "HipLeft";
 			this.selectColorControl16.Size = new global::System.Drawing.Size(103, 26);
@@ -566,7 +566,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl15.Location = new global::System.Drawing.Point(212, 263);
 			this.selectColorControl15.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl15.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl15.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl15.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl15.Name = "selectColorControl15";
 			this.selectColorControl15.PictureName = "FistLeft";
 			this.selectColorControl15.Size = new global::System.Drawing.Size(103, 26);
@@ -579,7 +579,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl14.Location = new global::System.Drawing.Point(212, 237);
 			this.selectColorControl14.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl14.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl14.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl14.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl14.Name = "selectColorControl14";
 			this.selectColorControl14.PictureName = "WristLeft";
 			this.selectColorControl14.Size = new global::System.Drawing.Size(103, 26);
@@ -592,7 +592,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl13.Location = new global::System.Drawing.Point(212, 211);
 			this.selectColorControl13.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl13.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl13.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl13.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl13.Name = "selectColorControl13";
 			this.selectColorControl13.PictureName = "ForearmLeft";
 			this.selectColorControl13.Size = new global::System.Drawing.Size(103, 26);
@@ -605,7 +605,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl12.Location = new global::System.Drawing.Point(212, 185);
 			this.selectColorControl12.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl12.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl12.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl12.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl12.Name = "selectColorControl12";
 			this.selectColorControl12.PictureName = "BorderLeft";
 			this.selectColorControl12.Size = new global::System.Drawing.Size(103, 26);
@@ -618,7 +618,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_Eye.Location = new global::System.Drawing.Point(55, 289);
 			this.sc_Eye.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_Eye.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_Eye.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_Eye.Name = "sc_Eye";
 			this.sc_Eye.PictureName = "Eye";
 			this.sc_Eye.Size = new global::System.Drawing.Size(103, 26);
@@ -631,7 +631,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_TopLeft.Location = new global::System.Drawing.Point(212, 55);
 			this.sc_TopLeft.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_TopLeft.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_TopLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_TopLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_TopLeft.Name = "sc_TopLeft";
 			this.sc_TopLeft.PictureName = "TopLeft";
 			this.sc_TopLeft.Size = new global::System.Drawing.Size(103, 26);
@@ -644,7 +644,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl9.Location = new global::System.Drawing.Point(212, 159);
 			this.selectColorControl9.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl9.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl9.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl9.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl9.Name = "selectColorControl9";
 			this.selectColorControl9.PictureName = "ShoulderLeft";
 			this.selectColorControl9.Size = new global::System.Drawing.Size(103, 26);
@@ -657,7 +657,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl7.Location = new global::System.Drawing.Point(213, 419);
 			this.selectColorControl7.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl7.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl7.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl7.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl7.Name = "selectColorControl7";
 			this.selectColorControl7.PictureName = "KneeLeft";
 			this.selectColorControl7.Size = new global::System.Drawing.Size(103, 26);
@@ -670,7 +670,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl6.Location = new global::System.Drawing.Point(213, 445);
 			this.selectColorControl6.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl6.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl6.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl6.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl6.Name = "selectColorControl6";
 			this.selectColorControl6.PictureName = "ShinLeft";
 			this.selectColorControl6.Size = new global::System.Drawing.Size(103, 26);
@@ -683,7 +683,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl5.Location = new global::System.Drawing.Point(213, 367);
 			this.selectColorControl5.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl5.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl5.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl5.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl5.Name = "selectColorControl5";
 			this.selectColorControl5.PictureName = "ShortLeft";
 			this.selectColorControl5.Size = new global::System.Drawing.Size(103, 26);
@@ -696,7 +696,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl4.Location = new global::System.Drawing.Point(213, 341);
 			this.selectColorControl4.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl4.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl4.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl4.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl4.Name = "selectColorControl4";
 			this.selectColorControl4.PictureName = "BeltLeft";
 			this.selectColorControl4.Size = new global::System.Drawing.Size(103, 26);
@@ -709,7 +709,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl3.Location = new global::System.Drawing.Point(213, 315);
 			this.selectColorControl3.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl3.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl3.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl3.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl3.Name = "selectColorControl3";
 			this.selectColorControl3.PictureName = "BellyLeft";
 			this.selectColorControl3.Size = new global::System.Drawing.Size(103, 26);
@@ -722,7 +722,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl2.Location = new global::System.Drawing.Point(213, 289);
 			this.selectColorControl2.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl2.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl2.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl2.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl2.Name = "selectColorControl2";
 			this.selectColorControl2.PictureName = "CuirasLeft";
 			this.selectColorControl2.Size = new global::System.Drawing.Size(103, 26);
@@ -735,7 +735,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_MaskLeft.Location = new global::System.Drawing.Point(212, 107);
 			this.sc_MaskLeft.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_MaskLeft.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_MaskLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_MaskLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_MaskLeft.Name = "sc_MaskLeft";
 			this.sc_MaskLeft.PictureName = "MaskLeft";
 			this.sc_MaskLeft.Size = new global::System.Drawing.Size(103, 26);
@@ -748,7 +748,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_HelmetLeft.Location = new global::System.Drawing.Point(212, 81);
 			this.sc_HelmetLeft.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_HelmetLeft.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_HelmetLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_HelmetLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_HelmetLeft.Name = "sc_HelmetLeft";
 			this.sc_HelmetLeft.PictureName = "HelmetLeft";
 			this.sc_HelmetLeft.Size = new global::System.Drawing.Size(103, 26);
@@ -761,7 +761,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl1.Location = new global::System.Drawing.Point(321, 471);
 			this.selectColorControl1.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl1.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl1.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl1.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl1.Name = "selectColorControl1";
 			this.selectColorControl1.PictureName = "FootRight";
 			this.selectColorControl1.Size = new global::System.Drawing.Size(103, 26);
@@ -774,7 +774,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.selectColorControl8.Location = new global::System.Drawing.Point(213, 471);
 			this.selectColorControl8.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.selectColorControl8.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.selectColorControl8.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.selectColorControl8.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.selectColorControl8.Name = "selectColorControl8";
 			this.selectColorControl8.PictureName = "FootLeft";
 			this.selectColorControl8.Size = new global::System.Drawing.Size(103, 26);
@@ -787,7 +787,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_Blade.Location = new global::System.Drawing.Point(55, 367);
 			this.sc_Blade.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_Blade.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_Blade.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_Blade.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_Blade.Name = "sc_Blade";
 			this.sc_Blade.PictureName = "Blade";
 			this.sc_Blade.Size = new global::System.Drawing.Size(103, 26);
@@ -800,7 +800,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
 			this.sc_Eagle.Location = new global::System.Drawing.Point(55, 393);
 			this.sc_Eagle.MaximumSize = new global::System.Drawing.Size(109, 27);
 			this.sc_Eagle.MinimumSize = new global::System.Drawing.Size(98, 21);
-			this.sc_Eagle.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Image;
+			this.sc_Eagle.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Image;
 			this.sc_Eagle.Name = "sc_Eagle";
 			this.sc_Eagle.PictureName = "Eagle";
 			this.sc_Eagle.Size = new global::System.Drawing.Size(103, 26);

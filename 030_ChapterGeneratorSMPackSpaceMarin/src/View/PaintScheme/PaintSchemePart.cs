@@ -117,7 +117,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_SignRight.Location = new System.Drawing.Point(321, 55);
             this.sc_SignRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_SignRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.sc_SignRight.Name = "sc_SignRight";
             this.sc_SignRight.PictureName = "SignRight";
             this.sc_SignRight.Size = new System.Drawing.Size(103, 26);
@@ -130,7 +130,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(212, 55);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -143,7 +143,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(55, 315);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PictureName = "Default";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -156,7 +156,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl27.Location = new System.Drawing.Point(321, 133);
             this.selectColorControl27.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl27.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl27.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.selectColorControl27.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.selectColorControl27.Name = "selectColorControl27";
             this.selectColorControl27.PictureName = "ArmRight";
             this.selectColorControl27.Size = new System.Drawing.Size(103, 26);
@@ -169,7 +169,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl28.Location = new System.Drawing.Point(321, 107);
             this.selectColorControl28.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl28.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl28.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.selectColorControl28.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.selectColorControl28.Name = "selectColorControl28";
             this.selectColorControl28.PictureName = "BorderRight";
             this.selectColorControl28.Size = new System.Drawing.Size(103, 26);
@@ -182,7 +182,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl30.Location = new System.Drawing.Point(321, 81);
             this.selectColorControl30.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl30.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.selectColorControl30.Name = "selectColorControl30";
             this.selectColorControl30.PictureName = "ShoulderRight";
             this.selectColorControl30.Size = new System.Drawing.Size(103, 26);
@@ -195,7 +195,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Legs.Location = new System.Drawing.Point(265, 185);
             this.sc_Legs.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Legs.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Legs.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.sc_Legs.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.sc_Legs.Name = "sc_Legs";
             this.sc_Legs.PictureName = "Legs";
             this.sc_Legs.Size = new System.Drawing.Size(103, 26);
@@ -209,7 +209,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(55, 445);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -222,7 +222,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(55, 419);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
@@ -235,7 +235,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Pack.Location = new System.Drawing.Point(265, 3);
             this.sc_Pack.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Pack.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Pack.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.sc_Pack.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.sc_Pack.Name = "sc_Pack";
             this.sc_Pack.PictureName = "Pack";
             this.sc_Pack.Size = new System.Drawing.Size(103, 26);
@@ -248,7 +248,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(55, 341);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PictureName = "MetalicEagleBlade";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -261,7 +261,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl13.Location = new System.Drawing.Point(212, 133);
             this.selectColorControl13.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl13.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl13.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.selectColorControl13.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.selectColorControl13.Name = "selectColorControl13";
             this.selectColorControl13.PictureName = "ArmLeft";
             this.selectColorControl13.Size = new System.Drawing.Size(103, 26);
@@ -274,7 +274,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl12.Location = new System.Drawing.Point(212, 107);
             this.selectColorControl12.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl12.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl12.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.selectColorControl12.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.selectColorControl12.Name = "selectColorControl12";
             this.selectColorControl12.PictureName = "BorderLeft";
             this.selectColorControl12.Size = new System.Drawing.Size(103, 26);
@@ -287,7 +287,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Eye.Location = new System.Drawing.Point(55, 289);
             this.sc_Eye.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Eye.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.sc_Eye.Name = "sc_Eye";
             this.sc_Eye.PictureName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size(103, 26);
@@ -300,7 +300,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Helmet.Location = new System.Drawing.Point(265, 29);
             this.sc_Helmet.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Helmet.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Helmet.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.sc_Helmet.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.sc_Helmet.Name = "sc_Helmet";
             this.sc_Helmet.PictureName = "Helmet";
             this.sc_Helmet.Size = new System.Drawing.Size(103, 26);
@@ -313,7 +313,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl9.Location = new System.Drawing.Point(212, 81);
             this.selectColorControl9.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl9.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.selectColorControl9.Name = "selectColorControl9";
             this.selectColorControl9.PictureName = "ShoulderLeft";
             this.selectColorControl9.Size = new System.Drawing.Size(103, 26);
@@ -326,7 +326,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Body.Location = new System.Drawing.Point(265, 159);
             this.sc_Body.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Body.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Body.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Character;
+            this.sc_Body.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Character;
             this.sc_Body.Name = "sc_Body";
             this.sc_Body.PictureName = "Body";
             this.sc_Body.Size = new System.Drawing.Size(103, 26);

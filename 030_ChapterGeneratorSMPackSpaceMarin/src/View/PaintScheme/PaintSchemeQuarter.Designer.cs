@@ -97,7 +97,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl42.Location = new System.Drawing.Point(321, 29);
             this.selectColorControl42.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl42.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.InputChange;
+            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.InputChange;
             this.selectColorControl42.Name = "selectColorControl42";
             this.selectColorControl42.PictureName = "SignRight";
             this.selectColorControl42.Size = new System.Drawing.Size(103, 26);
@@ -111,7 +111,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(212, 29);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.InputChange;
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.InputChange;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -125,7 +125,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(55, 315);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.InputChange;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.InputChange;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PictureName = "Default";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -139,7 +139,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterBottomRight.Location = new System.Drawing.Point(321, 55);
             this.sc_QuarterBottomRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_QuarterBottomRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterBottomRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.InputChange;
+            this.sc_QuarterBottomRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.InputChange;
             this.sc_QuarterBottomRight.Name = "sc_QuarterBottomRight";
             this.sc_QuarterBottomRight.PictureName = "QuarterBottomRight";
             this.sc_QuarterBottomRight.Size = new System.Drawing.Size(103, 26);
@@ -153,7 +153,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterTopRight.Location = new System.Drawing.Point(321, 3);
             this.sc_QuarterTopRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_QuarterTopRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterTopRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.InputChange;
+            this.sc_QuarterTopRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.InputChange;
             this.sc_QuarterTopRight.Name = "sc_QuarterTopRight";
             this.sc_QuarterTopRight.PictureName = "QuarterTopRight";
             this.sc_QuarterTopRight.Size = new System.Drawing.Size(103, 26);
@@ -168,7 +168,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(55, 445);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.InputChange;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.InputChange;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -182,7 +182,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(55, 419);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.InputChange;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.InputChange;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
@@ -196,7 +196,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterTopLeft.Location = new System.Drawing.Point(212, 3);
             this.sc_QuarterTopLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_QuarterTopLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterTopLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.InputChange;
+            this.sc_QuarterTopLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.InputChange;
             this.sc_QuarterTopLeft.Name = "sc_QuarterTopLeft";
             this.sc_QuarterTopLeft.PictureName = "QuarterTopLeft";
             this.sc_QuarterTopLeft.Size = new System.Drawing.Size(103, 26);
@@ -211,7 +211,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(55, 341);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.InputChange;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.InputChange;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PictureName = "MetalicEagleBlade";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -225,7 +225,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Eye.Location = new System.Drawing.Point(55, 289);
             this.sc_Eye.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Eye.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.InputChange;
+            this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.InputChange;
             this.sc_Eye.Name = "sc_Eye";
             this.sc_Eye.PictureName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size(103, 26);
@@ -239,7 +239,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterBottomLeft.Location = new System.Drawing.Point(213, 55);
             this.sc_QuarterBottomLeft.MaximumSize = new System.Drawing.Size(109, 26);
             this.sc_QuarterBottomLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_QuarterBottomLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.InputChange;
+            this.sc_QuarterBottomLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.InputChange;
             this.sc_QuarterBottomLeft.Name = "sc_QuarterBottomLeft";
             this.sc_QuarterBottomLeft.PictureName = "QuarterBottomLeft";
             this.sc_QuarterBottomLeft.Size = new System.Drawing.Size(103, 26);

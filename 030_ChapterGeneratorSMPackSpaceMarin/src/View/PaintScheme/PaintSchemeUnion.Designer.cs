@@ -1,4 +1,4 @@
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using DevComponents.DotNetBar;
 using System.ComponentModel;
 using System.Drawing;

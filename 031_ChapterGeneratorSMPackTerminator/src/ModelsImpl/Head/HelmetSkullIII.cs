@@ -3,7 +3,7 @@ using ChapterGenerator.SM.Pack.Terminator.Manager;
 using ChapterGenerator.SM.Pack.Terminator.Models;
 using ChapterGenerator.SM.Pack.Terminator.Models.Face;
 using ChapterGenerator.SM.Pack.Terminator.Models.Head;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.Terminator.Settings;

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.Terminator.Manager;
 using ChapterGenerator.SM.Pack.Terminator.Models;

@@ -1,4 +1,4 @@
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.Terminator.Manager;
 using ChapterGenerator.SM.Pack.Terminator.Models;

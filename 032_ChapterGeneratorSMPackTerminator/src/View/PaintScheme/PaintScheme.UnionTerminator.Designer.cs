@@ -71,7 +71,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme {
             this.sc_SignRight.Location = new System.Drawing.Point( 353, 2);
             this.sc_SignRight.MaximumSize = new System.Drawing.Size( 109, 27);
             this.sc_SignRight.MinimumSize = new System.Drawing.Size( 98, 21);
-            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.ForEmptyPlaces;
+            this.sc_SignRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.ForEmptyPlaces;
             this.sc_SignRight.Name = "sc_SignRight";
             this.sc_SignRight.PictureName = "SignRight";
             this.sc_SignRight.Size = new System.Drawing.Size( 103, 26);
@@ -84,7 +84,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme {
             this.selectColorControl1.Location = new System.Drawing.Point( 249, 2);
             this.selectColorControl1.MaximumSize = new System.Drawing.Size( 109, 27);
             this.selectColorControl1.MinimumSize = new System.Drawing.Size( 98, 21);
-            this.selectColorControl1.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.ForEmptyPlaces;
+            this.selectColorControl1.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.ForEmptyPlaces;
             this.selectColorControl1.Name = "selectColorControl1";
             this.selectColorControl1.PictureName = "SignLeft";
             this.selectColorControl1.Size = new System.Drawing.Size( 103, 26);
@@ -97,7 +97,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme {
             this.sc_Default.Location = new System.Drawing.Point( 56, 371);
             this.sc_Default.MaximumSize = new System.Drawing.Size( 109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size( 98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.ForEmptyPlaces;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.ForEmptyPlaces;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PictureName = "DefaultUnion";
             this.sc_Default.Size = new System.Drawing.Size( 103, 26);
@@ -110,7 +110,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme {
             this.sc_Honor.Location = new System.Drawing.Point( 108, 474);
             this.sc_Honor.MaximumSize = new System.Drawing.Size( 109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size( 98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.ForEmptyPlaces;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.ForEmptyPlaces;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size( 103, 26);
@@ -123,7 +123,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme {
             this.sc_Cloth.Location = new System.Drawing.Point( 3, 474);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size( 109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size( 98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.ForEmptyPlaces;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.ForEmptyPlaces;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size( 103, 26);
@@ -136,7 +136,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme {
             this.sc_Metalic.Location = new System.Drawing.Point( 56, 397);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size( 109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size( 98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.ForEmptyPlaces;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.ForEmptyPlaces;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PictureName = "MetalicEagleBlade";
             this.sc_Metalic.Size = new System.Drawing.Size( 103, 26);
@@ -149,7 +149,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme {
             this.sc_Eye.Location = new System.Drawing.Point( 56, 345);
             this.sc_Eye.MaximumSize = new System.Drawing.Size( 109, 27);
             this.sc_Eye.MinimumSize = new System.Drawing.Size( 98, 21);
-            this.sc_Eye.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.ForEmptyPlaces;
+            this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.ForEmptyPlaces;
             this.sc_Eye.Name = "sc_Eye";
             this.sc_Eye.PictureName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size( 103, 26);

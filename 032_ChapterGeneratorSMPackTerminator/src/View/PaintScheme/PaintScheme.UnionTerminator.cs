@@ -3,7 +3,7 @@ using ChapterGenerator.SM.Base.Client;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Client;
 using ChapterGenerator.Engine.DBModel;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
 {

@@ -158,7 +158,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl42.Location = new System.Drawing.Point(353, 80);
             this.selectColorControl42.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl42.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl42.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl42.Name = "selectColorControl42";
             this.selectColorControl42.PictureName = "SignRight";
             this.selectColorControl42.Size = new System.Drawing.Size(103, 26);
@@ -171,7 +171,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(248, 80);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -184,7 +184,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(56, 371);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PictureName = "Default";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -197,7 +197,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl24.Location = new System.Drawing.Point(353, 314);
             this.selectColorControl24.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl24.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl24.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl24.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl24.Name = "selectColorControl24";
             this.selectColorControl24.PictureName = "HipRight";
             this.selectColorControl24.Size = new System.Drawing.Size(103, 26);
@@ -210,7 +210,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl25.Location = new System.Drawing.Point(353, 185);
             this.selectColorControl25.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl25.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl25.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl25.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl25.Name = "selectColorControl25";
             this.selectColorControl25.PictureName = "FistRight";
             this.selectColorControl25.Size = new System.Drawing.Size(103, 26);
@@ -223,7 +223,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl26.Location = new System.Drawing.Point(353, 158);
             this.selectColorControl26.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl26.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl26.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl26.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl26.Name = "selectColorControl26";
             this.selectColorControl26.PictureName = "WristRight";
             this.selectColorControl26.Size = new System.Drawing.Size(103, 26);
@@ -236,7 +236,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl27.Location = new System.Drawing.Point(353, 132);
             this.selectColorControl27.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl27.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl27.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl27.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl27.Name = "selectColorControl27";
             this.selectColorControl27.PictureName = "ForearmRight";
             this.selectColorControl27.Size = new System.Drawing.Size(103, 26);
@@ -249,7 +249,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_TopRight.Location = new System.Drawing.Point(353, 2);
             this.sc_TopRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_TopRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_TopRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_TopRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_TopRight.Name = "sc_TopRight";
             this.sc_TopRight.PictureName = "TopRight";
             this.sc_TopRight.Size = new System.Drawing.Size(103, 26);
@@ -262,7 +262,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl30.Location = new System.Drawing.Point(353, 106);
             this.selectColorControl30.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl30.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl30.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl30.Name = "selectColorControl30";
             this.selectColorControl30.PictureName = "ShoulderRight";
             this.selectColorControl30.Size = new System.Drawing.Size(103, 26);
@@ -275,7 +275,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl31.Location = new System.Drawing.Point(353, 391);
             this.selectColorControl31.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl31.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl31.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl31.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl31.Name = "selectColorControl31";
             this.selectColorControl31.PictureName = "FootRight";
             this.selectColorControl31.Size = new System.Drawing.Size(103, 26);
@@ -288,7 +288,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl32.Location = new System.Drawing.Point(353, 340);
             this.selectColorControl32.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl32.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl32.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl32.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl32.Name = "selectColorControl32";
             this.selectColorControl32.PictureName = "KneeRight";
             this.selectColorControl32.Size = new System.Drawing.Size(103, 26);
@@ -301,7 +301,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl33.Location = new System.Drawing.Point(353, 366);
             this.selectColorControl33.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl33.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl33.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl33.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl33.Name = "selectColorControl33";
             this.selectColorControl33.PictureName = "ShinRight";
             this.selectColorControl33.Size = new System.Drawing.Size(103, 26);
@@ -314,7 +314,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl34.Location = new System.Drawing.Point(353, 288);
             this.selectColorControl34.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl34.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl34.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl34.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl34.Name = "selectColorControl34";
             this.selectColorControl34.PictureName = "ShortRight";
             this.selectColorControl34.Size = new System.Drawing.Size(103, 26);
@@ -327,7 +327,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl35.Location = new System.Drawing.Point(353, 262);
             this.selectColorControl35.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl35.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl35.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl35.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl35.Name = "selectColorControl35";
             this.selectColorControl35.PictureName = "BeltRight";
             this.selectColorControl35.Size = new System.Drawing.Size(103, 26);
@@ -340,7 +340,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl36.Location = new System.Drawing.Point(353, 236);
             this.selectColorControl36.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl36.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl36.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl36.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl36.Name = "selectColorControl36";
             this.selectColorControl36.PictureName = "BellyRight";
             this.selectColorControl36.Size = new System.Drawing.Size(103, 26);
@@ -353,7 +353,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl37.Location = new System.Drawing.Point(353, 210);
             this.selectColorControl37.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl37.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl37.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl37.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl37.Name = "selectColorControl37";
             this.selectColorControl37.PictureName = "CuirasRight";
             this.selectColorControl37.Size = new System.Drawing.Size(103, 26);
@@ -366,7 +366,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_MaskRight.Location = new System.Drawing.Point(353, 54);
             this.sc_MaskRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_MaskRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_MaskRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_MaskRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_MaskRight.Name = "sc_MaskRight";
             this.sc_MaskRight.PictureName = "MaskRight";
             this.sc_MaskRight.Size = new System.Drawing.Size(103, 26);
@@ -379,7 +379,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_HelmetRight.Location = new System.Drawing.Point(353, 28);
             this.sc_HelmetRight.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_HelmetRight.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_HelmetRight.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_HelmetRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_HelmetRight.Name = "sc_HelmetRight";
             this.sc_HelmetRight.PictureName = "HelmetRight";
             this.sc_HelmetRight.Size = new System.Drawing.Size(103, 26);
@@ -392,7 +392,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(108, 474);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -405,7 +405,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(3, 474);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
@@ -418,7 +418,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(56, 397);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PictureName = "Metalic";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -431,7 +431,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl16.Location = new System.Drawing.Point(249, 314);
             this.selectColorControl16.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl16.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl16.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl16.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl16.Name = "selectColorControl16";
             this.selectColorControl16.PictureName = "HipLeft";
             this.selectColorControl16.Size = new System.Drawing.Size(103, 26);
@@ -444,7 +444,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl15.Location = new System.Drawing.Point(248, 184);
             this.selectColorControl15.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl15.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl15.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl15.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl15.Name = "selectColorControl15";
             this.selectColorControl15.PictureName = "FistLeft";
             this.selectColorControl15.Size = new System.Drawing.Size(103, 26);
@@ -457,7 +457,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl14.Location = new System.Drawing.Point(248, 158);
             this.selectColorControl14.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl14.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl14.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl14.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl14.Name = "selectColorControl14";
             this.selectColorControl14.PictureName = "WristLeft";
             this.selectColorControl14.Size = new System.Drawing.Size(103, 26);
@@ -470,7 +470,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl13.Location = new System.Drawing.Point(248, 132);
             this.selectColorControl13.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl13.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl13.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl13.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl13.Name = "selectColorControl13";
             this.selectColorControl13.PictureName = "ForearmLeft";
             this.selectColorControl13.Size = new System.Drawing.Size(103, 26);
@@ -483,7 +483,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Eye.Location = new System.Drawing.Point(56, 345);
             this.sc_Eye.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Eye.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_Eye.Name = "sc_Eye";
             this.sc_Eye.PictureName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size(103, 26);
@@ -496,7 +496,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_TopLeft.Location = new System.Drawing.Point(248, 2);
             this.sc_TopLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_TopLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_TopLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_TopLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_TopLeft.Name = "sc_TopLeft";
             this.sc_TopLeft.PictureName = "TopLeft";
             this.sc_TopLeft.Size = new System.Drawing.Size(103, 26);
@@ -509,7 +509,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl9.Location = new System.Drawing.Point(248, 106);
             this.selectColorControl9.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl9.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl9.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl9.Name = "selectColorControl9";
             this.selectColorControl9.PictureName = "ShoulderLeft";
             this.selectColorControl9.Size = new System.Drawing.Size(103, 26);
@@ -522,7 +522,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl8.Location = new System.Drawing.Point(249, 391);
             this.selectColorControl8.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl8.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl8.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl8.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl8.Name = "selectColorControl8";
             this.selectColorControl8.PictureName = "FootLeft";
             this.selectColorControl8.Size = new System.Drawing.Size(103, 26);
@@ -535,7 +535,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl7.Location = new System.Drawing.Point(249, 340);
             this.selectColorControl7.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl7.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl7.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl7.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl7.Name = "selectColorControl7";
             this.selectColorControl7.PictureName = "KneeLeft";
             this.selectColorControl7.Size = new System.Drawing.Size(103, 26);
@@ -548,7 +548,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl6.Location = new System.Drawing.Point(249, 366);
             this.selectColorControl6.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl6.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl6.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl6.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl6.Name = "selectColorControl6";
             this.selectColorControl6.PictureName = "ShinLeft";
             this.selectColorControl6.Size = new System.Drawing.Size(103, 26);
@@ -561,7 +561,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl5.Location = new System.Drawing.Point(249, 288);
             this.selectColorControl5.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl5.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl5.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl5.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl5.Name = "selectColorControl5";
             this.selectColorControl5.PictureName = "ShortLeft";
             this.selectColorControl5.Size = new System.Drawing.Size(103, 26);
@@ -574,7 +574,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl4.Location = new System.Drawing.Point(249, 262);
             this.selectColorControl4.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl4.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl4.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl4.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl4.Name = "selectColorControl4";
             this.selectColorControl4.PictureName = "BeltLeft";
             this.selectColorControl4.Size = new System.Drawing.Size(103, 26);
@@ -587,7 +587,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl3.Location = new System.Drawing.Point(249, 236);
             this.selectColorControl3.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl3.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl3.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl3.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl3.Name = "selectColorControl3";
             this.selectColorControl3.PictureName = "BellyLeft";
             this.selectColorControl3.Size = new System.Drawing.Size(103, 26);
@@ -600,7 +600,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl2.Location = new System.Drawing.Point(249, 210);
             this.selectColorControl2.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl2.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl2.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.selectColorControl2.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.selectColorControl2.Name = "selectColorControl2";
             this.selectColorControl2.PictureName = "CuirasLeft";
             this.selectColorControl2.Size = new System.Drawing.Size(103, 26);
@@ -613,7 +613,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_MaskLeft.Location = new System.Drawing.Point(248, 54);
             this.sc_MaskLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_MaskLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_MaskLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_MaskLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_MaskLeft.Name = "sc_MaskLeft";
             this.sc_MaskLeft.PictureName = "MaskLeft";
             this.sc_MaskLeft.Size = new System.Drawing.Size(103, 26);
@@ -626,7 +626,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_HelmetLeft.Location = new System.Drawing.Point(248, 28);
             this.sc_HelmetLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_HelmetLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_HelmetLeft.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_HelmetLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_HelmetLeft.Name = "sc_HelmetLeft";
             this.sc_HelmetLeft.PictureName = "HelmetLeft";
             this.sc_HelmetLeft.Size = new System.Drawing.Size(103, 26);
@@ -639,7 +639,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Blade.Location = new System.Drawing.Point(56, 423);
             this.sc_Blade.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Blade.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Blade.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Blade.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_Blade.Name = "sc_Blade";
             this.sc_Blade.PictureName = "Blade";
             this.sc_Blade.Size = new System.Drawing.Size(103, 26);
@@ -652,7 +652,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Eagle.Location = new System.Drawing.Point(56, 449);
             this.sc_Eagle.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Eagle.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Eagle.Mode = ChapterGenerator.Engine.Enum.ColorModeEnum.Eleven;
+            this.sc_Eagle.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Eleven;
             this.sc_Eagle.Name = "sc_Eagle";
             this.sc_Eagle.PictureName = "Eagle";
             this.sc_Eagle.Size = new System.Drawing.Size(103, 26);

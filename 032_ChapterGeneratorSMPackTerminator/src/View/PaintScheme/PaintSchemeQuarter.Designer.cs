@@ -1,4 +1,4 @@
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
 {
     partial class PaintSchemeQuarter

@@ -4,9 +4,10 @@ using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Common.Model.Sign;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 
 namespace ChapterGenerator.AM.Base.Manager {
-    [Service]
+    [ServiceAttribute]
     public class InfrantrySignManagerElementaryAM : InfrantrySignManagerElementary {
 
         public InfrantrySignManagerElementaryAM(IEngineService engineService) : base(engineService) { }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Common.Enums;
-using ChapterGenerator.Common.ReColored;
 using ChapterGenerator.Common.Service;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Constants;
@@ -10,7 +9,7 @@ using ChapterGenerator.Engine.Service.Agregator;
 
 namespace ChapterGenerator.AM.Base.Service
 {
-    [Service]
+    [ServiceAttribute]
     public class ColorDecorateSettingsService : ColorDecorateSettingsServiceCommon
     {
         /// <summary>

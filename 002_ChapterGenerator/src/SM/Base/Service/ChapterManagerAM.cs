@@ -2,6 +2,7 @@ using System;
 using ChapterGenerator.AM.Base.Constants;
 using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Settings;
 
 namespace ChapterGenerator.SM.Base.Service {

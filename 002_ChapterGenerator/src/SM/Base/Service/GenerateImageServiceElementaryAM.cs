@@ -3,9 +3,10 @@ using System.Drawing;
 using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Common.Service;
 using ChapterGenerator.Common.Settings;
-using ChapterGenerator.Engine.Enum;
+using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Service.Drawing;
 
 namespace ChapterGenerator.SM.Base.Service {

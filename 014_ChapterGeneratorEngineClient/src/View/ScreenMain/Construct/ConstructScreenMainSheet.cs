@@ -3,7 +3,7 @@ using ChapterGenerator.Engine.Enums;
 
 namespace ChapterGenerator.Engine.Client.View.ScreenMain.Construct {
 
-	[Attributes.Extension (200)]
+	[Engine.Attributes.Extension (200)]
 	public partial class ConstructScreenMainSheet : Controls.MenuSheet, IScreenMainSheet {
 
 		public ConstructScreenMainSheet () {

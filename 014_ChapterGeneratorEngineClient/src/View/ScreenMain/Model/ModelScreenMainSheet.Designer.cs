@@ -1,5 +1,4 @@
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Client.VisualSettings.SettingsType.Named;
 using ChapterGenerator.Engine.Client.View.Controls;
 using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Enums;

@@ -81,6 +81,14 @@ namespace ChapterGenerator.Engine.Client.View.ScreenWelcom.ScreenWelcomSheet
 			}
 		}
 
+		/// <summary>
+		/// Tells whether packages of this type belong on the sheet; every type by default.
+		/// </summary>
+		protected virtual bool GetPackType(PackageType packageType)
+		{
+			return true;
+		}
+
 		#region IDisposable
 
 		/// <summary>

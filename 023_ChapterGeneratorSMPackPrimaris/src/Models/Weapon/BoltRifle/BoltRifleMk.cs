@@ -3,11 +3,9 @@ using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Weapon;
 using System.Collections.Generic;
-using ChapterGenerator.SM.Pack.Primaris.Connect;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
 using ChapterGenerator.SM.Pack.Primaris.Settings;
-using ChapterGenerator.SM.Pack.Primaris.Shape;
 
 namespace ChapterGenerator.SM.Pack.Primaris.Models.Weapon.BoltRifle
 {

@@ -1,0 +1,9 @@
+namespace ChapterGenerator.Engine
+{
+	/// <summary>
+	/// A module's configuration.
+	/// </summary>
+	public interface IModuleConfigurationElementary
+	{
+	}
+}

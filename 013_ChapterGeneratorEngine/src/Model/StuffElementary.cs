@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+
+namespace ChapterGenerator.Engine.Model
+{
+    /// <summary>
+    /// Base of the older part models: T is the pack's part base, TS its settings. A part may add
+    /// the parts that go with it.
+    /// </summary>
+    [Serializable]
+    public abstract class StuffElementary<T, TS> : Stuff, IStuffElementary<T>
+    {
+        public new T CloneStuff(bool flip = false)
+        {
+            return (T)base.CloneStuff(flip);
+        }
+
+        /// <summary>
+        /// The parts this one brings; none unless a model says so.
+        /// </summary>
+        public virtual List<T> Generate(List<T> stuffs, TS settings)
+        {
+            return new List<T>();
+        }
+
+        /// <summary>
+        /// The parts bound to this one; none unless a model says so.
+        /// </summary>
+        public virtual List<T> BindingGenerate(List<T> stuffs, TS settings)
+        {
+            return new List<T>();
+        }
+
+        /// <summary>
+        /// Work a model does on itself once chosen; nothing unless a model says so.
+        /// </summary>
+        public virtual void Processing()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ChapterGenerator.Engine.Settings
+{
+    /// <summary>
+    /// Generation settings of the older models.
+    /// </summary>
+    public interface IGenerateSettingsElementary : IGenerateSettings
+    {
+    }
+}

@@ -57,5 +57,13 @@ namespace ChapterGenerator.Common.Client.View
         {
             Locator.GetService<MainPackServiceCommon>().ClosingControl<T>();
         }
+
+        public abstract long GetStuffImageCount();
+
+        public abstract long GetStuffCount();
+
+        public abstract void LoadStuffs();
+
+        public abstract void LoadItems();
     }
 }

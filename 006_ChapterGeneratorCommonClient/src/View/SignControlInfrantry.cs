@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ChapterGenerator.Engine.Model;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using System.Drawing;
 using System.Windows.Forms;
 using log4net;

@@ -240,7 +240,7 @@ namespace ChapterGenerator.Engine.Service
         /// Returns null for a null list; null parts and parts without a picture are skipped. The
         /// picture is always ImageWidth by ImageHeight.
         /// </summary>
-        public Bitmap GenerateImage(IEnumerable<IStuff> stuffsObj, IGenerateSettings settings)
+        public virtual Bitmap GenerateImage(IEnumerable<IStuff> stuffsObj, IGenerateSettings settings)
         {
             // Ничего не делаем если отсутствуют элементы
             if (stuffsObj == null) return null;

@@ -1,4 +1,5 @@
 using ChapterGenerator.Common;
+using ChapterGenerator.Engine.Helper;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 

@@ -1,12 +1,17 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using ChapterGenerator.Common.Constants;
+using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Base.Constants;
 using ChapterGenerator.SM.Base.Manager;
+using ChapterGenerator.SM.Base.Service;
 using ChapterGenerator.SM.Base.Settings;
 using Xunit;
 
@@ -19,6 +24,11 @@ namespace ChapterGenerator.Tests.SMBase
     public class SmTestChapterManager : ChapterManagerElementarySM<SmTestVariant, IGenerateSettingsElementary>
     {
         public override string GetChapterVariantResource() => "<ArrayOfSmTestVariant />";
+    }
+
+    public class SmTestResourcesService : ResourcesServiceSM
+    {
+        public override string ChapterVariantResource => "<ArrayOfChapterVariantCommon />";
     }
 
     [Collection("Locator")]
@@ -38,6 +48,26 @@ namespace ChapterGenerator.Tests.SMBase
 
             Assert.False(string.IsNullOrWhiteSpace(chapter.DisplayName));
             Assert.Equal(chapter.DisplayName, manager.GetChapter(chapter.Uid).DisplayName);
+        }
+
+        [Fact]
+        public void ChapterResourceHasTheShapeChapterManagerCommonReads()
+        {
+            var xml = new SmTestResourcesService().ChapterResource;
+
+            var chapters = (List<ChapterCommon>)new XmlSerializer(typeof(List<ChapterCommon>)).Deserialize(new StringReader(xml));
+
+            Assert.NotEmpty(chapters);
+        }
+
+        [Fact]
+        public void SignGroupsLoadFromTheSmBaseResources()
+        {
+            var manager = Locator.GetService<InfrantrySignManagerElementarySM>();
+
+            Assert.NotNull(manager.GetSignGroup("SM_Tactical_Tactical"));
+            Assert.NotNull(manager.GetSignGroup("SM_Company_Battle"));
+            Assert.NotNull(manager.GetSignGroup("SM_Chapter_Ultramarines"));
         }
 
         [Theory]

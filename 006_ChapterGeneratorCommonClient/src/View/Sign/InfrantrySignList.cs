@@ -17,7 +17,7 @@ using ChapterGenerator.Engine.Service;
 
 namespace ChapterGenerator.Common.Client.View.Sign
 {
-    public partial class InfrantrySignList : UserControl
+    public partial class InfrantrySignList : ChapterGenerator.Engine.Client.View.Controls.UserControl
     {
         #region Оснащение
 

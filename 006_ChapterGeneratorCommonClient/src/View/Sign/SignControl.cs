@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace ChapterGenerator.Common.Client.View.Sign
 {
-    public partial class SignControl:UserControl
+    public partial class SignControl:ChapterGenerator.Engine.Client.View.Controls.UserControl
     {
         public SignControl()
         {

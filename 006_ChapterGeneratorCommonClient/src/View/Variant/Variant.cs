@@ -16,7 +16,7 @@ using System.Windows.Forms;
 
 namespace ChapterGenerator.Common.Client.View.Variant
 {
-    public partial class Variant : UserControl, IDisabledControl, ILocalizableControl
+    public partial class Variant : ChapterGenerator.Engine.Client.View.Controls.UserControl, IDisabledControl, ILocalizableControl
     {
         private IGenerateSettings settings;
 

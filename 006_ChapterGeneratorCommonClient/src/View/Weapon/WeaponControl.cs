@@ -14,7 +14,7 @@ namespace ChapterGenerator.Common.Client.View.Weapon
 	/// Weapon tile with image and caption. Mouse and drag handlers attach to the image panel, so
 	/// only the image area starts or accepts a drag.
 	/// </summary>
-	public class WeaponControl : UserControl, IHightlightControl, ILocalizableControl
+	public class WeaponControl : ChapterGenerator.Engine.Client.View.Controls.UserControl, IHightlightControl, ILocalizableControl
 	{
 		#region .private fields		
 

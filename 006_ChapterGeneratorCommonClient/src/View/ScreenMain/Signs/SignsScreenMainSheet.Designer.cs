@@ -112,7 +112,7 @@ namespace ChapterGenerator.Common.Client.View.ScreenMain.Signs
             this.tCompany.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.tCompany.Dock = System.Windows.Forms.DockStyle.Top;
             this.tCompany.FlatColor = ChapterGenerator.Engine.Client.Enums.Flat.FlatColor.White;
-            this.tCompany.FlatFontSize = ChapterGenerator.Engine.Client.Enums.Flat.FlatFontSize.medium;
+            this.tCompany.FlatFontSize = ChapterGenerator.Engine.Client.Enums.Flat.FlatFontSize.Normal;
             this.tCompany.FlatForeColor = ChapterGenerator.Engine.Client.Enums.Flat.FlatColor.Black;
             this.tCompany.FlatText = "Рота";
             this.tCompany.Font = new System.Drawing.Font("Calibri", 10F);
@@ -156,7 +156,7 @@ namespace ChapterGenerator.Common.Client.View.ScreenMain.Signs
             this.tChapter.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.tChapter.Dock = System.Windows.Forms.DockStyle.Top;
             this.tChapter.FlatColor = ChapterGenerator.Engine.Client.Enums.Flat.FlatColor.White;
-            this.tChapter.FlatFontSize = ChapterGenerator.Engine.Client.Enums.Flat.FlatFontSize.medium;
+            this.tChapter.FlatFontSize = ChapterGenerator.Engine.Client.Enums.Flat.FlatFontSize.Normal;
             this.tChapter.FlatForeColor = ChapterGenerator.Engine.Client.Enums.Flat.FlatColor.Black;
             this.tChapter.FlatText = "Орден";
             this.tChapter.Font = new System.Drawing.Font("Calibri", 10F);
@@ -200,7 +200,7 @@ namespace ChapterGenerator.Common.Client.View.ScreenMain.Signs
             this.tTactical.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.tTactical.Dock = System.Windows.Forms.DockStyle.Top;
             this.tTactical.FlatColor = ChapterGenerator.Engine.Client.Enums.Flat.FlatColor.White;
-            this.tTactical.FlatFontSize = ChapterGenerator.Engine.Client.Enums.Flat.FlatFontSize.medium;
+            this.tTactical.FlatFontSize = ChapterGenerator.Engine.Client.Enums.Flat.FlatFontSize.Normal;
             this.tTactical.FlatForeColor = ChapterGenerator.Engine.Client.Enums.Flat.FlatColor.Black;
             this.tTactical.FlatText = "Тактический";
             this.tTactical.Font = new System.Drawing.Font("Calibri", 10F);

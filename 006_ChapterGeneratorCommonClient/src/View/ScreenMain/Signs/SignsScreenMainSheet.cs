@@ -84,7 +84,7 @@ namespace ChapterGenerator.Common.Client.View.ScreenMain.Signs
                     continue;
                 }
                 signControlService.SetContainer(container);
-                var control = new SignControl();
+                var control = new Sign.SignControl();
                 control.SetSign(container);
                 // The lambdas capture the created control, so the handlers get that SignControl
                 // whatever the sender is.
@@ -94,7 +94,7 @@ namespace ChapterGenerator.Common.Client.View.ScreenMain.Signs
             }
         }
 
-        private void ControlMouseDown(object sender, MouseEventArgs e, SignControl item)
+        private void ControlMouseDown(object sender, MouseEventArgs e, Sign.SignControl item)
         {
             // Only a single left click starts a drag; a double click does not.
             if (e.Button == MouseButtons.Left && e.Clicks == 1)
@@ -106,7 +106,7 @@ namespace ChapterGenerator.Common.Client.View.ScreenMain.Signs
             }
         }
 
-        public void ControlDragEnter(object sender, DragEventArgs e, SignControl item)
+        public void ControlDragEnter(object sender, DragEventArgs e, Sign.SignControl item)
         {
             // Sign controls refuse every drop, so a dragged sign cannot land back on a list.
             e.Effect = DragDropEffects.None;

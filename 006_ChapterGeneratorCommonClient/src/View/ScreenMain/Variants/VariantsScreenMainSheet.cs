@@ -25,7 +25,7 @@ namespace ChapterGenerator.Common.Client.View.ScreenMain.Variants
         /// Holds the user presets in display order. SaveUserVariants reads from this list, not from
         /// the panel.
         /// </summary>
-        private List<UserVariant> userVariants = new List<UserVariant>();
+        private List<Variant.UserVariant> userVariants = new List<Variant.UserVariant>();
 
         public VariantsScreenMainSheet()
         {
@@ -125,7 +125,7 @@ namespace ChapterGenerator.Common.Client.View.ScreenMain.Variants
                 // one disappears from storage.
                 number++;
 
-                UserVariant variant = new UserVariant();
+                Variant.UserVariant variant = new Variant.UserVariant();
                 variant.FlatText = String.Format(LS.T("Пользовательский вариант {0}"), number);
                 variant.SetSettings(setting);
                 // Any user preset's change triggers a full save of all user presets.
@@ -236,7 +236,7 @@ namespace ChapterGenerator.Common.Client.View.ScreenMain.Variants
             this.lSystemVariant.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.lSystemVariant.Dock = System.Windows.Forms.DockStyle.Top;
             this.lSystemVariant.FlatColor = ChapterGenerator.Engine.Client.Enums.Flat.FlatColor.Panel;
-            this.lSystemVariant.FlatFontSize = ChapterGenerator.Engine.Client.Enums.Flat.FlatFontSize.L;
+            this.lSystemVariant.FlatFontSize = ChapterGenerator.Engine.Client.Enums.Flat.FlatFontSize.H6;
             this.lSystemVariant.FlatForeColor = ChapterGenerator.Engine.Client.Enums.Flat.FlatColor.BrandMainPurple;
             this.lSystemVariant.FlatText = "Готовые";
             this.lSystemVariant.Font = new System.Drawing.Font("Calibri", 24F);
@@ -279,7 +279,7 @@ namespace ChapterGenerator.Common.Client.View.ScreenMain.Variants
             this.lUserVariant.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.lUserVariant.Dock = System.Windows.Forms.DockStyle.Top;
             this.lUserVariant.FlatColor = ChapterGenerator.Engine.Client.Enums.Flat.FlatColor.Panel;
-            this.lUserVariant.FlatFontSize = ChapterGenerator.Engine.Client.Enums.Flat.FlatFontSize.L;
+            this.lUserVariant.FlatFontSize = ChapterGenerator.Engine.Client.Enums.Flat.FlatFontSize.H6;
             this.lUserVariant.FlatForeColor = ChapterGenerator.Engine.Client.Enums.Flat.FlatColor.BrandMainPurple;
             this.lUserVariant.FlatText = "Собственные";
             this.lUserVariant.Font = new System.Drawing.Font("Calibri", 24F);

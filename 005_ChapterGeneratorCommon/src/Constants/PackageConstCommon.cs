@@ -13,11 +13,12 @@ namespace ChapterGenerator.Common.Constants
         }
 
         /// <summary>
-        /// The variant whose settings the "reset" entry applies.
+        /// The variant whose settings the "reset" entry applies; the same Uid as
+        /// ResoucesService.DefaultChapter, which the menu's reset entry carries.
         /// </summary>
         public static Guid EmptyChapterVariantUid
         {
-            get { return new Guid("3f6c2a4e-5b1d-4c8e-9a7f-0d2e1b6c8a94"); }
+            get { return new Guid("7a190ea4-2de4-41b0-bbd7-2cda76b58838"); }
         }
     }
 }

@@ -8,7 +8,7 @@ using ChapterGenerator.Engine.Service;
 namespace ChapterGenerator.Common.Settings
 {
     [Serializable]
-    public abstract class InfrantryGenerateSetting<T> : GenerateSettingsCommon where T : InfrantrySignManagerElementary
+    public abstract class InfrantryGenerateSetting<T> : GenerateSettingsCommon, IInfrantryGenerateSetting where T : InfrantrySignManagerElementary
     {
         #region Fields
 

@@ -12,6 +12,7 @@ namespace ChapterGenerator.Common.Client.Service
     using ChapterGenerator.Engine.Enums;
     using ChapterGenerator.Engine.Manager;
     using ChapterGenerator.Engine.Service;
+    using ChapterGenerator.Engine.Service.Constructor;
     using ChapterGenerator.Engine.Settings;
     using DevComponents.DotNetBar;
 

@@ -20,6 +20,8 @@ namespace ChapterGenerator.Common.Client.View
     using Engine.Service;
     using Engine.Settings;
     using Common.Manager;
+    using Common.Service;
+    using Engine.Service.Constructor;
 
     public class CreatingModelControlConstructorT<T, TS> : CreatingModelControlConstructor, ICreatingModelControl<TS>
         where T : IStuffElementary
@@ -154,13 +156,13 @@ namespace ChapterGenerator.Common.Client.View
         private void SetImage(TS settings, ISetImage control = null)
         {
             // In Constructor mode the model is built from two selection lists taken from the
-            // constructor viewer, GetSelected() and GetSelected(true), in that order; in any other
+            // constructor viewer, GetSelected(false) and GetSelected(true), in that order; in any other
             // mode it is generated at random from the settings alone.
             var models = Locator.GetService<IContextService>().GeneratorTypeEnum == PackageType.Constructor
                             ? Locator.GetService<IConstructManagerElementary<T, TS>>()
                                 .ConstructModel(settings, new List<List<Guid>>
                                     {
-                                        Locator.GetService<Engine.Client.Service.MainPackServiceElementary>().ConstructorViewer().GetSelected(),
+                                        Locator.GetService<Engine.Client.Service.MainPackServiceElementary>().ConstructorViewer().GetSelected(false),
                                         Locator.GetService<Engine.Client.Service.MainPackServiceElementary>().ConstructorViewer().GetSelected(true)
                                     })
                             : Locator.GetService<IGenerateServiceElementary<T, TS>>().GenerateModel(settings);
@@ -221,11 +223,11 @@ namespace ChapterGenerator.Common.Client.View
             // icon with the group object itself.
             foreach (var tFs in groups)
             {
-                var isFound = Locator.GetService<IStuffBaseManagerElementary<T>>().SelectSignsForControl(tacticalSigns, tFs.Uid);
+                var isFound = Locator.GetService<IInfrantrySignManager>().SelectSignsForControl(tacticalSigns, tFs.Uid);
 
                 if (!isFound.Any()) continue;
                 
-                var url = Locator.GetService<IGenerateImageManagerElementary<T, TS>>().MergeSignIcon(isFound, 60);
+                var url = Locator.GetService<IGenerateInfrantryImageServiceCommon>().MergeSignIcon(isFound, 60);
 
                 fs.Add(new KeyValuePair<Image, object>(url, tFs));
             }
@@ -238,11 +240,11 @@ namespace ChapterGenerator.Common.Client.View
 
             foreach (var tFf in groups)
             {
-                var isFound = Locator.GetService<IStuffBaseManagerElementary<T>>().SelectSignsForControl(companySigns, tFf.Uid);
+                var isFound = Locator.GetService<IInfrantrySignManager>().SelectSignsForControl(companySigns, tFf.Uid);
 
                 if (!isFound.Any()) continue;
                 
-                var url = Locator.GetService<IGenerateImageManagerElementary<T, TS>>().MergeSignIcon(isFound, 60);
+                var url = Locator.GetService<IGenerateInfrantryImageServiceCommon>().MergeSignIcon(isFound, 60);
 
                 ff.Add(new KeyValuePair<Image, object>(url, tFf));
             }
@@ -255,11 +257,11 @@ namespace ChapterGenerator.Common.Client.View
 
             foreach (var tFm in groups)
             {
-                var isFound = Locator.GetService<IStuffBaseManagerElementary<T>>().SelectSignsForControl(chapterSigns, tFm.Uid);
+                var isFound = Locator.GetService<IInfrantrySignManager>().SelectSignsForControl(chapterSigns, tFm.Uid);
 
                 if (!isFound.Any()) continue;
                 
-                var url = Locator.GetService<IGenerateImageManagerElementary<T, TS>>().MergeSignIcon(isFound, 60);
+                var url = Locator.GetService<IGenerateInfrantryImageServiceCommon>().MergeSignIcon(isFound, 60);
 
                 fm.Add(new KeyValuePair<Image, object>(url, tFm));
             }
@@ -276,9 +278,9 @@ namespace ChapterGenerator.Common.Client.View
             // tree starts from its default layout rather than from stale node state.
             Locator.GetService<ConstructorTreeService>().DeleteUserTreeState();
 
-            Locator.GetService<IStuffBaseManagerElementary>().LoadItems();
+            Locator.GetService<IStuffBaseManagerElementary<T>>().LoadItems();
 
-            ViewFolderRoot = Locator.GetService<IStuffBaseManagerElementary>().FolderRoot;
+            ViewFolderRoot = Locator.GetService<IStuffBaseManagerElementary<T>>().FolderRoot;
 
             constructorViewerControl.PrepareControl(ViewFolderRoot);
         }

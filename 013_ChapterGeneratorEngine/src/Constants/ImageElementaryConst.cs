@@ -1,4 +1,6 @@
 using System.Drawing;
+using ChapterGenerator.Engine.Enums;
+using ChapterGenerator.Engine.Helpers;
 
 namespace ChapterGenerator.Engine.Constants
 {
@@ -14,5 +16,8 @@ namespace ChapterGenerator.Engine.Constants
         public static readonly Color LeatherBlack = ColorConstEngine.LeatherBlack;
         public static readonly Color LeatherBrown = ColorConstEngine.LeatherBrown;
         public static readonly Color AngelRedColor = ColorConstEngine.AngelRedColor;
+        public static readonly Color GrassColor = ColorConstEngine.GrassColor;
+        public static readonly Color HonorMetalicGun = ColorConstEngine.HonorMetalicGun;
+        public static readonly Color HonorMetalicBronze = ColorStyleHelper.HonorColor(HonorMetalicEnum.Bronze);
     }
 }

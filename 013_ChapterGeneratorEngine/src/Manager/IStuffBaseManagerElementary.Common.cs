@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using ChapterGenerator.Engine.Model.ConstructorContainer;
 using ChapterGenerator.Engine.Settings;
@@ -9,6 +10,9 @@ namespace ChapterGenerator.Engine.Manager
     /// </summary>
     public interface IStuffBaseManagerElementary
     {
+        FolderRoot FolderRoot { get; }
+
+        void LoadItems();
     }
 
     /// <summary>
@@ -16,13 +20,11 @@ namespace ChapterGenerator.Engine.Manager
     /// </summary>
     public interface IStuffBaseManagerElementary<T> : IStuffBaseManagerElementary
     {
-        FolderRoot FolderRoot { get; }
-
         void LoadStuffs();
 
-        void LoadItems();
-
         List<T> GetAllStuffs();
+
+        List<T> GetStuffsByUid(IEnumerable<Guid> uids);
 
         List<T> SelectStuffs<TS>(List<T> stuffs, IGenerateSettingsElementary settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null) where TS : class;
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Resources;
@@ -64,6 +65,11 @@ namespace ChapterGenerator.Engine.Manager
         public new virtual List<T> GetAllStuffs()
         {
             return GetStuffs<T>().ToList();
+        }
+
+        public new virtual List<T> GetStuffsByUid(IEnumerable<Guid> uids)
+        {
+            return base.GetStuffsByUid(uids).Cast<T>().ToList();
         }
 
         public virtual List<T> GetAllStuffs(ResourceManager resourceManager)

@@ -8,6 +8,7 @@ using System.Resources;
 using System.Xml;
 using ChapterGenerator.Engine.Logging;
 using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Model.ConstructorContainer;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Enums;
 using Locator = ChapterGenerator.Engine.Service.Locator;
@@ -467,6 +468,19 @@ namespace ChapterGenerator.Engine.Manager
         public TG RootGroup
         {
             get { return _rootGroup; }
+        }
+
+        /// <summary>
+        /// The engine's folder tree of the items (this manager's own tree is RootGroup).
+        /// </summary>
+        public FolderRoot FolderRoot
+        {
+            get { return Locator.GetService<IStuffManager>().FolderRoot; }
+        }
+
+        public virtual void LoadItems()
+        {
+            Locator.GetService<StuffLoadService>().LoadItems();
         }
 
         private void BuildGroupTree()

@@ -2,6 +2,8 @@ using System;
 using System.Drawing.Design;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
+using System.Xml.Serialization;
 
 namespace ChapterGenerator.Engine.Model.ConstructorContainer
 {
@@ -24,6 +26,9 @@ namespace ChapterGenerator.Engine.Model.ConstructorContainer
 		private List<ItemElementary> _items = new List<ItemElementary>();
 		private List<FolderLinkElementary> _folderLinks = new List<FolderLinkElementary>();
 
+		[NonSerialized]
+		private HeapElementary _parent;
+
 		#endregion
 
 		#region Properties
@@ -37,6 +42,7 @@ namespace ChapterGenerator.Engine.Model.ConstructorContainer
 		{
 			get
 			{
+				_folders?.ForEach(h => h._parent = this);
 				return (_folders);
 			}
 			set
@@ -50,6 +56,7 @@ namespace ChapterGenerator.Engine.Model.ConstructorContainer
 		{
 			get
 			{
+				_groups?.ForEach(h => h._parent = this);
 				return (_groups);
 			}
 			set
@@ -95,6 +102,33 @@ namespace ChapterGenerator.Engine.Model.ConstructorContainer
 			set;
 		}
 
+		/// <summary>
+		/// The heap whose Folders or Groups list holds this one (set when that list is read); null
+		/// for the root.
+		/// </summary>
+		[XmlIgnore, Browsable(false)]
+		public HeapElementary Parent
+		{
+			get { return _parent; }
+		}
+
+		/// <summary>
+		/// Depth in the tree: 0 for the root.
+		/// </summary>
+		[XmlIgnore, Browsable(false)]
+		public int Level
+		{
+			get { return _parent == null ? 0 : _parent.Level + 1; }
+		}
+
 		#endregion
+
+		/// <summary>
+		/// Whether the heap holds folders or groups.
+		/// </summary>
+		public bool Any()
+		{
+			return Folders.Any() || Groups.Any();
+		}
 	}
 }

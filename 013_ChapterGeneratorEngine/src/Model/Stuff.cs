@@ -103,5 +103,12 @@ namespace ChapterGenerator.Engine.Model
         {
             return (T)CloneStuff(flip);
         }
+
+        /// <summary>
+        /// Work a model does on itself once chosen; nothing unless a model says so.
+        /// </summary>
+        public virtual void Processing()
+        {
+        }
     }
 }

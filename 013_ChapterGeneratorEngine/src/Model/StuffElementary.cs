@@ -30,12 +30,5 @@ namespace ChapterGenerator.Engine.Model
         {
             return new List<T>();
         }
-
-        /// <summary>
-        /// Work a model does on itself once chosen; nothing unless a model says so.
-        /// </summary>
-        public virtual void Processing()
-        {
-        }
     }
 }

@@ -26,15 +26,14 @@ namespace ChapterGenerator.Engine.Service
 
         /// <summary>
         /// Registers every engine assembly beside the program that is neither a pack nor a part of
-        /// one (an assembly referencing a pack).
+        /// one.
         /// </summary>
         public static void RegisterServices()
         {
             lock (locker)
             {
-                var packNames = GetAssemblies().Where(IsPack).Select(a => a.GetName().Name).ToList();
                 var builder = new ContainerBuilder();
-                foreach (var assembly in GetAssemblies().Where(a => !IsPack(a) && !a.GetReferencedAssemblies().Any(r => packNames.Contains(r.Name))))
+                foreach (var assembly in GetAssemblies().Where(a => !IsPack(a) && PackOf(a) == null))
                 {
                     Register(builder, assembly);
                 }
@@ -69,8 +68,18 @@ namespace ChapterGenerator.Engine.Service
             {
                 var packName = packAssembly.GetName().Name;
                 var builder = new ContainerBuilder();
+
+                // The pack's own base parts (those of its engine references that no other of them
+                // references, e.g. the SM base of an SM pack) are registered again first, so their
+                // services win over the same-role ones of the other bases.
+                var bases = GetAssemblies().Where(a => !IsPack(a) && packAssembly.GetReferencedAssemblies().Any(r => r.Name == a.GetName().Name)).ToList();
+                foreach (var baseAssembly in bases.Where(b => !bases.Any(o => o.GetReferencedAssemblies().Any(r => r.Name == b.GetName().Name))))
+                {
+                    Register(builder, baseAssembly, false);
+                }
+
                 Register(builder, packAssembly);
-                foreach (var assembly in GetAssemblies().Where(a => a.GetReferencedAssemblies().Any(r => r.Name == packName)))
+                foreach (var assembly in GetAssemblies().Where(a => PackOf(a) == packName))
                 {
                     Register(builder, assembly);
                 }
@@ -79,7 +88,11 @@ namespace ChapterGenerator.Engine.Service
             }
         }
 
-        private static void Register(ContainerBuilder builder, Assembly assembly)
+        /// <summary>
+        /// Without extensions, only the assembly's services are registered (extensions and
+        /// aggregates are registered once, at startup).
+        /// </summary>
+        private static void Register(ContainerBuilder builder, Assembly assembly, bool extensions = true)
         {
             foreach (var type in assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract && !t.IsGenericTypeDefinition))
             {
@@ -112,13 +125,13 @@ namespace ChapterGenerator.Engine.Service
                     continue;
                 }
 
-                if (type.IsDefined(typeof(ExtensionAttribute), false))
+                if (extensions && type.IsDefined(typeof(ExtensionAttribute), false))
                 {
                     builder.RegisterType(type).AsSelf().AsImplementedInterfaces().SingleInstance();
                 }
             }
 
-            foreach (var type in assembly.GetTypes().Where(t => t.IsInterface && t.IsDefined(typeof(AgregatorAttribute), false)))
+            foreach (var type in assembly.GetTypes().Where(t => extensions && t.IsInterface && t.IsDefined(typeof(AgregatorAttribute), false)))
             {
                 builder.RegisterAggregateService(type);
             }
@@ -175,6 +188,17 @@ namespace ChapterGenerator.Engine.Service
 
                 return assemblies;
             }
+        }
+
+        /// <summary>
+        /// The pack an assembly is a part of: the referenced pack it is named after (the pack's
+        /// client, e.g. ….Pack.Scout.Client of ….Pack.Scout); null for any other assembly.
+        /// </summary>
+        private static string PackOf(Assembly assembly)
+        {
+            var name = assembly.GetName().Name;
+            return GetAssemblies().Where(IsPack).Select(a => a.GetName().Name)
+                .FirstOrDefault(pack => name.StartsWith(pack + ".") && assembly.GetReferencedAssemblies().Any(r => r.Name == pack));
         }
 
         private static bool IsPack(Assembly assembly)

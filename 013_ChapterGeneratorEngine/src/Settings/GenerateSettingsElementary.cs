@@ -1,4 +1,5 @@
 using System;
+using System.Xml.Serialization;
 
 namespace ChapterGenerator.Engine.Settings
 {
@@ -8,6 +9,7 @@ namespace ChapterGenerator.Engine.Settings
     [Serializable]
     public abstract class GenerateSettingsElementary : GenerateSettings, IGenerateSettingsElementary
     {
+        [XmlIgnore]
         public virtual ISubSettings SubSettings { get; set; }
     }
 }

@@ -91,9 +91,9 @@ namespace ChapterGenerator.Engine.Client.Manager
                     layer.Properties.AddRange(tags.Select(t => new LayerPropertyItem(t)));
                 }
 
-                control.GeneratePaintSchemeControl = painSchemeControl;
+                control.GeneratePaintSchemeControl = (IPaintSchemeControl)painSchemeControl;
 
-                string picName = control.PicturName;
+                string picName = control.PictureName;
                 if (!string.IsNullOrWhiteSpace(picName))
                 {
                     object objectPic = resourceManager.GetObject(picName);

@@ -6,7 +6,6 @@ using ChapterGenerator.Engine.Client.View;
 using System.Resources;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.Client.View.SelectColor;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Helper;
 using ChapterGenerator.Engine.Settings;

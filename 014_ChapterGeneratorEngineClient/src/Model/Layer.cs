@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.Engine.Client.View.SelectColor;
+using ChapterGenerator.Engine.Client.View;
 using System.Windows.Forms;
 using System.Drawing;
 using ChapterGenerator.Engine.Enums;

@@ -112,12 +112,12 @@ namespace ChapterGenerator.Engine.Client.View
             var colorList = (from panel in panels.OrderBy(po => po.Name)
                              select new ColorBase(panel.BackColor)).ToList();
 
-            Locator.GetService<TempFileService>().SaveXmlFile(FileName, colorList);
+            Locator.GetService<ITempFileService>().SaveXml(FileName, colorList);
         }
 
         public void LoadColors()
         {
-            var colorList = Locator.GetService<TempFileService>().LoadXmlFile<List<ColorBase>>(FileName, false);
+            var colorList = Locator.GetService<ITempFileService>().LoadXml<List<ColorBase>>(FileName);
             if (colorList == null) return;
             // Sorted by name exactly as in SaveColors; the zero-padded names (p_C01 … p_C16) keep
             // string order equal to numeric order, so entry n returns to the same swatch.

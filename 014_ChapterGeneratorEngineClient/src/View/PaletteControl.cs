@@ -151,7 +151,7 @@ namespace ChapterGenerator.Engine.Client.View
                     return;
                 // Starts a copy drag on any move with the left button held. Drop targets receive a
                 // KeyValuePair of ColorModeEnum.Color and the swatch's Color.
-                pn.DoDragDrop(new KeyValuePair<Enum.ColorModeEnum, object>(Enum.ColorModeEnum.Color, pn.BackColor), DragDropEffects.Copy);
+                pn.DoDragDrop(new KeyValuePair<Engine.Enums.ColorModeEnum, object>(Engine.Enums.ColorModeEnum.Color, pn.BackColor), DragDropEffects.Copy);
             }
         }
     }

@@ -54,7 +54,7 @@ namespace ChapterGenerator.Engine.Client.View
 
             List<KeyValuePair<ColorModeEnum, Color>> colorSetList = Layer == null || Layer.ColorSet == null
                 ? new List<KeyValuePair<ColorModeEnum, Color>>()
-                    : Layer.ColorSet.ToList();
+                    : Layer.ColorSet.Select(p => new KeyValuePair<ColorModeEnum, Color>(p.Key, (Color)p.Value)).ToList();
 
             // White is seeded with a count of 1000, so it is always offered. Because the list is
             // sorted by ascending count, it lands last unless another entry is used more often.

@@ -7,6 +7,7 @@ using ChapterGenerator.Engine.Constants;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 
 namespace ChapterGenerator.SM.Base.Service
 {
@@ -17,6 +18,11 @@ namespace ChapterGenerator.SM.Base.Service
     where T: class, IStuffElementary
     where TS: GenerateSettingsCommon
     {
+        protected GenerateImageServiceElementarySM(IEngineService engineService, IDrawingService drawingService)
+            : base(engineService, drawingService)
+        {
+        }
+
         /// <summary>
         /// Все допустимые цвета плазмы.
         /// </summary>

@@ -28,6 +28,11 @@ namespace ChapterGenerator.SM.Pack.Primaris.Enums
         /// <summary>
         /// Доспех силы MkX для выполнения множества задач
         /// </summary>
-        MkXOmnis
+        MkXOmnis,
+
+        /// <summary>
+        /// Venom predator assault tactical variant; takes the Phobos cooler (BackPackMk).
+        /// </summary>
+        MkXVenomPredatorAssaTactical
     }
 }

@@ -5,7 +5,7 @@ namespace ChapterGenerator.Common.Model.Sign
     /// <summary>
     /// Tag list parsed from PackString; an empty list means usable in every edition.
     /// </summary>
-    public interface ISignModel
+    public interface ISignModel : Engine.Model.Sign.ISignModel
     {
         string Uid { get; set; }
 

@@ -12,5 +12,10 @@ namespace ChapterGenerator.Engine.Model.ConstructorContainer
         public bool IsDefault { get; set; }
 
         public bool IsSelected { get; set; }
+
+        /// <summary>
+        /// The tag icon's name (resource TagImage_&lt;name&gt;); empty for none.
+        /// </summary>
+        public string TagImage { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace ChapterGenerator.Engine.Model.Sign
     /// packs it belongs to.
     /// </summary>
     [Serializable]
-    public class SignGroup
+    public class SignGroup : ISignModel
     {
         private List<string> _pack = new List<string>();
 

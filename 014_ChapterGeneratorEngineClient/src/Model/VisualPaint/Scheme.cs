@@ -66,7 +66,7 @@ namespace ChapterGenerator.Engine.Client.Model.VisualPaint
             CreateLayer(fragments, new object[] { fragmentName });
         }
 
-        protected void CreateLayer(FragmentList fragments, Object[] fragmentNames)
+        protected void CreateLayer(FragmentList fragments, params Object[] fragmentNames)
         {
             var layer = Locator.CreateObject<ILayer>();
             var areas = layer.Prepare(fragmentNames.Select(fn => fragments.GetFragment(fn)).ToList());

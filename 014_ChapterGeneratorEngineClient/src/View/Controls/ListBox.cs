@@ -26,7 +26,7 @@ namespace ChapterGenerator.Engine.Client.View.Controls
         /// <summary>
         /// The colour is stored on pBack; the setter also mirrors it into this control's BackColor.
         /// </summary>
-        public FlatColor FlatColor
+        public override FlatColor FlatColor
         {
             get
             {

@@ -12,7 +12,7 @@ namespace ChapterGenerator.Engine.Client.View.Controls
 		/// <summary>
 		/// Turned into BackColor only in OnPaint, so a change shows on the next repaint.
 		/// </summary>
-		public FlatColor FlatColor { get; set; } = FlatColor.BackMiddle;
+		public virtual FlatColor FlatColor { get; set; } = FlatColor.BackMiddle;
 
 		public UserControl()
 		{

@@ -391,7 +391,7 @@ namespace ChapterGenerator.Engine.Client.View.SelectColor
         /// target layer. onlyBackPanel toggles just the panel. With frame false, or no picture, the
         /// canvas image is cleared.
         /// </summary>
-        public void SetCanvasImage(bool frame, bool onlyBackPanel = false)
+        public void SetCanvasImage(bool frame = false, bool onlyBackPanel = false)
         {
             backPanel.Visible = frame;
 

@@ -61,11 +61,11 @@ namespace ChapterGenerator.Engine.Client.View.SelectColor
 				Color color2 = Color.FromArgb( 255 , 247 , 247 , 247 );
 
 				int burner = 0;
-				if( color == Constants.ImageElementaryConst.HonorMetalicGun )
+				if( color == Engine.Constants.ImageElementaryConst.HonorMetalicGun )
 				{
 					burner = 20;
 				}
-				if( color == Constants.ImageElementaryConst.HonorMetalicBronze )
+				if( color == Engine.Constants.ImageElementaryConst.HonorMetalicBronze )
 				{
 					burner = 10;
 				}

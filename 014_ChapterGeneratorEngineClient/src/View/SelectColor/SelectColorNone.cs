@@ -176,7 +176,7 @@ namespace ChapterGenerator.Engine.Client.View.SelectColor
 			        case ColorModeEnum.Metalic:
 			            // The swatch stops 1 px short on the right and 2 px short at the bottom,
 			            // matching the border drawn below.
-			            var sdb = new SolidBrush(Service.Locator.GetService<ColorService>().GetColorMetal(tag.Value));
+			            var sdb = new SolidBrush(Engine.Service.Locator.GetService<ColorService>().GetColorMetal(tag.Value));
 			            e.Graphics.FillRectangle(sdb, e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 2);
 			            break;
 			        case ColorModeEnum.Honor:
@@ -202,8 +202,8 @@ namespace ChapterGenerator.Engine.Client.View.SelectColor
 			                honorIntensity = 10;
 			            }
 
-			            colorHonor1 = Service.Locator.GetService<Manager.ImageManager>().BurnColor(colorHonor1, Service.Locator.GetService<Manager.ImageManager>().HonorColor(honorMetalic), honorIntensity);
-			            colorHonor2 = Service.Locator.GetService<Manager.ImageManager>().BurnColor(colorHonor2, Service.Locator.GetService<Manager.ImageManager>().HonorColor(honorMetalic), honorIntensity);
+			            colorHonor1 = Engine.Service.Locator.GetService<Engine.Manager.ImageManager>().BurnColor(colorHonor1, Engine.Service.Locator.GetService<Engine.Manager.ImageManager>().HonorColor(honorMetalic), honorIntensity);
+			            colorHonor2 = Engine.Service.Locator.GetService<Engine.Manager.ImageManager>().BurnColor(colorHonor2, Engine.Service.Locator.GetService<Engine.Manager.ImageManager>().HonorColor(honorMetalic), honorIntensity);
 
 			            // Angle 0 runs the gradient horizontally, from colorHonor1 on the left to
 			            // colorHonor2 on the right.
@@ -211,7 +211,7 @@ namespace ChapterGenerator.Engine.Client.View.SelectColor
 			            e.Graphics.FillRectangle(lgradHonor, new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 2));
 			            break;
 			        case ColorModeEnum.Camo:
-			            var pattern = Service.Locator.GetService<CamoService>().GetPattern(tag.Value.ToString());
+			            var pattern = Engine.Service.Locator.GetService<CamoService>().GetPattern(tag.Value.ToString());
 			            // If no pattern is found for the name, the cell stays plain white with
 			            // only the border.
 			            if (pattern != null)

@@ -46,15 +46,15 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Cuiras {
 				{
 					int? min = null;
 
-					// For forced chains with Epic below 30, the selection's res limit is set to
+					// For forced chains with Epic below 30, the selection's epic is raised to
 					// 30.
 					if (settings.Chain == true && settings.Epic < 30)
 					{
 						min = 30;
 					}
 
-					var stuffsChain = Locator.GetService<StuffManager>().SelectStuffs<BeltChainBase>(stuffs, settings,
-						res: min);
+					var stuffsChain = Locator.GetService<StuffManager>().SelectStuffs<BeltChainBase>(stuffs, settings, false,
+						customEpic: min);
 
 					if (stuffsChain.Count > 0)
 					{

@@ -26,7 +26,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Arms
             // For a Brother the first operand is false, so only the Epic/5 roll decides. Other
             // model types get a second chance through the Epic/20 roll. Both divisions are
             // integer, so an Epic of 4 gives 0 and an Epic of 19 gives 3 for the first roll.
-            if (((settings.ModelType != ModelEnum.Brother) && !(settings.Epic / 20).OneFromX()) || !(settings.Epic / 5).OneFromX())
+            if (((settings.ModelType != ModelEnum.Brother) && !RandomHelper.OneFromX(settings.Epic / 20)) || !RandomHelper.OneFromX(settings.Epic / 5))
             {
                 // With absolute set to false the picker may return nothing. The Flip of this
                 // shoulder is passed on so the items mirror the same way as the shoulder.

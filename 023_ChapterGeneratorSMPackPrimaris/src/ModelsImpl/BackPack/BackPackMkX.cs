@@ -35,10 +35,10 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack
             }
 
             // True forces an icon, null makes it a one-in-five chance, and false adds none. When
-            // forced and Epic is below 40, the icon size is capped at 40.
+            // forced and Epic is below 40, the selection uses an epic of 40.
             if (settings.BackPackIcon == true)
             {
-                var item = Locator.GetService<StuffManager>().SelectStuffs<BackPackItemMkX>(stuffs, settings, stuffSize: settings.Epic >= 40 ? (int?)null : 40);
+                var item = Locator.GetService<StuffManager>().SelectStuffs<BackPackItemMkX>(stuffs, settings, customEpic: settings.Epic >= 40 ? (int?)null : 40);
                 resultList.AddRange(item);
             }
             if (settings.BackPackIcon == null)

@@ -27,7 +27,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head
             {
                 // Each filter is cloned with its flip reversed, which gives a mirrored pair. The
                 // clones are made before Dx is set, so each side gets its own offset.
-                stuffFilterR.Add(s.CloneStuff(!s.Flip));
+                stuffFilterR.Add((StuffBase)s.CloneStuff(!s.Flip));
             });
             stuffFilter.ForEach(s =>
             {

@@ -50,7 +50,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Legs
                 stuffImageRelief.ForEach(s =>
                 {
                     // The clone is made flipped, so it lands on the opposite knee.
-                    stuffImageReliefR.Add(s.CloneStuff(true));
+                    stuffImageReliefR.Add((StuffBase)s.CloneStuff(true));
                 });
                 stuffsR.AddRange(stuffImageRelief);
                 stuffsR.AddRange(stuffImageReliefR);

@@ -22,9 +22,9 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Legs
             if(!settings.KneeImage
                 && (settings.Epic - RandomHelper.Next(95)) > 0)
             {
-                // isFirst: true is passed to the selection call.
+                // absolute: true is passed to the selection call.
                 StuffBase generateStuffs = Locator.GetService<StuffManager>().SelectStuff<KneeImageMkX>(
-                    stuffs, settings, isFirst: true, flip: Flip);
+                    stuffs, settings, absolute: true, flip: Flip);
                 stuffKneeImageRelief.Add(generateStuffs);
             }
 
@@ -47,10 +47,9 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Legs
             {
                 var stuffKneeImageRelief = GenerateKneeImageRelief(stuffs, settings);
                 var stuffImageReliefR = new List<StuffBase>();
-                // The pieces are deep cloned so the second knee gets its own copies that can be
-                // changed separately.
+                // The pieces are cloned flipped, so the second knee gets its own mirrored copies.
                 stuffKneeImageRelief.ForEach(
-                    s => stuffImageReliefR.Add((StuffBase)s.CloneStuff(deepClone: true)));
+                    s => stuffImageReliefR.Add((StuffBase)s.CloneStuff(true)));
                 resultSuff.AddRange(stuffKneeImageRelief);
                 resultSuff.AddRange(stuffImageReliefR);
                 // Setting both flags makes GenerateKneeImageRelief skip the image on later calls,

@@ -44,7 +44,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Legs
             // as placed.
             if (stuffShieldRelief.Mirrow && !Flip)
             {
-                stuffsR.Add(stuffShieldRelief.CloneStuff(true));
+                stuffsR.Add((StuffBase)stuffShieldRelief.CloneStuff(true));
                 settings.ShinRelief = true;
             }
 

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.Editor;
-using ChapterGenerator.Engine.Client.View.Controls;
 using ChapterGenerator.Engine.Client.View.TreeStuff.Controls;
 using ChapterGenerator.Engine.Client.View.TreeStuff.Nodes;
 using ChapterGenerator.Engine.Constants;
@@ -18,7 +17,7 @@ using ChapterGenerator.Engine.Service;
 namespace ChapterGenerator.Engine.Client.View.ScreenMain.Construct
 {
     [Extension(300)]
-    public partial class ConstructMakerScreenMainSheet : MenuSheet
+    public partial class ConstructMakerScreenMainSheet : Controls.MenuSheet
     {
         /// <summary>
         /// This wraps the dragged node so the drop handler can fetch it by this private type. Data

@@ -136,6 +136,8 @@ namespace ChapterGenerator.Tests.Primaris
                 Assert.True(model.Any(s => s.GetType() == slot), slot.Name);
             }
             Assert.Equal(2, model.Count(s => s is ShinMkX));
+            var image = Locator.GetService<GenerateImageService>().GenerateImage(model, Fixed());
+            Assert.Equal(new System.Drawing.Size(219, 306), image.Size);
         }
 
         [Fact]

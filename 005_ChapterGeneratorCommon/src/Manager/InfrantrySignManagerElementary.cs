@@ -25,6 +25,14 @@ namespace ChapterGenerator.Common.Manager
 
         protected IEngineService EngineService;
 
+        /// <summary>
+        /// The module the sign groups belong to; a pack names its product.
+        /// </summary>
+        public virtual string GetModuleName()
+        {
+            return EngineService.PackageService.PackageName;
+        }
+
         #region private properties
 
         private List<SignGroup> _signGroups;

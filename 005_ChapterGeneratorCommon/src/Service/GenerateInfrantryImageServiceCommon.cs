@@ -21,7 +21,7 @@ namespace ChapterGenerator.Common.Service
     {
     }
 
-    public virtual Bitmap GetDefaultSignIcon()
+    public override Bitmap GetDefaultSignIcon()
     {
       return null;
     }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ChapterGenerator.VELMERIX.Pack.Terminator.Enum;
 using ChapterGenerator.VELMERIX.Pack.Terminator.Models;
-using ChapterGenerator.VELMERIX.Base.Enum;
+using ChapterGenerator.VELMERIX.Base.Enums;
 using ChapterGenerator.VELMERIX.Pack.Terminator.Settings;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Settings;
@@ -34,7 +34,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
                 stuff.Model != null &&
                 stuff.Model.Contains((ModelEnum)settings.ModelType) &&               
                 (stuff.NotModel == null || !stuff.NotModel.Contains((ModelEnum)settings.ModelType)) &&
-                (stuff.Mark == null || stuff.Mark.Contains(MarkEnum.Regular) || stuff.Mark.Contains((MarkEnum)settings.MarkType)) &&
+                (stuff.Mark == null || stuff.Mark.Contains(MarkEnum.Any) || stuff.Mark.Contains((MarkEnum)settings.MarkType)) &&
                 (stuff.Model == null || stuff.Model.Contains(ModelEnum.Any) || stuff.Model.Contains((ModelEnum)settings.ModelType))
             )
             {
@@ -53,7 +53,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
                 stuff.Model != null &&
                 stuff.Model.Contains(ModelEnum.Plague) &&
                 (stuff.NotModel == null || !stuff.NotModel.Contains((ModelEnum)settings.ModelType)) &&
-                (stuff.Mark == null || stuff.Mark.Contains(MarkEnum.Regular) || stuff.Mark.Contains((MarkEnum)settings.MarkType)) &&
+                (stuff.Mark == null || stuff.Mark.Contains(MarkEnum.Any) || stuff.Mark.Contains((MarkEnum)settings.MarkType)) &&
                 (stuff.Model == null || stuff.Model.Contains(ModelEnum.Any) || stuff.Model.Contains((ModelEnum)settings.ModelType))
             )
             {
@@ -69,7 +69,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
         private bool FilterModelRegular(StuffBase stuff, GenerateSettingsTerminator settings)
         {
             if (
-                (stuff.Mark == null || stuff.Mark.Contains(MarkEnum.Regular) || stuff.Mark.Contains((MarkEnum)settings.MarkType)) &&
+                (stuff.Mark == null || stuff.Mark.Contains(MarkEnum.Any) || stuff.Mark.Contains((MarkEnum)settings.MarkType)) &&
                 (stuff.NotModel == null || !stuff.NotModel.Contains((ModelEnum)settings.ModelType)) &&
                 (stuff.Model == null || stuff.Model.Contains(ModelEnum.Any) || stuff.Model.Contains((ModelEnum)settings.ModelType))
             )

@@ -30,25 +30,25 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Service
             // Settings must be a GenerateSettingsTerminator, or the next line throws.
             var terminatorSettings = settings as Settings.GenerateSettingsTerminator;
 
-            if (terminatorSettings.MarkType == MarkEnum.Auto)
+            if (terminatorSettings.MarkType == MarkEnum.Any)
             {
-                terminatorSettings.MarkType = MarkEnum.Vengeful;
+                terminatorSettings.MarkType = MarkEnum.Undivided;
             }
             // Runs after the Auto replacement, so Auto never survives, and the "ts" package
             // overrides any model mark.
             if (engineService.PackageService.Equal("ts"))
-                terminatorSettings.MarkType = MarkEnum.Rare;
+                terminatorSettings.MarkType = MarkEnum.Tzeentch;
             else
             switch (terminatorSettings.ModelType)
             {
                 case ModelEnum.Berzerk:
-                    terminatorSettings.MarkType = MarkEnum.Black;
+                    terminatorSettings.MarkType = MarkEnum.Khorne;
                     break;
                 case ModelEnum.Noise:
-                    terminatorSettings.MarkType = MarkEnum.Executioner;
+                    terminatorSettings.MarkType = MarkEnum.Slaanesh;
                     break;
                 case ModelEnum.Plague:
-                    terminatorSettings.MarkType = MarkEnum.Gold;
+                    terminatorSettings.MarkType = MarkEnum.Nurgle;
                     break;
             }
 
@@ -62,7 +62,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Service
             if (terminatorSettings.ModelType == ModelEnum.Sorcerer && !RandomHelper.OneFromThree())
                 terminatorSettings.Robe = true;
 
-            if (terminatorSettings.MarkType == MarkEnum.Gold)
+            if (terminatorSettings.MarkType == MarkEnum.Nurgle)
             {
                 if (settings.Dust)
                 {

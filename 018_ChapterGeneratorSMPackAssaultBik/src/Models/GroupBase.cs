@@ -1,4 +1,5 @@
 using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Model.ConstructorContainer;
 using ChapterGenerator.SM.Pack.AssaultBike.Models.Weapon;
 using ChapterGenerator.SM.Pack.AssaultBike.Models.Weapon.RudderBolter;
 using ChapterGenerator.SM.Pack.AssaultBike.Settings;

@@ -26,7 +26,7 @@ namespace ChapterGenerator.SM.Pack.AssaultBike.Service
             var stuffBase = stuff as Models.StuffBase;
             var genSettings = settings as Settings.GenerateSettingsAssaultBike;
             var decorSettings = settings.GetDecorateSettings<Engine.Settings.CamoPatternMapDecorateSettings>();
-            Enums.ColorFillEnum colorFill = stuffBase.ColorFill;
+            Enum.ColorFillEnum colorFill = stuffBase.ColorFill;
             Engine.Enums.ColorStyleEnum style = stuff.ColorStyle;
             // Filled and Outlined share one mapping: the body takes the default setting and rivets
             // take the rivet setting.
@@ -34,12 +34,12 @@ namespace ChapterGenerator.SM.Pack.AssaultBike.Service
             {
                 switch (colorFill)
                 {
-                    case Enums.ColorFillEnum.FillDefault:
+                    case Enum.ColorFillEnum.FillDefault:
                         sColor = drawingService.ColorService.GetColor(genSettings.DefaultMode,
                             genSettings.DefaultColor, decorSettings, i, j);
                         sMode = genSettings.DefaultMode;
                         break;
-                    case Enums.ColorFillEnum.Rivet:
+                    case Enum.ColorFillEnum.Rivet:
                         sColor = drawingService.ColorService.GetColor(genSettings.RivetMode,
                             genSettings.RivetColor, decorSettings, i, j);
                         sMode = genSettings.RivetMode;
@@ -53,12 +53,12 @@ namespace ChapterGenerator.SM.Pack.AssaultBike.Service
             // Only the body switches to the honor setting, while rivets still use their own.
             switch (colorFill)
             {
-                case Enums.ColorFillEnum.FillDefault:
+                case Enum.ColorFillEnum.FillDefault:
                     sColor = drawingService.ColorService.GetColor(genSettings.HonorMode,
                         genSettings.HonorColor, decorSettings, i, j);
                     sMode = genSettings.HonorMode;
                     break;
-                case Enums.ColorFillEnum.Rivet:
+                case Enum.ColorFillEnum.Rivet:
                     sColor = drawingService.ColorService.GetColor(genSettings.RivetMode,
                         genSettings.RivetColor, decorSettings, i, j);
                     sMode = genSettings.RivetMode;

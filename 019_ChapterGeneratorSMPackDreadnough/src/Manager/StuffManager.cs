@@ -4,7 +4,7 @@ using System.Linq;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service.Agregator;
-using ChapterGenerator.SM.Pack.Dreadnought.Enums;
+using ChapterGenerator.SM.Pack.Dreadnought.Enum;
 using ChapterGenerator.SM.Pack.Dreadnought.Models;
 using ChapterGenerator.SM.Pack.Dreadnought.Settings;
 

@@ -42,7 +42,7 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.Service
             return (i < 255);
         }
 
-        public override void AdditionalStyle(StuffBase stuff, GenerateSettingsDreadnought settings, ref Color sColor, ref Engine.Enum.ColorModeEnum sMode, int i, int j)
+        public override void AdditionalStyle(StuffBase stuff, GenerateSettingsDreadnought settings, ref Color sColor, ref Engine.Enums.ColorModeEnum sMode, int i, int j)
         {
             // The base style runs first, and the switch below then overwrites its colour and mode
             // only for the listed styles. Any other style keeps what the base set.
@@ -50,28 +50,28 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.Service
 
             switch (stuff.ColorStyle)
             {
-                case Engine.Enum.ColorStyleEnum.Horde:
-                case Engine.Enum.ColorStyleEnum.Corvus:
+                case Engine.Enums.ColorStyleEnum.Horde:
+                case Engine.Enums.ColorStyleEnum.Corvus:
                     // The same mode setting feeds GetColor and sMode, so each pixel's colour and
                     // mode always come from one scheme.
                     sColor = DrawingService.ColorService.GetColor(settings.DefaultMode, settings.DefaultColor, settings, i, j);
                     sMode = settings.DefaultMode;
                     break;
-                case Engine.Enum.ColorStyleEnum.Metallic:
+                case Engine.Enums.ColorStyleEnum.Metallic:
                     sColor = DrawingService.ColorService.GetColor(settings.MetalicMode, settings.MetalicColor, settings, i, j);
                     sMode = settings.MetalicMode;
                     break;
-                case Engine.Enum.ColorStyleEnum.Honor:
+                case Engine.Enums.ColorStyleEnum.Honor:
                     sColor = DrawingService.ColorService.GetColor(settings.HonorMode, settings.HonorColor, settings, i, j);
                     sMode = settings.HonorMode;
                     break;
-                case Engine.Enum.ColorStyleEnum.Cloth:
+                case Engine.Enums.ColorStyleEnum.Cloth:
                     sColor = DrawingService.ColorService.GetColor(settings.ClothMode, settings.ClothColor, settings, i, j);
                     sMode = settings.ClothMode;
                     break;
                 // Both red-green styles share the eye scheme.
-                case Engine.Enum.ColorStyleEnum.RedGreen:
-                case Engine.Enum.ColorStyleEnum.NiceRedGreen:
+                case Engine.Enums.ColorStyleEnum.RedGreen:
+                case Engine.Enums.ColorStyleEnum.NiceRedGreen:
                     sColor = DrawingService.ColorService.GetColor(settings.EyeMode, settings.EyeColor, settings, i, j);
                     sMode = settings.EyeMode;
                     break;

@@ -1,5 +1,6 @@
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.Engine.Model.Sign;
+using ChapterGenerator.Common.Model;
+using ChapterGenerator.Common.Model.Sign;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Base.Manager;
 using ChapterGenerator.SM.Pack.Terminator.Settings;

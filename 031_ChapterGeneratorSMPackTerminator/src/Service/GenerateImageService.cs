@@ -3,7 +3,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Service
 	using Common.Service;
 	using Enum;
 	using Engine.Attributes;
-	using Engine.Enum;
+	using Engine.Enums;
 	using Engine.Service;
 	using Engine.Settings;
 	using Models;

@@ -1,9 +1,8 @@
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Service.Drawing;
-using ChapterGenerator.SM.Base.Implements;
-using ChapterGenerator.SM.Base.Utilities;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Service
 {

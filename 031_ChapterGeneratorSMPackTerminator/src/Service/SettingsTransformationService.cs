@@ -1,27 +1,17 @@
 using System;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Common.Extensions;
 using ChapterGenerator.Common.Service.Agregator;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 using ChapterGenerator.Engine.Constants;
 using ChapterGenerator.Engine.Enums;
-using ChapterGenerator.Engine.GraphicsEntities;
 using ChapterGenerator.Engine.Helpers;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
-using ChapterGenerator.Engine.Service.IntegrationMode;
-using ChapterGenerator.Engine.Entities.Paths;
-using Ep = ChapterGenerator.Common.Entities.Paths;
-using Chapter = ChapterGenerator.Common.Constants.Chapter;
 using ChapterGenerator.Engine.Service.Agregator;
-using ChapterGenerator.Engine.Services.Trace;
-using ChapterGenerator.SM.Pack.Terminator.Enums;
-using ChapterGenerator.Engine.Entities;
+using ChapterGenerator.SM.Pack.Terminator.Enum;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Service
 {
-    using P = PathSection;
-
     [Service]
     public class SettingsTransformationService : Common.Service.SettingsTransformationServiceDefault
     {

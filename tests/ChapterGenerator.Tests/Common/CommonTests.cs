@@ -1,8 +1,18 @@
+using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Resources;
+using System.Windows.Forms;
+using ChapterGenerator.Common.Client.View.ScreenMain.Variants;
+using ChapterGenerator.Common.Client.View.Variant;
+using ChapterGenerator.Common.Client.Model;
 using ChapterGenerator.Common.Client.Service;
+using ChapterGenerator.Common.Client.View.Sign;
+using ChapterGenerator.Common.Client.VisualSettings;
+using ChapterGenerator.Engine.Client.Service;
+using ChapterGenerator.Engine.Client.VisualSettings;
 using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Common.Model.Sign;
@@ -55,6 +65,7 @@ namespace ChapterGenerator.Tests.Common
         }
     }
 
+    [Service]
     public class CommonTestUserSettingsService : UserSettingsServiceCommon<CommonTestSettings>
     {
         public CommonTestUserSettingsService(IEngineService engineService) : base(engineService)
@@ -96,6 +107,29 @@ namespace ChapterGenerator.Tests.Common
 
     public class CommonTestSignSettings : InfrantryGenerateSetting<CommonTestSignManager>
     {
+    }
+
+    [Service]
+    public class CommonTestSignControlService : SignControlServiceCommon
+    {
+        protected override Bitmap ShoulderImage => new Bitmap(60, 60);
+
+        protected override Point SignPadding => Point.Empty;
+    }
+
+    /// <summary>
+    /// Holds one settings object, as the client's settings service does for the views.
+    /// </summary>
+    public class CommonTestVisualSettingsService : IVisualSettingsService
+    {
+        public readonly CommonTestSignSettings Settings = new CommonTestSignSettings();
+        public IGenerateSettings GetSettings() => Settings;
+        public void SetSettings(IGenerateSettings settings) { }
+        public void RegisterView(IVisualSettings view) { }
+        public void UpdateSettings(Action<IGenerateSettings> action) => action(Settings);
+        public void UpdateSettings(Action<IGenerateSettings, object> action, object value) => action(Settings, value);
+        public void UpdateSettings(Action<IGenerateSettings, List<IVisualSettings>> action) => action(Settings, new List<IVisualSettings>());
+        public void UpdateViews() { }
     }
 
     [Collection("Locator")]
@@ -166,6 +200,44 @@ namespace ChapterGenerator.Tests.Common
             Assert.Equal(new[] { "Custom", "Alpha", "Beta" }, groups.Select(g => g.DisplayName));
             Assert.Equal("Alpha", settings.LeftSignGroup.DisplayName);
             Assert.Null(settings.RightSignGroup);
+        }
+
+        [Fact]
+        public void SchemesTabShowsResetChapterVariantsAndUserSlotsThatAreKept()
+        {
+            var sheet = new VariantsScreenMainSheet();
+            sheet.Prepare();
+
+            var userVariants = All(sheet).OfType<UserVariant>().ToList();
+            userVariants[2].SetSettings(new CommonTestSettings { Epic = 5 });
+            var reopened = new VariantsScreenMainSheet();
+            reopened.Prepare();
+
+            Assert.Equal(0, All(sheet).OfType<Variant>().Single(v => !(v is UserVariant) && !(v is SystemVariant)).GetSettings().Epic);
+            Assert.Equal(new[] { "Default", "Reset" }, All(sheet).OfType<SystemVariant>().Select(v => v.FlatText));
+            Assert.Equal(10, userVariants.Count);
+            Assert.Equal(5, All(reopened).OfType<UserVariant>().ElementAt(2).GetSettings().Epic);
+        }
+
+        [Fact]
+        public void SignDroppedOnTheLeftRegionIsTheLeftSignGroupOfTheSettings()
+        {
+            var service = new CommonTestVisualSettingsService();
+            Control control = null;
+            new InfrantrySignVisualSettingsView(service).AddToForm(c => control = c);
+            var list = (InfrantrySignList)control;
+            var left = All(list).OfType<SignImageControl>().Single(s => s.Name == "sLeft");
+            Locator.GetService<ISignControlServiceCommon>().SetContainer(new FlatSignContainer { Key = "a", Text = "Alpha", Image = new Bitmap(60, 60) });
+
+            list.ControlDragDrop(left, new DragEventArgs(new DataObject("a"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy), left);
+
+            Assert.Equal("Alpha", service.Settings.LeftSignGroup.DisplayName);
+            Assert.Null(service.Settings.RightSignGroup);
+        }
+
+        private static IEnumerable<Control> All(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
     }
 }

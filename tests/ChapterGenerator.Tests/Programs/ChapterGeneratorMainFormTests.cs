@@ -11,6 +11,7 @@ namespace ChapterGenerator.Tests.Programs
     /// 001's window rules: the recent-pack list, settings kept only for the same version, the
     /// language toggle. One class, so the tests that share the settings run one after another.
     /// </summary>
+    [Collection("Locator")]
     public class ChapterGeneratorMainFormTests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;

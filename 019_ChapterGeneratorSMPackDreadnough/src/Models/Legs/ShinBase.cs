@@ -1,7 +1,6 @@
 namespace ChapterGenerator.SM.Pack.Dreadnought.Models.Legs
 {
-    using Engine.Enum;
-    using Engine.Provider;
+    using Engine.Enums;
     using Enum;
     using Settings;
 

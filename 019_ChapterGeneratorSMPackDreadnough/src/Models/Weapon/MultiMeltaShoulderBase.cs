@@ -1,8 +1,7 @@
 namespace ChapterGenerator.SM.Pack.Dreadnought.Models.Weapon
 {
-    using Engine.Enum;
+    using Engine.Enums;
     using Engine.Model;
-    using Engine.Provider;
     using Enum;
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Base.ModelsImpl.Skin;
 using ChapterGenerator.SM.Pack.Dreadnought.Manager;
 using ChapterGenerator.SM.Pack.Dreadnought.Models;
 using ChapterGenerator.SM.Pack.Dreadnought.Models.Body;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
-using ChapterGenerator.Engine.Util;
 using ChapterGenerator.SM.Pack.Dreadnought.Manager;
 using ChapterGenerator.SM.Pack.Dreadnought.Models;
 using ChapterGenerator.SM.Pack.Dreadnought.Models.Body;

@@ -1,4 +1,3 @@
-using ChapterGenerator.SM.Base.ModelsImpl.Skin;
 using ChapterGenerator.SM.Pack.Dreadnought.Models;
 using ChapterGenerator.SM.Pack.Dreadnought.Models.Body;
 using ChapterGenerator.SM.Pack.Dreadnought.Settings;

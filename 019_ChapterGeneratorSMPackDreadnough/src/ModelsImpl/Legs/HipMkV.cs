@@ -1,16 +1,13 @@
 namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Legs
 {
     using Engine.Service;
-    using Localization.ChapterGenerator.Localization;
     using Manager;
     using Models;
     using Models.Body;
     using Settings;
     using System.Collections.Generic;
     using System.Linq;
-    using static Engine.Enums.IngameEnums;
-    using Enums;
-using Engine.Process;
+    using Enum;
 
 /// <summary>
 /// Builds the whole Mk V leg from hip down: thigh, knees, shins and feet, each with mirrored copies

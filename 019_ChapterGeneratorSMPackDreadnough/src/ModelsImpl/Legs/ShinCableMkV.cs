@@ -4,17 +4,14 @@ using Engine.Model;
 using ChapterGenerator.SM.Pack.Dreadnought;
 using ChapterGenerator.SM.Pack.Dreadnought.Models;
 using ChapterGenerator.SM.Pack.Dreadnought.Models.Body;
-using ChapterGenerator.SM.Pack.Dreadnought.Models.Torso;
 using ChapterGenerator.SM.Pack.Dreadnought.Settings;
-using ChapterGenerator.SM.Pack.Dreadnought.Enums;
+using ChapterGenerator.SM.Pack.Dreadnought.Enum;
 using System.Collections.Generic;
     
-using static Engine.Enums.IngameEnums;
 using Engine.Service;
 
 using System.Resources;
 using Models.Legs;
-using Localization.ChapterGenerator.Localization;
     
     /// <summary>
     /// Mk V shin cable; its bindings are left to the base class.

@@ -4,16 +4,13 @@ using Engine.Model;
 using ChapterGenerator.SM.Pack.Dreadnought;
 using ChapterGenerator.SM.Pack.Dreadnought.Models;
 using ChapterGenerator.SM.Pack.Dreadnought.Models.Body;
-using ChapterGenerator.SM.Pack.Dreadnought.Models.Torso;
 using ChapterGenerator.SM.Pack.Dreadnought.Settings;
-using ChapterGenerator.SM.Pack.Dreadnought.Enums;
+using ChapterGenerator.SM.Pack.Dreadnought.Enum;
     
-using static Engine.Enums.IngameEnums;
 using Engine.Service;
 
 using System.Resources;
 using Models.Legs;
-using Localization.ChapterGenerator.Localization;
     
     /// <summary>
     /// Standard Mk V shin panel image; only the type tells it apart from the Church variant.

@@ -4,12 +4,10 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Sarcophagus
     using Manager;
     using Models;
     using Models.Sarcophagus;
-    using Models.Torso;
     using Settings;
     using System.Collections.Generic;
     using System.Resources;
-    using static Engine.Enums.IngameEnums;
-    using Enums;
+    using Enum;
 
     /// <summary>
     /// Standard variant of the Mk V panel image; adds nothing to the base generation.

@@ -4,14 +4,10 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Sarcophagus
     using Manager;
     using Models;
     using Models.Sarcophagus;
-    using Models.Torso;
     using Settings;
     using System.Collections.Generic;
     using System.Resources;
-using static Engine.Enums.IngameEnums;
-using Localization.ChapterGenerator.Localization;
-using Engine.Process;
-using Enums;
+using Enum;
 /// <summary>
 /// Standard Mk V sarcophagus panel: the base result plus any panel images selected for the same
 /// settings.

@@ -7,10 +7,7 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Weapon
     using Models.Weapon;
     using Settings;
     using System.Collections.Generic;
-    using static Engine.Enums.IngameEnums;
-using Localization.ChapterGenerator.Localization;
-    using Engine.Process;
-    using Enums;
+    using Enum;
 
     public class MissileLauncherMissileMkV : MissileLauncherMissileBase { }
 

@@ -4,15 +4,12 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Weapon
     using Engine.Model;
     using Engine.Service;
     using Engine.Settings;
-    using Engine.Process;
     using Manager;
     using Models;
     using Models.Weapon;
     using Settings;
     using ModelsImpl.Arms;
-    using static Engine.Enums.IngameEnums;
-    using Localization.ChapterGenerator.Localization;
-    using Enums;
+    using Enum;
     /// <summary>
     /// Power fist for the Mk V pattern: adds shoulder, image, fist and weapon pieces to what the
     /// base class selects.

@@ -1,7 +1,6 @@
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.Terminator.Enum;
 using ChapterGenerator.SM.Pack.Terminator.Manager;
-using ChapterGenerator.SM.Pack.Terminator.Models.Generic;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Models.Arms

@@ -1,5 +1,4 @@
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.Terminator.Controller.Cuiras;
 using ChapterGenerator.SM.Pack.Terminator.Enum;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Seal;
 using ChapterGenerator.SM.Pack.Terminator.Settings;

@@ -1,7 +1,5 @@
 using ChapterGenerator.SM.Pack.Terminator.Enum;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Cuiras;
-using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Deathwing;
-using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legion;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras
 {

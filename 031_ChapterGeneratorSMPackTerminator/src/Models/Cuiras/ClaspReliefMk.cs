@@ -1,4 +1,3 @@
-using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Cuiras.Template;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 using System.Collections.Generic;
 

@@ -1,8 +1,4 @@
-using ChapterGenerator.Common.Helper;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Base.Database;
-using ChapterGenerator.SM.Pack.Terminator.Database.Models.Cuiras;
-using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Cuiras;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras {

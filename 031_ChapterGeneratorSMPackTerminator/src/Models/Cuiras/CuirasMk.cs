@@ -1,6 +1,3 @@
-using ChapterGenerator.SM.Base.Extensions;
-using ChapterGenerator.SM.Pack.Terminator.Database.Models.Cuiras;
-using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Cuiras;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras {
   /// <summary>

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.Terminator.Database.Models.Head;
 using ChapterGenerator.SM.Pack.Terminator.Manager;
-using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Head;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Models.Head {

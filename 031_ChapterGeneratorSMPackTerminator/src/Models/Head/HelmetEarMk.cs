@@ -1,5 +1,3 @@
-using ChapterGenerator.SM.Pack.Terminator.Database.Models.Head;
-using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Head;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Models.Head {
   /// <summary>

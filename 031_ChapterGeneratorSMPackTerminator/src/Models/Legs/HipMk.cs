@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.Terminator.Database.Models.Legs;
 using ChapterGenerator.SM.Pack.Terminator.Manager;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs;
-using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Legs;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Models.Legs {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using ChapterGenerator.SM.Pack.Terminator.Database.Models.Legs;
-using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Legs;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Models.Legs {

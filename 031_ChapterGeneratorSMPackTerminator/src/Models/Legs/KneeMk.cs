@@ -1,5 +1,3 @@
-using ChapterGenerator.SM.Pack.Terminator.Database.Models.Legs;
-using ChapterGenerator.SM.Pack.Terminator.PaintingModels.Legs;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Models.Legs {

@@ -4,8 +4,6 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Weapon
 
     using System.Collections.Generic;
 
-    using ChapterGenerator.Common.Enum;
-    using ChapterGenerator.Common.Extension;
     using ChapterGenerator.Common.Service;
     using ChapterGenerator.Engine.Model;
     using ChapterGenerator.Engine.Service;

@@ -4,7 +4,6 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Weapon
 
     using System.Drawing.Drawing2D;
 
-    using ChapterGenerator.Common.Extension;
     using ChapterGenerator.Engine.Service;
     using ChapterGenerator.SM.Pack.Terminator.Manager;
     using ChapterGenerator.SM.Pack.Terminator.Settings;

@@ -3,7 +3,6 @@ using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.Terminator.Manager;
 using ChapterGenerator.SM.Pack.Terminator.Models;
-using ChapterGenerator.SM.Pack.Terminator.Models.Face;
 using ChapterGenerator.SM.Pack.Terminator.Models.Head;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using ChapterGenerator.SM.Pack.Terminator.Manager;
 using ChapterGenerator.SM.Pack.Terminator.Models;
-using ChapterGenerator.SM.Pack.Terminator.Models.Face;
 using ChapterGenerator.SM.Pack.Terminator.Models.Head;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.AM.Base.Client.Service;
-using ChapterGenerator.AM.Base.Client.VisualSettings;
+using ChapterGenerator.Engine.Client.Service;
+using ChapterGenerator.SM.Base.Client.VisualSettings;
 using ChapterGenerator.AM.Pack.ImperialGuard.Client.VisualSettings;
 using ChapterGenerator.AM.Pack.ImperialGuard.Constants;
 using ChapterGenerator.Engine.Attributes;
@@ -12,7 +12,7 @@ using ChapterGenerator.AM.Pack.ImperialGuard.Client.Properties;
 namespace ChapterGenerator.AM.Pack.ImperialGuard.Client.Service
 {
 	[Service]
-	public class VisualSettingsPrepareService : InfrantryVisualSettingsPrepareService
+	public class VisualSettingsPrepareService : VisualSettingsPrepareServiceEngine
 	{
 		protected override bool RareVisible { get { return false; } }
 

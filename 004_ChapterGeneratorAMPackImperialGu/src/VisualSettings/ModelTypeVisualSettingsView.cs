@@ -6,7 +6,6 @@ using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Client.VisualSettings;
 using ChapterGenerator.Engine.Constants;
-using ChapterGenerator.Engine.Model.Enums;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
 using System.Linq;
@@ -46,11 +45,11 @@ namespace ChapterGenerator.AM.Pack.ImperialGuard.Client.VisualSettings
 				var vs = lD.OfType<EpicVisualSettingsView>().FirstOrDefault();
 				if (vs != null)
 				{
-					// Only a Guardsman caps the rarity slider at 49; every other type gets the
+					// Only a Trooper caps the rarity slider at 49; every other type gets the
 					// engine maximum.
 					switch (((GenerateSettingsGuard)s).ModelType)
 					{
-						case ModelEnum.Guardsman:
+						case ModelEnum.Trooper:
 							vs.SliderMaximum = 49;
 							break;
 

@@ -22,7 +22,7 @@ namespace ChapterGenerator.AM.Pack.ImperialGuard.Client.VisualSettings
 
 		protected override void Prepare()
 		{
-			Prepare((int)ModelEnum.Guardsman);
+			Prepare((int)ModelEnum.Trooper);
 		}
 
 		/// <summary>

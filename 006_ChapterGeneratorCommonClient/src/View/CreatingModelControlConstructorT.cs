@@ -278,9 +278,9 @@ namespace ChapterGenerator.Common.Client.View
             // tree starts from its default layout rather than from stale node state.
             Locator.GetService<ConstructorTreeService>().DeleteUserTreeState();
 
-            Locator.GetService<IStuffBaseManagerElementary<T>>().LoadItems();
+            Locator.GetService<IStuffBaseManagerElementary>().LoadItems();
 
-            ViewFolderRoot = Locator.GetService<IStuffBaseManagerElementary<T>>().FolderRoot;
+            ViewFolderRoot = Locator.GetService<IStuffBaseManagerElementary>().FolderRoot;
 
             constructorViewerControl.PrepareControl(ViewFolderRoot);
         }

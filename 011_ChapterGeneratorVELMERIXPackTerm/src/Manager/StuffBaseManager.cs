@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.VELMERIX.Pack.Terminator.Enum;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Enums;
 using ChapterGenerator.VELMERIX.Pack.Terminator.Models;
 using ChapterGenerator.VELMERIX.Base.Enums;
 using ChapterGenerator.VELMERIX.Pack.Terminator.Settings;
@@ -8,6 +8,7 @@ using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 
 namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
 {
@@ -63,7 +64,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
             return false;
         }
         /// <summary>
-        /// Fallback filter: a null or Any Model passes. A null or Regular Mark passes, as does the
+        /// Fallback filter: a null or Any Model passes. A null or Any Mark passes, as does the
         /// current mark. Anything listed in NotModel for the current type is excluded.
         /// </summary>
         private bool FilterModelRegular(StuffBase stuff, GenerateSettingsTerminator settings)
@@ -98,7 +99,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
             // the random service here.
             if (
                 generateSettings.ModelType == ModelEnum.Noise &&
-                EngineService.RandomService.OneFromTwo)
+                engineService.RandomService.OneFromTwo)
             {
                 List<StuffBase> noiseMkList = base.SelectStuffs<T>(
                     stuffs
@@ -118,7 +119,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
             // per call.
             if (
                 generateSettings.ModelType == ModelEnum.Plague &&
-                EngineService.RandomService.OneFromTwo)
+                engineService.RandomService.OneFromTwo)
             {
                 List<StuffBase> plagueMkList = base.SelectStuffs<T>(
                     stuffs
@@ -150,7 +151,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
 
             if (
                 generateSettings.ModelType == ModelEnum.Noise &&
-                EngineService.RandomService.OneFromTwo)
+                engineService.RandomService.OneFromTwo)
             {
                 StuffBase noiseMk = base.SelectStuffOrNull<T>(
                     stuffs
@@ -168,7 +169,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
 
             if (
                 generateSettings.ModelType == ModelEnum.Plague &&
-                EngineService.RandomService.OneFromTwo)
+                engineService.RandomService.OneFromTwo)
             {
                 StuffBase plagueMk = base.SelectStuffOrNull<T>(
                     stuffs
@@ -198,7 +199,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
 
             if (
                 generateSettings.ModelType == ModelEnum.Noise &&
-                EngineService.RandomService.OneFromTwo)
+                engineService.RandomService.OneFromTwo)
             {
                 StuffBase noiseMk = base.SelectStuff<T>(
                     stuffs
@@ -215,7 +216,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
 
             if (
                 generateSettings.ModelType == ModelEnum.Plague &&
-                EngineService.RandomService.OneFromTwo)
+                engineService.RandomService.OneFromTwo)
             {
                 StuffBase plagueMk = base.SelectStuff<T>(
                     stuffs

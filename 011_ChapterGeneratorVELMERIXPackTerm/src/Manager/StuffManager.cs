@@ -62,8 +62,15 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
         /// pick is empty, the general pass runs, so a type with no own parts still gets generic
         /// ones.
         /// </summary>
-        public List<StuffBase> SelectStuffs<TS>(List<StuffBase> stuffs, GenerateSettingsTerminator settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null) where TS : class
+        public List<StuffBase> SelectStuffs<TS>(List<StuffBase> stuffs, GenerateSettingsTerminator settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null,
+            bool baseOnly = false, bool noIgnoreMax = false, bool locationHorisontal = false, bool needParent = false, int? levelMin = null, int? epicMin = null, int? epic = null) where TS : class
         {
+            // baseOnly/noIgnoreMax ask for the exact type, locationHorisontal is the side, and
+            // levelMin/epicMin/epic raise the epic level of the pick; needParent pieces are tied to
+            // their parent by the Order chain of the selection itself.
+            absolute = absolute || baseOnly || noIgnoreMax;
+            flip = flip || locationHorisontal;
+            customEpic = customEpic ?? epic ?? epicMin ?? levelMin;
             if (settings.ModelType == ModelEnum.Noise && RandomHelper.OneFromTwo())
             {
                 var noiseStuffs = SelectStuffsElementary<TS>(stuffs.Where(s => FilterModelByType(s, settings)), settings, absolute, flip, customEpic, customRare)
@@ -90,8 +97,14 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
         /// Single-part form of SelectStuffs with the same coin flip and fallback; a null from the
         /// narrow pass falls through to the general pass.
         /// </summary>
-        public StuffBase SelectStuff<TS>(List<StuffBase> stuffs, GenerateSettingsTerminator settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null) where TS : class
+        public StuffBase SelectStuff<TS>(List<StuffBase> stuffs, GenerateSettingsTerminator settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null,
+            bool baseOnly = false, bool noIgnoreMax = false, bool locationHorisontal = false, int? epicMax = null, int? rareMax = null) where TS : class
         {
+            // epicMax/rareMax pick as at that epic level and rarity (any variant of a weapon).
+            absolute = absolute || baseOnly || noIgnoreMax;
+            flip = flip || locationHorisontal;
+            customEpic = customEpic ?? epicMax;
+            customRare = customRare ?? rareMax;
             if (settings.ModelType == ModelEnum.Noise && RandomHelper.OneFromTwo())
             {
                 var noiseStuff = SelectStuffElementary<TS>(stuffs.Where(s => FilterModelByType(s, settings)), settings, absolute, flip, customEpic, customRare);

@@ -12,7 +12,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Models
     /// <summary>
     /// Имплементация
     /// </summary>
-    public abstract class StuffBase : StuffVELMERIX
+    public abstract class StuffBase : StuffVELMERIX, IStuffElementary<StuffBase>
     {
         #region Models
 
@@ -60,6 +60,14 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Models
         #endregion
 
         #region Virtual Methods
+
+        /// <summary>
+        /// Копия своего типа
+        /// </summary>
+        public new StuffBase CloneStuff(bool flip = false)
+        {
+            return (StuffBase)base.CloneStuff(flip);
+        }
 
         /// <summary>
         /// Генерация перед

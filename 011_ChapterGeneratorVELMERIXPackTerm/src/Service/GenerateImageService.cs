@@ -45,7 +45,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Service
         /// pixels), so the middle column 119 of the 239-pixel width takes the right-hand colour.
         /// Changing WidthHalf moves that seam for every split part at once.
         /// </summary>
-        private bool IsLeftSide(int x) => x < WidthHalf;
+        protected virtual bool IsLeftSide(int x) => x < WidthHalf;
 
         /// <summary>
         /// Resolves the colour and mode for one pixel at column i, row j. It first takes the base

@@ -34,7 +34,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Service
             {
                 terminatorSettings.MarkType = MarkEnum.Undivided;
             }
-            // Runs after the Auto replacement, so Auto never survives, and the "ts" package
+            // Runs after the Any replacement, so Any never survives, and the "ts" package
             // overrides any model mark.
             if (engineService.PackageService.Equal("ts"))
                 terminatorSettings.MarkType = MarkEnum.Tzeentch;

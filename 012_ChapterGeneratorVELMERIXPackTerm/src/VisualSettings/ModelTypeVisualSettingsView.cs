@@ -60,9 +60,9 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.VisualSettings
 				lD.OfType<ModelWeaponVisualSettingsView>().First().UpdateView(s);
 				lD.OfType<MarkTypeVisualSettingsView>().First().UpdateView(s);
 				var typeModel = ((GenerateSettingsTerminator) s).ModelType;
-				// The armour selector is enabled only for the Terminator model and disabled for
+				// The armour selector is enabled only for the Renegade model and disabled for
 				// every other model.
-				if (typeModel == ModelEnum.Terminator)
+				if (typeModel == ModelEnum.Renegade)
 					lD.OfType<PowerArmorVisualSettingsView>().First().SetEnabled(true);
 				else
 					lD.OfType<PowerArmorVisualSettingsView>().First().SetEnabled(false);

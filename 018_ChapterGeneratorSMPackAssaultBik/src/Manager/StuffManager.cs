@@ -8,7 +8,8 @@ using System.Collections.Generic;
 using System.Linq;
 
 namespace ChapterGenerator.SM.Pack.AssaultBike.Manager {
-    [Service]
+    // Self only: StuffBaseManager, which the generator and the parts read, is the pack's IStuffManager.
+    [Service(true)]
     public class StuffManager : StuffManagerEngine {
         public StuffManager(IEngineService engineService) : base(engineService) { }
 

@@ -13,6 +13,10 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.Enum
         PlasmaCannon,
         LasCannon,
         AssaultCannon,
-        MissileLauncher
+        MissileLauncher,
+        /// <summary>
+        /// No weapon: the arm is left bare.
+        /// </summary>
+        None
     }
 }

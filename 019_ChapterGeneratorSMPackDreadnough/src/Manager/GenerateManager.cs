@@ -78,31 +78,31 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.Manager {
     /// <summary>
     /// Returns null for any enum value not listed, so that arm is simply left empty.
     /// </summary>
-    private StuffBase SelectWeapon(List<StuffBase> stuffs, GenerateSettingsDreadnought settings, WeaponEnum2 weapon) {
+    private StuffBase SelectWeapon(List<StuffBase> stuffs, GenerateSettingsDreadnought settings, WeaponEnum weapon) {
       StuffBase weaponResult = null;
       switch (weapon) {
-        case WeaponEnum2.MissileLauncher:
+        case WeaponEnum.MissileLauncher:
           weaponResult = Locator.GetService<StuffBaseManager>().SelectStuff<MissileLauncherMkV>(stuffs, settings, false, false);
           break;
-        case WeaponEnum2.LasCannon:
+        case WeaponEnum.LasCannon:
           weaponResult = Locator.GetService<StuffBaseManager>().SelectStuff<LasCannonMkV>(stuffs, settings, false, false);
           break;
-        case WeaponEnum2.PlasmaCannon:
+        case WeaponEnum.PlasmaCannon:
           weaponResult = Locator.GetService<StuffBaseManager>().SelectStuff<PlasmaCannonMkV>(stuffs, settings, false, false);
           break;
-        case WeaponEnum2.AssaultCannon:
+        case WeaponEnum.AssaultCannon:
           weaponResult = Locator.GetService<StuffBaseManager>().SelectStuff<AssaultCannonMkV>(stuffs, settings, false, false);
           break;
-        case WeaponEnum2.AutoCannon:
+        case WeaponEnum.AutoCannon:
           weaponResult = Locator.GetService<StuffBaseManager>().SelectStuff<AutoCannonMkV>(stuffs, settings, false, false);
           break;
-        case WeaponEnum2.HeavyBolter:
+        case WeaponEnum.HeavyBolter:
           weaponResult = Locator.GetService<StuffBaseManager>().SelectStuff<HeavyBolterMkV>(stuffs, settings, false, false);
           break;
-        case WeaponEnum2.PowerFist:
+        case WeaponEnum.PowerFist:
           weaponResult = Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistMkV>(stuffs, settings, false, false);
           break;
-        case WeaponEnum2.MultiMelta:
+        case WeaponEnum.MultiMelta:
           weaponResult = Locator.GetService<StuffBaseManager>().SelectStuff<MultiMeltaMkV>(stuffs, settings, false, false);
           break;
       }

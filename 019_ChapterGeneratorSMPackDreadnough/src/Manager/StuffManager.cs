@@ -10,7 +10,11 @@ using ChapterGenerator.SM.Pack.Dreadnought.Settings;
 
 namespace ChapterGenerator.SM.Pack.Dreadnought.Manager
 {
-    [Service]
+    /// <summary>
+    /// Served as itself only: the pack's models select through StuffBaseManager, which is the
+    /// stuff manager the engine fills.
+    /// </summary>
+    [Service(true)]
     public class StuffManager : StuffManagerEngine
     {
         public StuffManager(IEngineService engineService) : base(engineService)

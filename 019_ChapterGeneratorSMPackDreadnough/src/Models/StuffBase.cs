@@ -20,5 +20,21 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.Models
         /// Each subclass defines its own storage and default fill region for this property.
         /// </summary>
         public abstract ColorFillEnum ColorFill { get; set; }
+
+        /// <summary>
+        /// Where a leg part stands.
+        /// </summary>
+        public SideEnum Side { get; set; }
+
+        /// <summary>
+        /// A part in the middle (Side Muddle) brings the parts bound to it as well.
+        /// </summary>
+        public List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsDreadnought settings, bool muddle)
+        {
+            var result = base.Generate(stuffs, settings);
+            if (muddle)
+                result.AddRange(BindingGenerate(stuffs, settings));
+            return result;
+        }
     }
 }

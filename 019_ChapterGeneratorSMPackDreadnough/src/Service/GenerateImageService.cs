@@ -12,7 +12,7 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.Service
     public class GenerateImageService : GenerateImageServiceElementarySM<StuffBase, GenerateSettingsDreadnought>
     {
 
-        public GenerateImageService(Engine.Service.IEngineService engineService, Engine.Service.Drawing.IDrawingService drawingService)
+        public GenerateImageService(Engine.Service.Agregator.IEngineService engineService, Engine.Service.Agregator.IDrawingService drawingService)
              : base(engineService, drawingService) { }
 
         public override int ImageWidth

@@ -1,6 +1,7 @@
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Body;
 using ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Legs;
 using ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Weapon;

@@ -1,5 +1,4 @@
 using System.Resources;
-using System.Runtime.CompilerServices;
 
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Enums;

@@ -68,6 +68,11 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.Settings
         public WeaponEnum ModelWeaponRigth;
 
         /// <summary>
+        /// The pattern library the weapon parts are taken from.
+        /// </summary>
+        public LibraryDreadnought Library;
+
+        /// <summary>
         /// Each body region is a pair: a mode and a colour string. The colour is kept as text
         /// exactly as given; nothing here checks it against its mode.
         /// </summary>

@@ -8,7 +8,7 @@ using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Dreadnought.Client.Properties;
 using ChapterGenerator.SM.Pack.Dreadnought.Constants;
-using ChapterGenerator.SM.Pack.Dreadnought.Enums;
+using ChapterGenerator.SM.Pack.Dreadnought.Enum;
 using ChapterGenerator.SM.Pack.Dreadnought.Settings;
 using ChapterGenerator.Engine.Attributes;
 

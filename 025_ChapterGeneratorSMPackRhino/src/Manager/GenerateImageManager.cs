@@ -91,12 +91,12 @@ namespace ChapterGenerator.SM.Pack.Rhino.Manager
             switch (colorFill)
             {
                 case ColorFillEnum.FillDefault:
-                sColor = settings.DefaultColor;
+                sColor = ColorService.GetColor(settings.DefaultMode, settings.DefaultColor, settings, i, j);
                 sMode  = settings.DefaultMode;
                 break;
                 
                 case ColorFillEnum.Rivet:
-                sColor = settings.RivetColor;
+                sColor = ColorService.GetColor(settings.RivetMode, settings.RivetColor, settings, i, j);
                 sMode  = settings.RivetMode;
                 break;
             }

@@ -9,7 +9,8 @@ using System.Linq;
 
 namespace ChapterGenerator.SM.Pack.Rhino.Manager
 {
-    [Service]
+    // Self only: StuffBaseManager, which the generator and the parts read, is the pack's IStuffManager.
+    [Service(true)]
     public class StuffManager : StuffManagerEngine
     {
         public StuffManager(IEngineService engineService) : base(engineService)

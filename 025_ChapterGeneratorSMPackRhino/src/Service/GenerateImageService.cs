@@ -13,6 +13,11 @@ namespace ChapterGenerator.SM.Pack.Rhino.Service
     [Service]
     public class GenerateImageService : GenerateImageServiceCommon<StuffBase, GenerateSettingsRhino>
     {
+        public GenerateImageService(Engine.Service.Agregator.IEngineService engineService, Engine.Service.Agregator.IDrawingService drawingService)
+            : base(engineService, drawingService)
+        {
+        }
+
         #region ImageWidth
 
         /// <summary>

@@ -1,4 +1,3 @@
-using ChapterGenerator.Common.Contanst;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;

@@ -3,7 +3,7 @@ using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Client.VisualSettings;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
-using ChapterGenerator.SM.Pack.Rhino.Enums;
+using ChapterGenerator.SM.Pack.Rhino.Enum;
 using ChapterGenerator.SM.Pack.Rhino.Settings;
 using ChapterGenerator.SM.Pack.Rhino.Constants;
 

@@ -1,4 +1,3 @@
-using ChapterGenerator.Common.Attributes;
 using ChapterGenerator.Common.Configuration;
 
 namespace ChapterGenerator.SM.Pack.Scout.Configuration

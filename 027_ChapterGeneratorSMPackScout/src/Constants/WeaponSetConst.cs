@@ -15,6 +15,15 @@ namespace ChapterGenerator.SM.Pack.Scout.Constants
         /// caller shares the same list instance.
         /// </summary>
         public static Dictionary<ModelEnum, List<KeyValuePair<string, WeaponEnum>>> WeaponSet => new Dictionary<ModelEnum, List<KeyValuePair<string, WeaponEnum>>>() { { ModelEnum.Brother, BrotherSet } };
+        public static bool IsSniper(WeaponEnum weapon) => weapon == WeaponEnum.SniperRifle;
+
+        /// <summary>
+        /// The heavy weapons, held with both hands (GenerateSettingsScout.IsHeavy).
+        /// </summary>
+        public static bool IsTwoHand(WeaponEnum weapon) => weapon == WeaponEnum.HeavyBolter || weapon == WeaponEnum.MissleLauncher;
+
+        public static bool WeaponWithBackPack(WeaponEnum weapon) => weapon == WeaponEnum.HeavyBolter;
+
         static List<KeyValuePair<string, WeaponEnum>> _brotherSet;
         static List<KeyValuePair<string, WeaponEnum>> BrotherSet
         {

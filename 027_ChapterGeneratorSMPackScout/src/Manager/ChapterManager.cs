@@ -1,7 +1,7 @@
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Constants;
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.Engine.Request;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.SM.Base.Service;
 using ChapterGenerator.SM.Pack.Scout.Settings;
 
@@ -14,5 +14,8 @@ namespace ChapterGenerator.SM.Pack.Scout.Manager
     [Engine.Attributes.Service]
     public class ChapterManager : ChapterManagerSM<GenerateSettingsScout>
     {
+        public ChapterManager(IEngineService engineService) : base(engineService)
+        {
+        }
     }
 }

@@ -8,7 +8,6 @@ using ChapterGenerator.Common.Constants;
 using ChapterGenerator.SM.Pack.Scout.Constants;
 using ChapterGenerator.SM.Pack.Scout.Configuration;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.GeneratorCore;
 using ChapterGenerator.Engine.Constants;
 
 namespace ChapterGenerator.SM.Pack.Scout.Manager

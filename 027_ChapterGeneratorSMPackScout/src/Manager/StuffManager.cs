@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.SM.Pack.Scout.Enums;
+using ChapterGenerator.SM.Pack.Scout.Enum;
 using ChapterGenerator.SM.Pack.Scout.Models;
 using ChapterGenerator.SM.Pack.Scout.Settings;
 using ChapterGenerator.Engine.Attributes;
@@ -13,7 +13,7 @@ using ChapterGenerator.Engine.Settings;
 
 namespace ChapterGenerator.SM.Pack.Scout.Manager {
 
-    [Service]
+    [Service(true)]
     public class StuffManager : StuffManagerEngine {
 
         public StuffManager(IEngineService engineService) : base(engineService) {

@@ -1,4 +1,4 @@
-using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Model.ConstructorContainer;
 
 namespace ChapterGenerator.SM.Pack.Scout.Models
 {

@@ -1,7 +1,8 @@
 using System.Xml.Serialization;
 
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.Engine.Model.Sign;
+using ChapterGenerator.Common.Model;
+using ChapterGenerator.Common.Model.Sign;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.Scout.Manager;
 

@@ -19,6 +19,11 @@ namespace ChapterGenerator.SM.Pack.Scout.Service
     [Engine.Attributes.Service]
     public class GenerateImageService : GenerateImageServiceElementarySM<StuffBase, GenerateSettingsScout>
     {
+        public GenerateImageService(Engine.Service.Agregator.IEngineService engineService, Engine.Service.Agregator.IDrawingService drawingService)
+            : base(engineService, drawingService)
+        {
+        }
+
         public override int ImageWidth => 141;
         public override int ImageHeight => 251;
         public override int PreviewWidth => 141;
@@ -48,7 +53,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Service
         {
             // In Demo mode the base additional settings are skipped, so the figure renders with no
             // further adjustment from them.
-            if (Locator.GetService<Engine.Service.ConfigurationService>().GeneratorTypeEnum == GeneratorTypeEnum.Demo)
+            if (Locator.GetService<IContextService>().GeneratorTypeEnum == PackageType.Demo)
                 return;
 
             base.AdditionalSettings(settings);

@@ -1,6 +1,6 @@
-using ChapterGenerator.Common.Models;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Service.Drawing;
 using ChapterGenerator.SM.Base.Service;
 

@@ -5,6 +5,7 @@ using ChapterGenerator.Engine.Constants;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Scout.Enum;
 using ChapterGenerator.SM.Pack.Scout.Manager;
 using ChapterGenerator.SM.Pack.Scout.Models;
@@ -58,13 +59,13 @@ namespace ChapterGenerator.SM.Pack.Scout.Service
             // order of the picture.
             resultModel = resultModel.Where(s => s != null).OrderBy(s => s.Level).ToList();
 
-            // The dirt texture is returned through settings.MapTextureStuff, not in the part list.
+            // The dirt texture is returned through the settings' MapTextureDecorateSettings, not in the part list.
             // It is drawn from the same catalogue snapshot after the parts.
             if (settings.Dust)
             {
                 // When Dust is off, MapTextureStuff is not reset here, so a value from an earlier
                 // run may remain.
-                settings.MapTextureStuff = Locator.GetService<StuffBaseManager>().SelectStuff<DirtStuff>(items, settings, true);
+                settings.GetDecorateSettings<MapTextureDecorateSettings>().MapTextureStuff = Locator.GetService<StuffBaseManager>().SelectStuff<DirtStuff>(items, settings, true);
             }
 
             return resultModel;
@@ -121,7 +122,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Service
 
         /// <summary>
         /// Every weapon is drawn with the same rare and epic caps. Fists, claws and hammers also
-        /// pass regular: false. An enum value not listed returns null, which leaves that side
+        /// pass absolute: false. An enum value not listed returns null, which leaves that side
         /// unarmed.
         /// </summary>
         private StuffBase SelectWeapon(List<StuffBase> stuffs, GenerateSettingsScout settings, WeaponEnum2 weapon)
@@ -130,111 +131,111 @@ namespace ChapterGenerator.SM.Pack.Scout.Service
             switch (weapon)
             {
                 case WeaponEnum2.ChainSword:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<ChainSwordBase>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<ChainSwordBase>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.PowerSword:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<PowerSwordMk>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<PowerSwordMk>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.PowerAxe:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<PowerAxeBase>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<PowerAxeBase>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.PowerFist:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistBase>(stuffs, settings, regular: false, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistBase>(stuffs, settings, absolute: false, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.LightningClaw:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<LightningClawBase>(stuffs, settings, regular: false, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<LightningClawBase>(stuffs, settings, absolute: false, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.ThunderHammer:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<ThunderHammerBase>(stuffs, settings, regular: false, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<ThunderHammerBase>(stuffs, settings, absolute: false, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.FrostAxe:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<FrostAxeMk>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<FrostAxeMk>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.FrostBlade:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<FrostBladeMk>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<FrostBladeMk>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.CombatKnife:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<CombatKnifeBase>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<CombatKnifeBase>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.BolterPistolPhobos:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BoltPistolPhobos>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BoltPistolPhobos>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.BolterPistolTigrus:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BoltPistolTigrus>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BoltPistolTigrus>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.BolterPistolGodwyn:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BoltPistolMk>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BoltPistolMk>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.PlasmaPistol:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<PlasmaPistolBase>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<PlasmaPistolBase>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.GravPistol:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<GravPistolBase>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<GravPistolBase>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.Shotgun:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<ShotgunMkVII>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<ShotgunMkVII>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.SniperRifle:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<SniperRifleMkVII>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<SniperRifleMkVII>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.BolterPhobos:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterPhobos>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterPhobos>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.BolterTigrus:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterTigrus>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterTigrus>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.BolterGodwyn:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterGodwyn>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterGodwyn>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.BolterStalkerGodwyn:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterStalkerGodwyn>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterStalkerGodwyn>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.CombiPlasmaGodwyn:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterGodwynCombiPlasma>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterGodwynCombiPlasma>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.CombiMeltaGodwyn:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterGodwynCombiMelta>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterGodwynCombiMelta>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.CombiFlamerGodwyn:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterGodwynCombiFlamer>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterGodwynCombiFlamer>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.CombiGravGodwyn:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterGodwynCombiGrav>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<BolterGodwynCombiGrav>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.StormBolter:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterBase>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterBase>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.HeavyBolter:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<HeavyBolterBase>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<HeavyBolterBase>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
 
                 case WeaponEnum2.MissleLauncher:
-                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<MissileLauncherBase>(stuffs, settings, rarMax: StuffElementaryConst.RareMax, epicMax: StuffElementaryConst.EpicMax);
+                    retModel = Locator.GetService<StuffBaseManager>().SelectStuff<MissileLauncherBase>(stuffs, settings, customRare: StuffElementaryConst.RareMax, customEpic: StuffElementaryConst.EpicMax);
                     break;
             }
             return retModel;

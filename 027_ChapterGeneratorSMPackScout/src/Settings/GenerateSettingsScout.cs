@@ -1,7 +1,6 @@
-using ChapterGenerator.Common.Settings;
+using ChapterGenerator.SM.Base.Settings;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.SM.Pack.Scout.Enum;
-using ChapterGenerator.SM.Pack.Scout.Manager;
 using ChapterGenerator.SM.Pack.Scout.Models;
 using System;
 using System.Collections.Generic;
@@ -10,7 +9,7 @@ using System.Xml.Serialization;
 namespace ChapterGenerator.SM.Pack.Scout.Settings
 {
     [Serializable]
-    public class GenerateSettingsScout : InfrantryGenerateSetting<SignManagerScout>
+    public class GenerateSettingsScout : SM_InfrantryGenerateSetting
     {
         /// <summary>
         /// These fields are NonSerialized and XmlIgnore, so they hold per-run drawing state and are
@@ -43,12 +42,6 @@ namespace ChapterGenerator.SM.Pack.Scout.Settings
         [NonSerialized]
         [XmlIgnore]
         public StuffBase HandItem;
-
-        /// <summary>
-        /// Seal starts as true, so a newly made settings object draws the seal unless it is
-        /// switched off.
-        /// </summary>
-        public bool Seal = true;
 
         [XmlIgnore]
         public bool HelmetMask;
@@ -208,8 +201,15 @@ namespace ChapterGenerator.SM.Pack.Scout.Settings
 
         public WeaponEnum2 ModelWeaponRigth2;
 
+        /// <summary>
+        /// The same two hand weapons under the names the settings views and GenerateSettingsScoutExt use.
+        /// </summary>
+        [XmlIgnore]
+        public WeaponEnum ModelWeaponLeft { get => (WeaponEnum)ModelWeaponLeft2; set => ModelWeaponLeft2 = (WeaponEnum2)value; }
 
-        public bool Equipment;
+        [XmlIgnore]
+        public WeaponEnum ModelWeaponRigth { get => (WeaponEnum)ModelWeaponRigth2; set => ModelWeaponRigth2 = (WeaponEnum2)value; }
+
 
         public bool Cloack;
 

@@ -1,5 +1,5 @@
 using ChapterGenerator.SM.Pack.Scout.Constants;
-using ChapterGenerator.SM.Pack.Scout.Enums;
+using ChapterGenerator.SM.Pack.Scout.Enum;
 
 namespace ChapterGenerator.SM.Pack.Scout.Settings {
 

@@ -42,6 +42,15 @@ namespace ChapterGenerator.SM.Pack.Terminator.Constants
         /// the wording and the sort order follow the language active on first use. A later language
         /// change does not rebuild the list.
         /// </summary>
+        /// <summary>
+        /// The heavy weapons, held with both hands (GenerateSettingsTerminator.IsHeavy).
+        /// </summary>
+        public static bool IsTwoHand(this WeaponEnum weapon)
+        {
+            return weapon == WeaponEnum.AssaultCannon
+                || weapon == WeaponEnum.HeavyFlamer;
+        }
+
         private static List<KeyValuePair<string, WeaponEnum>> BrotherSet
         {
             get

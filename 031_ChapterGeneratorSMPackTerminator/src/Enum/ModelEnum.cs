@@ -14,6 +14,10 @@ namespace ChapterGenerator.SM.Pack.Terminator.Enum
 		/// </summary>
 		Chaplain = 5,
 		Techmarine,
-		Sanguinary
+		Sanguinary,
+		BattleCompany,
+		Company,
+		Squad,
+		SpecialSquad
 	}
 }

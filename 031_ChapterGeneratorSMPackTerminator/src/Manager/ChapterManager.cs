@@ -1,4 +1,5 @@
 using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.SM.Base.Service;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 
@@ -11,5 +12,8 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
     [Service]
     public class ChapterManager : ChapterManagerSM<GenerateSettingsTerminator>
     {
+        public ChapterManager(IEngineService engineService) : base(engineService)
+        {
+        }
     }
 }

@@ -17,6 +17,7 @@ using ChapterGenerator.SM.Pack.Terminator.Models.Preview;
 using ChapterGenerator.SM.Pack.Terminator.Models.Weapon;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Head;
+using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Soft;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Weapon;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
@@ -125,67 +126,67 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 			return foundStuffs;
 		}
 
-		private ChapterGenerator.SM.Pack.Terminator.Models.StuffBase SelectWeapon(List<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> stuffs, ChapterGenerator.SM.Pack.Terminator.Settings.GenerateSettingsTerminator settings, WeaponEnum2 weapon)
+		private ChapterGenerator.SM.Pack.Terminator.Models.StuffBase SelectWeapon(List<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> stuffs, ChapterGenerator.SM.Pack.Terminator.Settings.GenerateSettingsTerminator settings, WeaponEnum weapon)
 		{
 			ChapterGenerator.SM.Pack.Terminator.Models.StuffBase selectedWeapon;
 			selectedWeapon = null;
 			switch (weapon)
 			{
-			case WeaponEnum2.PowerSword:
+			case WeaponEnum.PowerSword:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<PowerSwordMk>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.PowerSabre:
+			case WeaponEnum.PowerSabre:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<PowerSabreMk>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.PowerAxe:
+			case WeaponEnum.PowerAxe:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<PowerAxeBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.ChainFist:
+			case WeaponEnum.ChainFist:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<ChainFistBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.PowerFist:
+			case WeaponEnum.PowerFist:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.LightningClaw:
+			case WeaponEnum.LightningClaw:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<LightningClawBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.ThunderHammer:
+			case WeaponEnum.ThunderHammer:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<ThunderHammerBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.Crozius:
+			case WeaponEnum.Crozius:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<CroziusBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.Stick:
+			case WeaponEnum.Stick:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<StickBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.PowerSpear:
+			case WeaponEnum.PowerSpear:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<PowerSpearMk>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.RoundShield:
+			case WeaponEnum.RoundShield:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<StormShieldRoundMk>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.MediumShield:
+			case WeaponEnum.MediumShield:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<StormShieldMedCrossMk>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.BigShield:
+			case WeaponEnum.BigShield:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<StormShieldBigKnightMk>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.StormBolter:
+			case WeaponEnum.StormBolter:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterMkIII>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.CombiFlamer:
+			case WeaponEnum.CombiFlamer:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<CombiFlamerMkIII>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.CombiMelta:
+			case WeaponEnum.CombiMelta:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<CombiMeltaMkIII>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.CombiPlasma:
+			case WeaponEnum.CombiPlasma:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<CombiPlasmaMkIII>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.AssaultCannon:
+			case WeaponEnum.AssaultCannon:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<AssaultCannonBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
-			case WeaponEnum2.HeavyFlamer:
+			case WeaponEnum.HeavyFlamer:
 				selectedWeapon = Locator.GetService<StuffBaseManager>().SelectStuff<HeavyFlamerBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				break;
 			}
@@ -199,17 +200,17 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 
 		private ChapterGenerator.SM.Pack.Terminator.Models.StuffBase GetCloseGripArm(List<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> stuffs, ChapterGenerator.SM.Pack.Terminator.Settings.GenerateSettingsTerminator settings, Boolean flip = false)
 		{
-			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsCloseGripMkIII>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
+			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsCloseGrip>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 		}
 
 		private ChapterGenerator.SM.Pack.Terminator.Models.StuffBase GetCloseHandleArm(List<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> stuffs, ChapterGenerator.SM.Pack.Terminator.Settings.GenerateSettingsTerminator settings, Boolean flip = false)
 		{
-			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsCloseHandleMkIII>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
+			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsCloseHandle>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 		}
 
 		private ChapterGenerator.SM.Pack.Terminator.Models.StuffBase GetHeavyArm(List<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> stuffs, ChapterGenerator.SM.Pack.Terminator.Settings.GenerateSettingsTerminator settings, Boolean flip = false)
 		{
-			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsHeavyMkIII>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
+			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsHeavy>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 		}
 
 		private IEnumerable<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> GenerateArms(List<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> stuffs,
@@ -380,7 +381,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 			List<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> armBinding;
 			HandEnum tempWeaponHand;
 			resultList = new List<StuffBase>();
-			left = SelectWeapon(stuffs, settings, settings.ModelWeaponLeft2);
+			left = SelectWeapon(stuffs, settings, settings.ModelWeaponLeft);
 			leftStuff = new List<StuffBase>();
 			if (left != null)
 			{
@@ -407,12 +408,12 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 				}
 				else
 				{
-					right = SelectWeapon(stuffs, settings, settings.ModelWeaponRigth2);
+					right = SelectWeapon(stuffs, settings, settings.ModelWeaponRigth);
 					if (right != null)
 					{
 						right.Flip = true;
 						rightStuff = right.Generate(stuffs, settings);
-						if (settings.ModelWeaponRigth2 == WeaponEnum2.MediumShield)
+						if (settings.ModelWeaponRigth == WeaponEnum.MediumShield)
 						{
 							// A medium shield on the right is lifted by 1000 levels so that, after
 							// the sort by Level, its pieces are layered above nearly everything
@@ -425,10 +426,10 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 			}
 			else
 			{
-				// A heavy model always gets a power fist on the right, whatever ModelWeaponRigth2
+				// A heavy model always gets a power fist on the right, whatever ModelWeaponRigth
 				// says. This path does not check for null, so a missing PowerFistBase would throw
 				// here.
-				right = SelectWeapon(stuffs, settings, WeaponEnum2.PowerFist);
+				right = SelectWeapon(stuffs, settings, WeaponEnum.PowerFist);
 				right.Flip = true;
 				rightStuff = right.Generate(stuffs, settings);
 				resultList.AddRange(rightStuff);
@@ -472,7 +473,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 
 			if (settings.CycloneLauncher)
 			{
-				ChapterGenerator.SM.Pack.Terminator.Models.StuffBase cycloneLauncher = Locator.GetService<StuffBaseManager>().SelectStuff<CycloneLauncherMk>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
+				ChapterGenerator.SM.Pack.Terminator.Models.StuffBase cycloneLauncher = Locator.GetService<StuffBaseManager>().SelectStuff<CycloneLauncherBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				resultList.AddRange(cycloneLauncher.Generate(stuffs, settings));
 			}
 
@@ -534,7 +535,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 			isBionicHip = Locator.GetService<RandomManager>().Next(RandomConst.BionicLeg(settings.ModelType)) == 0;
 			isBionicFeet = Locator.GetService<RandomManager>().Next(RandomConst.BionicLeg(settings.ModelType)) == 0;
 
-			stuffHip = isBionicHip ? Locator.GetService<StuffBaseManager>().SelectStuffs<HipBionicMk>(stuffs, settings) : Locator.GetService<StuffBaseManager>().SelectStuffs<HipMk>(stuffs, settings);
+			stuffHip = isBionicHip ? Locator.GetService<StuffBaseManager>().SelectStuffs<HipBionicMkIII>(stuffs, settings) : Locator.GetService<StuffBaseManager>().SelectStuffs<HipBase>(stuffs, settings);
 			// Bionic hips have no bindings, so their binding list stays empty.
 			stuffHipBinding = isBionicHip ? new List<StuffBase>() : stuffHip[0].BindingGenerate(stuffs, settings);
 			stuffHipGenerate = stuffHip[0].Generate(stuffs, settings);
@@ -556,13 +557,13 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 			{
 				if (isBionicFeet)
 				{
-					stuffHipR = Locator.GetService<StuffBaseManager>().SelectStuffs<HipBionicMk>(stuffs, settings, false, true);
+					stuffHipR = Locator.GetService<StuffBaseManager>().SelectStuffs<HipBionicMkIII>(stuffs, settings, false, true);
 					stuffHipRGenerate = stuffHipR[0].Generate(stuffs, settings);
 				}
 			}
 			if (isBionicHip && !isBionicFeet)
 			{
-				stuffHipR = Locator.GetService<StuffBaseManager>().SelectStuffs<HipMk>(stuffs, settings, false, true);
+				stuffHipR = Locator.GetService<StuffBaseManager>().SelectStuffs<HipBase>(stuffs, settings, false, true);
 				stuffHipRBinding = stuffHipR[0].BindingGenerate(stuffs, settings);
 				stuffHipRBinding.ForEach((s) => { s.Flip = stuffHipR[0].Flip; });
 				stuffHipRGenerate = stuffHipR[0].Generate(stuffs, settings);
@@ -658,7 +659,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 			// A bare head is chosen one time in ten, or whenever the helmet is off. Under the "sw"
 			// package it is also chosen one time in two for a Brother, and one time in three for
 			// other model types. Otherwise a HelmetMkIII is used.
-			head = Locator.GetService<RandomManager>().OneFromTen || !settings.Helmet ||
+			head = Locator.GetService<RandomManager>().OneFromTen || settings.Helmet == false ||
 				(settings.ModelType == ModelEnum.Brother && Locator.GetService<PackageManager>().IsPackageName("sw") && Locator.GetService<RandomManager>().OneFromTwo) ||
 				(settings.ModelType != ModelEnum.Brother && Locator.GetService<PackageManager>().IsPackageName("sw") && Locator.GetService<RandomManager>().OneFromThree) ?
 				Locator.GetService<StuffBaseManager>().SelectStuffs<HelmetHead>(stuffs, settings) : GetHead(stuffs, settings);

@@ -20,6 +20,11 @@ namespace ChapterGenerator.SM.Pack.Terminator.Service
 	[Service]
 	public class GenerateImageService : GenerateImageServiceElementarySM<StuffBase, GenerateSettingsTerminator>
 	{
+		public GenerateImageService(Engine.Service.Agregator.IEngineService engineService, Engine.Service.Agregator.IDrawingService drawingService)
+			: base(engineService, drawingService)
+		{
+		}
+
 		/// <summary>
 		/// The width of final image.
 		/// </summary>

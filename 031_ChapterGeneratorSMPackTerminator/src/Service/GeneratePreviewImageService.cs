@@ -9,6 +9,11 @@ namespace ChapterGenerator.SM.Pack.Terminator.Service
     [Service(true)]
     public class GeneratePreviewImageService : GenerateImageService
     {
+        public GeneratePreviewImageService(Engine.Service.Agregator.IEngineService engineService, Engine.Service.Agregator.IDrawingService drawingService)
+            : base(engineService, drawingService)
+        {
+        }
+
         /// <summary>
         /// Columns with index below 145 are treated as the left half; everything from 145 onward is
         /// the right side.

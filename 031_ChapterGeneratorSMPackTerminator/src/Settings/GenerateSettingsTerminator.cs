@@ -4,6 +4,7 @@ using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Terminator.Enum;
+using ChapterGenerator.SM.Base.Settings;
 using ChapterGenerator.SM.Pack.Terminator.Models;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Settings
@@ -13,7 +14,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Settings
     /// Those are the model, weapons, equipment flags, Seal and the colour settings.
     /// </summary>
     [System.Serializable]
-    public class GenerateSettingsTerminator : InfrantryGenerateSetting
+    public class GenerateSettingsTerminator : SM_InfrantryGenerateSetting
     {
         #region Parameters
 
@@ -79,14 +80,6 @@ namespace ChapterGenerator.SM.Pack.Terminator.Settings
         public PowerArmorEnum PowerArmor;
         public WeaponEnum ModelWeaponLeft;
         public WeaponEnum ModelWeaponRigth;
-        public bool Equipment;
-        /// <summary>
-        /// BackPackIcon, Chain and Helmet are nullable bools, so each holds three states: true,
-        /// false and unset.
-        /// </summary>
-        public bool? BackPackIcon;
-        public bool? Chain;
-        public bool? Helmet;
         public bool CycloneLauncher;
 
         /// <summary>
@@ -123,11 +116,6 @@ namespace ChapterGenerator.SM.Pack.Terminator.Settings
                                          ModelWeaponRigth == WeaponEnum.ThunderHammer;
 
         #endregion Parameters
-
-        /// <summary>
-        /// Defaults to true. GetSeal returns an empty list when this is false.
-        /// </summary>
-        public bool Seal = true;
 
         #region Color
 

@@ -1,7 +1,6 @@
 using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.Manager;
-using ChapterGenerator.Engine.Manager.EditorImage;
 using ChapterGenerator.SM.Pack.Terminator.Manager;
 using ChapterGenerator.SM.Pack.Terminator.Models;
 using ChapterGenerator.SM.Pack.Terminator.Settings;

@@ -16,7 +16,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.Service
     using ChapterGenerator.SM.Pack.Terminator.Client.Constants;
     using ChapterGenerator.SM.Pack.Terminator.Client.VisualSettings;
     using ChapterGenerator.SM.Pack.Terminator.Constants;
-    using ChapterGenerator.SM.Pack.Terminator.Enums;
+    using ChapterGenerator.SM.Pack.Terminator.Enum;
     using ChapterGenerator.SM.Pack.Terminator.Settings;
     using ChapterGenerator.SM.Base.Client.Service;
 

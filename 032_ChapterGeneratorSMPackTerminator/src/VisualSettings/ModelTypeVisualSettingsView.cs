@@ -10,7 +10,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.VisualSettings
     using ChapterGenerator.Common.Client.VisualSettings;
     using ChapterGenerator.SM.Base.Client.VisualSettings;
     using ChapterGenerator.SM.Pack.Terminator.Constants;
-    using ChapterGenerator.SM.Pack.Terminator.Enums;
+    using ChapterGenerator.SM.Pack.Terminator.Enum;
     using ChapterGenerator.SM.Pack.Terminator.Settings;
 
     /// <summary>
@@ -62,9 +62,9 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.VisualSettings
 
                 switch (((GenerateSettingsTerminator)s).ModelType)
                 {
-                    // Only DeathCommando enables the Cyclone launcher and armour choice; every
+                    // Only Brother enables the Cyclone launcher and armour choice; every
                     // other model disables both.
-                    case ModelEnum.DeathCommando:
+                    case ModelEnum.Brother:
                         {
                             lD.OfType<CycloneGenerateSettings>().First().SetEnabled(true);
                             lD.OfType<PowerArmorVisualSettingsView>().First().SetEnabled(true);

@@ -10,7 +10,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.VisualSettings
     using ChapterGenerator.Common.Client.VisualSettings;
     using ChapterGenerator.SM.Pack.Terminator.Client.Properties;
     using ChapterGenerator.SM.Pack.Terminator.Constants;
-    using ChapterGenerator.SM.Pack.Terminator.Enums;
+    using ChapterGenerator.SM.Pack.Terminator.Enum;
     using ChapterGenerator.SM.Pack.Terminator.Settings;
 
     /// <summary>
@@ -31,8 +31,8 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.VisualSettings
         /// <inheritdoc />
         protected override void Prepare()
         {
-            // The default weapon list is the DeathCommando set until settings say otherwise.
-            this.Prepare((int)ModelEnum.DeathCommando);
+            // The default weapon list is the Brother set until settings say otherwise.
+            this.Prepare((int)ModelEnum.Brother);
         }
 
         /// <inheritdoc />

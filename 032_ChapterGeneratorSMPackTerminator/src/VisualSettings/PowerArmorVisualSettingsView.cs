@@ -7,7 +7,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.VisualSettings
     using ChapterGenerator.Engine.Settings;
     using ChapterGenerator.SM.Pack.Terminator.Client.Properties;
     using ChapterGenerator.SM.Pack.Terminator.Constants;
-    using ChapterGenerator.SM.Pack.Terminator.Enums;
+    using ChapterGenerator.SM.Pack.Terminator.Enum;
     using ChapterGenerator.SM.Pack.Terminator.Settings;
 
     /// <summary>

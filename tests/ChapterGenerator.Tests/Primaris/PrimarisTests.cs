@@ -24,6 +24,8 @@ namespace ChapterGenerator.Tests.Primaris
     [Collection("Locator")]
     public class PrimarisTests
     {
+        private static bool dataCopied;
+
         private readonly PackageAssemblyAttribute pack;
 
         public PrimarisTests()
@@ -107,11 +109,15 @@ namespace ChapterGenerator.Tests.Primaris
         /// </summary>
         private List<IStuff> Generate(GenerateSettingsPrimaris settings)
         {
-            var data = Path.Combine(Path.GetDirectoryName(typeof(PrimarisTests).Assembly.Location), "..", "Resources");
-            Directory.CreateDirectory("Resources");
-            foreach (var file in Directory.GetFiles(data, "Primaris.*.resources").Where(f => !File.Exists(Path.Combine("Resources", Path.GetFileName(f)))))
+            if (!dataCopied)
             {
-                File.Copy(file, Path.Combine("Resources", Path.GetFileName(file)));
+                var data = Path.Combine(Path.GetDirectoryName(typeof(PrimarisTests).Assembly.Location), "..", "Resources");
+                Directory.CreateDirectory("Resources");
+                foreach (var file in Directory.GetFiles(data, "Primaris.*.resources"))
+                {
+                    File.Copy(file, Path.Combine("Resources", Path.GetFileName(file)), true);
+                }
+                dataCopied = true;
             }
 
             Locator.GetService<StuffLoadService>().LoadStuffs();

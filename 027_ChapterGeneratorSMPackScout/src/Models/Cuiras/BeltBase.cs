@@ -34,8 +34,8 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Cuiras
       // Starts from the base generation, so whatever base adds is repeated in each equipment
       // batch.
       List<StuffBase> list = base.Generate(stuffs, settings);
-      StuffBase item = Service.Locator.GetService<StuffBaseManager>().SelectStuff<BeltEquipmentMkVII>(stuffs, settings, true, false, null, null);
-      StuffBase item2 = Service.Locator.GetService<StuffBaseManager>().SelectStuff<BeltEquipmentMkVII>(stuffs, settings, true, false, null, null);
+      StuffBase item = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuff<BeltEquipmentMkVII>(stuffs, settings, true, false, null, null);
+      StuffBase item2 = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuff<BeltEquipmentMkVII>(stuffs, settings, true, false, null, null);
       // The second pouch sits 7 units across and one level lower, so it draws beneath the first.
       item2.Dx = 7;
       item2.Level = item2.Level - 1;

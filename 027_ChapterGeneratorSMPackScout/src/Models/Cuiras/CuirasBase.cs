@@ -38,14 +38,14 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Cuiras
       List<StuffBase> list = new List<StuffBase>();
       // Once cnt is max - 1 or more, only the single-slot CuirasEquipmentItem1MkVII fits. For
       // example, with max 4 and cnt 3 the next item can take only one slot.
-      StuffBase item = (cnt < (max - 1)) ? Service.Locator.GetService<StuffBaseManager>().SelectStuff<CuirasEquipmentItem>(stuffs, settings, false, false, null, null) : Service.Locator.GetService<StuffBaseManager>().SelectStuff<CuirasEquipmentItem1MkVII>(stuffs, settings, true, false, null, null);
+      StuffBase item = (cnt < (max - 1)) ? Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuff<CuirasEquipmentItem>(stuffs, settings, false, false, null, null) : Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuff<CuirasEquipmentItem1MkVII>(stuffs, settings, true, false, null, null);
       // Each slot lifts the item by 8 units; cnt 2 gives Dy -16.
       item.Dy = -cnt * 8;
       // The cast requires every selected item to be a CuirasEquipmentItem. ItemCount is the number
       // of slots it takes.
       cnt += ((CuirasEquipmentItem)item).ItemCount;
       list.Add(item);
-      if (Service.Locator.GetService<Engine.Manager.RandomManager>().OneFromFive)
+      if (Engine.Service.Locator.GetService<Engine.Manager.RandomManager>().OneFromFive)
       {
         // Forcing cnt to max ends the recursion after this item.
         cnt = max;
@@ -60,10 +60,10 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Cuiras
     private List<StuffBase> GetEquipment(List<StuffBase> stuffs, GenerateSettingsScout settings)
     {
       List<StuffBase> list = new List<StuffBase>();
-      StuffBase item = Service.Locator.GetService<StuffBaseManager>().SelectStuff<CuirasEquipmentBelt>(stuffs, settings, false, false, null, null);
+      StuffBase item = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuff<CuirasEquipmentBelt>(stuffs, settings, false, false, null, null);
       list.Add(item);
       // The start slot is 0 or 1, and max is 4 or 5, so there is always at least one item.
-      List<StuffBase> range = GetEquipmentItems(stuffs, settings, Service.Locator.GetService<Engine.Manager.RandomManager>().Next(2), 4 + Service.Locator.GetService<Engine.Manager.RandomManager>().Next(2));
+      List<StuffBase> range = GetEquipmentItems(stuffs, settings, Engine.Service.Locator.GetService<Engine.Manager.RandomManager>().Next(2), 4 + Engine.Service.Locator.GetService<Engine.Manager.RandomManager>().Next(2));
       list.AddRange(range);
       return list;
     }
@@ -78,22 +78,22 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Cuiras
                 new Point(-26, 41),
                 new Point(-12, 48),
                 new Point(-26, 53)
-            }, 1410, Service.Locator.GetService<Engine.Manager.RandomManager>().OneFromTwo));
+            }, 1410, Engine.Service.Locator.GetService<Engine.Manager.RandomManager>().OneFromTwo));
       if (settings.Cloack)
       {
-        List<StuffBase> range = Service.Locator.GetService<StuffBaseManager>().SelectStuffs<CloakBase>(stuffs, settings, false, false, null, null);
+        List<StuffBase> range = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuffs<CloakBase>(stuffs, settings, false, false, null, null);
         list.AddRange(range);
       }
       if (settings.Equipment)
       {
         List<StuffBase> source;
         // Each side independently gets equipment two times in three.
-        if (!Service.Locator.GetService<Engine.Manager.RandomManager>().OneFromThree)
+        if (!Engine.Service.Locator.GetService<Engine.Manager.RandomManager>().OneFromThree)
         {
           source = GetEquipment(stuffs, settings);
           list.AddRange(source);
         }
-        if (!Service.Locator.GetService<Engine.Manager.RandomManager>().OneFromThree)
+        if (!Engine.Service.Locator.GetService<Engine.Manager.RandomManager>().OneFromThree)
         {
           source = GetEquipment(stuffs, settings);
           source.ForEach(delegate (StuffBase s)

@@ -16,7 +16,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Cuiras
     {
       List<StuffBase> list = new List<StuffBase>();
       // Only the first selected belt runs Generate, so any further belts add no clasps or pouches.
-      List<StuffBase> list2 = Service.Locator.GetService<StuffBaseManager>().SelectStuffs<BeltBase>(stuffs, settings, false, false, null, null);
+      List<StuffBase> list2 = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuffs<BeltBase>(stuffs, settings, false, false, null, null);
       list.AddRange(list2);
       if (list2.Any())
       {
@@ -28,7 +28,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Cuiras
     protected virtual List<StuffBase> GetCollar(List<StuffBase> stuffs, GenerateSettingsScout settings)
     {
       List<StuffBase> list = new List<StuffBase>();
-      StuffBase item = Service.Locator.GetService<StuffBaseManager>().SelectStuff<CollarFrontMkVII>(stuffs, settings, false, false, null, null);
+      StuffBase item = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuff<CollarFrontMkVII>(stuffs, settings, false, false, null, null);
       list.Add(item);
       // The collar is followed by its generated sub-parts.
       list.AddRange(item.Generate(stuffs, settings));
@@ -38,7 +38,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Cuiras
     protected virtual List<StuffBase> GetShort(List<StuffBase> stuffs, GenerateSettingsScout settings)
     {
       List<StuffBase> list = new List<StuffBase>();
-      List<StuffBase> collection = Service.Locator.GetService<StuffBaseManager>().SelectStuffs<ShortMk>(stuffs, settings, false, false, null, null);
+      List<StuffBase> collection = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuffs<ShortMk>(stuffs, settings, false, false, null, null);
       list.AddRange(collection);
       return list;
     }
@@ -50,9 +50,9 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Cuiras
       List<StuffBase> list = base.Generate(stuffs, settings);
       list.AddRange(GetCollar(stuffs, settings));
       list.AddRange(GetShort(stuffs, settings));
-      List<StuffBase> collection = Service.Locator.GetService<StuffBaseManager>().SelectStuffs<CuirasBackMk>(stuffs, settings, false, false, null, null);
+      List<StuffBase> collection = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuffs<CuirasBackMk>(stuffs, settings, false, false, null, null);
       list.AddRange(collection);
-      List<StuffBase> collection2 = Service.Locator.GetService<StuffBaseManager>().SelectStuffs<CuirasCableMk>(stuffs, settings, false, false, null, null);
+      List<StuffBase> collection2 = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuffs<CuirasCableMk>(stuffs, settings, false, false, null, null);
       list.AddRange(collection2);
       return list;
     }

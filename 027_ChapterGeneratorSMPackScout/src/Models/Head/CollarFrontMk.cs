@@ -3,7 +3,6 @@ using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Pack.Scout.Manager;
 using ChapterGenerator.SM.Pack.Scout.Settings;
-using ChapterGenerator.Engine.Resource;
 
 namespace ChapterGenerator.SM.Pack.Scout.Models.Head
 {

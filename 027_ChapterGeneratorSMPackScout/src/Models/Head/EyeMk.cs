@@ -1,7 +1,6 @@
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.Engine.Resource;
 using ChapterGenerator.SM.Pack.Scout.Manager;
 
 namespace ChapterGenerator.SM.Pack.Scout.Models.Head

@@ -1,5 +1,4 @@
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Resource;
 using ChapterGenerator.SM.Pack.Scout.Manager;
 
 namespace ChapterGenerator.SM.Pack.Scout.Models.Head

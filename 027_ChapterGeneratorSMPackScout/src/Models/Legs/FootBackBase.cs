@@ -25,7 +25,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Legs
             List<StuffBase> result = base.BindingGenerate(stuffs, settings);
 
             // Selected unflipped, whatever the figure's Flip.
-            var family = Locator.GetService<StuffBaseManager>().SelectStuffs<FootRegular>(stuffs, settings, exaptFlip: false);
+            var family = Locator.GetService<StuffBaseManager>().SelectStuffs<FootRegular>(stuffs, settings, flip: false);
             result.AddRange(family);
             // Indexing the first match needs at least one FootRegular; an empty list throws here.
             result.AddRange(family[0].BindingGenerate(stuffs, settings));

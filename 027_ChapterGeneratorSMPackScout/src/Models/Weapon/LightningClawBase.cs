@@ -22,14 +22,14 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Weapon
             List<StuffBase> result = base.Generate(stuffs, settings);
 
             // Cable and glove add one part each, while images and blades may add several.
-            var cable = Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistCableBase>(stuffs, settings, exaptFlip: Flip);
+            var cable = Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistCableBase>(stuffs, settings, flip: Flip);
             result.Add(cable);
-            var glove = Locator.GetService<StuffBaseManager>().SelectStuff<LightningClawGloveBase>(stuffs, settings, exaptFlip: Flip);
+            var glove = Locator.GetService<StuffBaseManager>().SelectStuff<LightningClawGloveBase>(stuffs, settings, flip: Flip);
             result.Add(glove);
             // Image parts come from the power fist set, not from LightningClawImageBase.
-            var image = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerFistImageBase>(stuffs, settings, exaptFlip: Flip);
+            var image = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerFistImageBase>(stuffs, settings, flip: Flip);
             result.AddRange(image);
-            var blade = Locator.GetService<StuffBaseManager>().SelectStuffs<LightningClawBladeBase>(stuffs, settings, exaptFlip: Flip);
+            var blade = Locator.GetService<StuffBaseManager>().SelectStuffs<LightningClawBladeBase>(stuffs, settings, flip: Flip);
             result.AddRange(blade);
 
             return result;

@@ -1,9 +1,7 @@
-using ChapterGenerator.Engine.Controls;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.Scout.Enum;
 using ChapterGenerator.SM.Pack.Scout.Manager;
-using ChapterGenerator.SM.Pack.Scout.ModelsImpl.ShoulderPad;
 using ChapterGenerator.SM.Pack.Scout.Settings;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using ChapterGenerator.SM.Pack.Scout.Manager;
 using ChapterGenerator.SM.Pack.Scout.Settings;
 using System.Collections.Generic;
 using ChapterGenerator.Engine.Manager;
-using ChapterGenerator.Engine.Util;
 using ChapterGenerator.SM.Pack.Scout.ModelsImpl.Weapon;
 using ChapterGenerator.Engine.Service;
 

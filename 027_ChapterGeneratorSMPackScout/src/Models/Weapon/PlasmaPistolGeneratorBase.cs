@@ -1,4 +1,3 @@
-using ChapterGenerator.Engine.Controls;
 using ChapterGenerator.SM.Pack.Scout.Enum;
 using ChapterGenerator.SM.Pack.Scout.Settings;
 

@@ -1,5 +1,4 @@
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.Engine.Util;
 using ChapterGenerator.SM.Pack.Scout.Enum;
 using ChapterGenerator.SM.Pack.Scout.Settings;
 

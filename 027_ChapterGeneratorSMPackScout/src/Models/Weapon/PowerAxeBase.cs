@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.Engine.Util;
 using ChapterGenerator.SM.Pack.Scout.Enum;
 using ChapterGenerator.SM.Pack.Scout.Manager;
 using ChapterGenerator.SM.Pack.Scout.Settings;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Controls;
 using ChapterGenerator.SM.Pack.Scout.ModelsImpl.Weapon;
 
 namespace ChapterGenerator.SM.Pack.Scout.Models.Weapon

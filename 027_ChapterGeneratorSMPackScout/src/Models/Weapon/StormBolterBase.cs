@@ -16,18 +16,18 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Weapon
 
             // Each part uses the weapon's Flip so the pieces line up with the mirrored figure.
             var magazine = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterMagazineBase>(stuffs, settings,
-                exaptFlip: Flip);
+                flip: Flip);
             result.Add(magazine);
-            var panel = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterPanelBase>(stuffs, settings, exaptFlip: Flip);
+            var panel = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterPanelBase>(stuffs, settings, flip: Flip);
             result.Add(panel);
             var receiver = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterReceiverBase>(stuffs, settings,
-                exaptFlip: Flip);
+                flip: Flip);
             result.Add(receiver);
-            var sight = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterSightBase>(stuffs, settings, exaptFlip: Flip);
+            var sight = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterSightBase>(stuffs, settings, flip: Flip);
             result.Add(sight);
             // Levels run 4400 magazine, 4500 receiver, 4800 panel, 4850 image, 4900 sight,
             // whatever the order added here.
-            var image = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterImageBase>(stuffs, settings, exaptFlip: Flip);
+            var image = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterImageBase>(stuffs, settings, flip: Flip);
             result.Add(image);
 
             return result;

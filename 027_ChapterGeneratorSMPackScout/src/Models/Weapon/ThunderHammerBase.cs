@@ -22,14 +22,14 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Weapon
 
             // Heads and grips may each add several parts; the handle adds exactly one.
             var headList = Locator.GetService<StuffBaseManager>().SelectStuffs<ThunderHammerHeadBase>(stuffs, settings,
-                exaptFlip: Flip);
+                flip: Flip);
             result.AddRange(headList);
             // The mechanics are shared power axe grip parts, not hammer-specific ones.
             var mechanicsList = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerAxeGripBase>(stuffs, settings,
-                exaptFlip: Flip);
+                flip: Flip);
             result.AddRange(mechanicsList);
             var grip = Locator.GetService<StuffBaseManager>().SelectStuff<PowerAxeHandleBase>(stuffs, settings,
-                exaptFlip: Flip);
+                flip: Flip);
             result.Add(grip);
 
             return result;

@@ -16,7 +16,7 @@ namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Cuiras
     {
       List<StuffBase> list = base.Generate(stuffs, settings);
       // Appended last, so the clasps follow the belt parts in the list.
-      List<StuffBase> collection = Service.Locator.GetService<StuffBaseManager>().SelectStuffs<ClaspMkLeatherC>(stuffs, settings, true, false, null, null);
+      List<StuffBase> collection = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuffs<ClaspMkLeatherC>(stuffs, settings, true, false, null, null);
       list.AddRange(collection);
       return list;
     }

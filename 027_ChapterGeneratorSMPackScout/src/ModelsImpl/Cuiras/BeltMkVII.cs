@@ -18,7 +18,7 @@ namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Cuiras
       List<StuffBase> list = new List<StuffBase>();
       List<StuffBase> list2 = new List<StuffBase>();
       // Exactly one item is added here, so the Any check below always passes.
-      list2.Add(Service.Locator.GetService<StuffBaseManager>().SelectStuff<ClaspMk>(stuffs, settings, false, false, null, null));
+      list2.Add(Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuff<ClaspMk>(stuffs, settings, false, false, null, null));
       list.AddRange(list2);
       if (list2.Any())
       {

@@ -23,7 +23,7 @@ namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Cuiras
     public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsScout settings)
     {
       List<StuffBase> list = base.Generate(stuffs, settings);
-      List<StuffBase> list2 = Service.Locator.GetService<StuffBaseManager>().SelectStuffs<ClaspItemMkII>(stuffs, settings, true, false, null, null);
+      List<StuffBase> list2 = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuffs<ClaspItemMkII>(stuffs, settings, true, false, null, null);
       list2.ForEach(delegate (StuffBase s)
       {
         // Forces clasp items to 1465, just above this belt's level of 1460, rather than their

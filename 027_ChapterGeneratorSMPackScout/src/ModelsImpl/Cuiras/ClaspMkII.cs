@@ -16,9 +16,9 @@ namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Cuiras
     {
       List<StuffBase> list = base.Generate(stuffs, settings);
       // Next(15) returns 0 to 14, so the item is added 14 times in 15.
-      if (Service.Locator.GetService<Engine.Manager.RandomManager>().Random.Next(15) != 0)
+      if (Engine.Service.Locator.GetService<Engine.Manager.RandomManager>().Random.Next(15) != 0)
       {
-        StuffBase item = Service.Locator.GetService<StuffBaseManager>().SelectStuff<ClaspItemMkII>(stuffs, settings, true, false, null, null);
+        StuffBase item = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuff<ClaspItemMkII>(stuffs, settings, true, false, null, null);
         list.Add(item);
       }
       return list;

@@ -15,7 +15,7 @@ namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Cuiras
     public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsScout settings)
     {
       List<StuffBase> list = base.Generate(stuffs, settings);
-      StuffBase item = Service.Locator.GetService<StuffBaseManager>().SelectStuff<ClaspItemMkVII>(stuffs, settings, true, false, null, null);
+      StuffBase item = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuff<ClaspItemMkVII>(stuffs, settings, true, false, null, null);
       list.Add(item);
       return list;
     }

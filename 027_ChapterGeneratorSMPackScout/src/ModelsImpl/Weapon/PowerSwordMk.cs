@@ -19,19 +19,19 @@ namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Weapon
 
             // Every sub-part is selected with the weapon's own Flip, so all pieces face the same
             // way as the sword.
-            var mechanicsList = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerSwordBladeMk>(stuffs, settings, exaptFlip: Flip);
+            var mechanicsList = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerSwordBladeMk>(stuffs, settings, flip: Flip);
             result.AddRange(mechanicsList);
             var gripList = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerSwordGripBase>(stuffs, settings,
-                exaptFlip: Flip);
+                flip: Flip);
             result.AddRange(gripList);
             var crossguardList = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerSwordCrossguardBase>(stuffs,
                 settings,
-                exaptFlip: Flip);
+                flip: Flip);
             result.AddRange(crossguardList);
             // Only one pommel is taken, while blades, grips and crossguards may each add several
             // parts.
             var pommel = Locator.GetService<StuffBaseManager>().SelectStuff<PowerSwordPommelBase>(stuffs, settings,
-                exaptFlip: Flip);
+                flip: Flip);
             result.Add(pommel);
 
             return result;

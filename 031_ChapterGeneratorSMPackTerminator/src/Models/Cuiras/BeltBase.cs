@@ -87,7 +87,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras
                     // forced chain is not filtered out by the low rarity.
                     if (settings.Chain == true && settings.Epic < 30)
                         levelMin = 30;
-                    var stuffsChain = Locator.GetService<StuffBaseManager>().SelectStuffs<BeltChainBase>(stuffs, settings, levelMin: levelMin);
+                    var stuffsChain = Locator.GetService<StuffBaseManager>().SelectStuffs<BeltChainBase>(stuffs, settings, customEpic: levelMin);
                     if (stuffsChain.Count > 0)
                     {
                         // Processing runs on the first chain piece only. Its Dx, Dy and CutYLess

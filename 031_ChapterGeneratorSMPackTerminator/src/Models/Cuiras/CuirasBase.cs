@@ -73,7 +73,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras
             {
                 // A forced chain is capped at level 100. A null result means nothing matched, and
                 // then no chain is added.
-                var stuffChain = Locator.GetService<StuffBaseManager>().SelectStuffOrNull<ChainBase>(stuffs, settings, levelMax: settings.Chain == true ? 100 : (int?)null);
+                var stuffChain = Locator.GetService<StuffBaseManager>().SelectStuffOrNull<ChainBase>(stuffs, settings, customRare: settings.Chain == true ? 100 : (int?)null);
                 if (stuffChain != null)
                 {
                     currentStuffs.Add(stuffChain);
@@ -93,7 +93,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras
                     // Apron
                     case PowerArmorEnum.Cataphractii:
                         if (!Locator.GetService<RandomService>().OneFromTen)
-                            stuffsApron = Locator.GetService<StuffBaseManager>().SelectStuffs<ApronRomeMkIII>(stuffs, settings, levelMin: StuffElementaryConst.EpicMax, levelMax: StuffElementaryConst.RareMax);
+                            stuffsApron = Locator.GetService<StuffBaseManager>().SelectStuffs<ApronRomeMkIII>(stuffs, settings, customEpic: StuffElementaryConst.EpicMax, customRare: StuffElementaryConst.RareMax);
                         break;
                     default:
                         if (settings.ModelType == ModelEnum.Librarian)

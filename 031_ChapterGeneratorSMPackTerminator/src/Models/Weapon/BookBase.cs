@@ -55,10 +55,10 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Weapon
 
             // Pages and covers are selected with the book's own Flip, so that they mirror with the
             // book.
-            var currentStuffsImage = Locator.GetService<StuffBaseManager>().SelectStuffs<BookImageBase>(stuffs, settings, isFlip: Flip);
+            var currentStuffsImage = Locator.GetService<StuffBaseManager>().SelectStuffs<BookImageBase>(stuffs, settings, flip: Flip);
             currentStuffs.AddRange(currentStuffsImage);
 
-            var currentStuffsCover = Locator.GetService<StuffBaseManager>().SelectStuffs<BookCoverBase>(stuffs, settings, isFlip: Flip);
+            var currentStuffsCover = Locator.GetService<StuffBaseManager>().SelectStuffs<BookCoverBase>(stuffs, settings, flip: Flip);
             currentStuffs.AddRange(currentStuffsCover);
 
             return currentStuffs;

@@ -25,25 +25,25 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Weapon
             List<StuffBase> currentStuffs = base.Generate(stuffs, settings);
 
             // Cable
-            currentStuffs.Add(Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistCableBase>(stuffs, settings, isFlip: Flip));
+            currentStuffs.Add(Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistCableBase>(stuffs, settings, flip: Flip));
 
             // Glove
-            currentStuffs.Add(Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistGloveMkIII>(stuffs, settings, isFlip: Flip));
+            currentStuffs.Add(Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistGloveMkIII>(stuffs, settings, flip: Flip));
 
             // Image
-            var currentStuffImage = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerFistImageMkIII>(stuffs, settings, isFlip: Flip);
+            var currentStuffImage = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerFistImageMkIII>(stuffs, settings, flip: Flip);
             currentStuffs.AddRange(currentStuffImage);
 
             // Finger image
             if (Locator.GetService<RandomService>().OneFromTwo)
             {
                 // Half the time a finger image is added to the fist.
-                var finger = Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistFingerImageMkIII>(stuffs, settings, isFlip: Flip);
+                var finger = Locator.GetService<StuffBaseManager>().SelectStuff<PowerFistFingerImageMkIII>(stuffs, settings, flip: Flip);
                 currentStuffs.Add(finger);
             }
 
             // Saw
-            var currentStuffSaw = Locator.GetService<StuffBaseManager>().SelectStuffs<ChainFistSawBase>(stuffs, settings, isFlip: Flip);
+            var currentStuffSaw = Locator.GetService<StuffBaseManager>().SelectStuffs<ChainFistSawBase>(stuffs, settings, flip: Flip);
             currentStuffs.AddRange(currentStuffSaw);
 
             return currentStuffs;

@@ -15,7 +15,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Weapon
         {
             List<StuffBase> currentStuffs = base.Generate(stuffs, settings);
 
-            var currentStuffCrozius = Locator.GetService<StuffBaseManager>().SelectStuffs<CroziusHeadBase>(stuffs, settings, isFlip: Flip);
+            var currentStuffCrozius = Locator.GetService<StuffBaseManager>().SelectStuffs<CroziusHeadBase>(stuffs, settings, flip: Flip);
             foreach (var stuff in currentStuffCrozius)
             {
                 // All head pieces take the colour style of the first piece, so that the head is
@@ -25,11 +25,11 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Weapon
             currentStuffs.AddRange(currentStuffCrozius);
 
 
-            var currentStuffPowerAxeHandle = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerAxeGripBase>(stuffs, settings, isFlip: Flip);
+            var currentStuffPowerAxeHandle = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerAxeGripBase>(stuffs, settings, flip: Flip);
             currentStuffs.AddRange(currentStuffPowerAxeHandle);
 
             // Handle
-            var cable = Locator.GetService<StuffBaseManager>().SelectStuff<PowerAxeHandleBase>(stuffs, settings, isFlip: Flip);
+            var cable = Locator.GetService<StuffBaseManager>().SelectStuff<PowerAxeHandleBase>(stuffs, settings, flip: Flip);
             currentStuffs.Add(cable);
 
             return currentStuffs;

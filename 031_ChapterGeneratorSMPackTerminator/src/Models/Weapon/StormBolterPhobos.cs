@@ -17,26 +17,26 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Weapon
             List<StuffBase> currentStuffs = base.Generate(stuffs, settings);
 
             // Magazine
-            var currentStuffFire = Locator.GetService<StuffBaseManager>().SelectStuffs<StormBolterMagazinePhobos>(stuffs, settings, isFlip: Flip);
+            var currentStuffFire = Locator.GetService<StuffBaseManager>().SelectStuffs<StormBolterMagazinePhobos>(stuffs, settings, flip: Flip);
             // Magazine, panel and receiver use SelectStuffs, so each may add zero or more pieces.
             currentStuffs.AddRange(currentStuffFire);
 
             // Panel
-            var currentStuffPanel = Locator.GetService<StuffBaseManager>().SelectStuffs<StormBolterPanelPhobos>(stuffs, settings, isFlip: Flip);
+            var currentStuffPanel = Locator.GetService<StuffBaseManager>().SelectStuffs<StormBolterPanelPhobos>(stuffs, settings, flip: Flip);
             currentStuffs.AddRange(currentStuffPanel);
 
             // Receiver
-            var currentStuffReceiver = Locator.GetService<StuffBaseManager>().SelectStuffs<StormBolterReceiverPhobos>(stuffs, settings, isFlip: Flip);
+            var currentStuffReceiver = Locator.GetService<StuffBaseManager>().SelectStuffs<StormBolterReceiverPhobos>(stuffs, settings, flip: Flip);
             currentStuffs.AddRange(currentStuffReceiver);
 
             // Barrel
-            var currentStuffBarrel = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterBarrelPhobos>(stuffs, settings, isFlip: Flip);
+            var currentStuffBarrel = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterBarrelPhobos>(stuffs, settings, flip: Flip);
             // Barrel and sight use SelectStuff and are added directly, so each adds exactly one
             // entry.
             currentStuffs.Add(currentStuffBarrel);
 
             // Sight
-            var currentStuffSight = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterSightPhobos>(stuffs, settings, isFlip: Flip);
+            var currentStuffSight = Locator.GetService<StuffBaseManager>().SelectStuff<StormBolterSightPhobos>(stuffs, settings, flip: Flip);
             currentStuffs.Add(currentStuffSight);
 
             return currentStuffs;

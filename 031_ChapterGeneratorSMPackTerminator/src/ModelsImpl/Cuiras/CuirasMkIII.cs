@@ -107,7 +107,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Cuiras
                 {
                     // When Epic is below 40 the selection is called with epic 40; otherwise it is
                     // passed null.
-                    var iconStuffs = Locator.GetService<StuffBaseManager>().SelectStuffs<CuirasIconBase>(stuffs, settings, epic: settings.Epic >= 40 ? null : (int?) 40);
+                    var iconStuffs = Locator.GetService<StuffBaseManager>().SelectStuffs<CuirasIconBase>(stuffs, settings, customEpic: settings.Epic >= 40 ? null : (int?) 40);
                     resultList.AddRange(iconStuffs);
                 }
 

@@ -14,7 +14,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs {
             var result = base.Generate(stuffs, settings);
             // The true flag is passed to the manager with its own meaning; the relief list may
             // come back empty.
-            var hiprelief = Locator.GetService<StuffBaseManager>().SelectStuffs<HipReliefMkIII>(stuffs, settings, true, flipFlag: Flip );
+            var hiprelief = Locator.GetService<StuffBaseManager>().SelectStuffs<HipReliefMkIII>(stuffs, settings, true, flip: Flip );
             result.AddRange(hiprelief);
             return result;
         }

@@ -16,7 +16,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs {
             // Epic is above a roll of 0..94; for example Epic 50 passes on rolls 0..49, about 53%,
             // and Epic 95 or more always passes.
             if (!Image && settings.Epic - Locator.GetService<RandomService>().Random.Next(95) > 0) {
-                var kneeimage = Locator.GetService<StuffBaseManager>().SelectStuffs<KneeImageMkIII>(stuffs, settings, true, flipFlag: Flip);
+                var kneeimage = Locator.GetService<StuffBaseManager>().SelectStuffs<KneeImageMkIII>(stuffs, settings, true, flip: Flip);
                 result.AddRange(kneeimage);
             }
             return result;

@@ -19,10 +19,10 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs {
             // Cataphractii armour takes the MkC knee and every other style takes the MkIII knee;
             // both use this shin's Flip so the knee faces the same way.
             if (armour == PowerArmorEnum.Cataphractii) {
-                knee = Locator.GetService<StuffBaseManager>().SelectStuff<KneeMkC>(stuffs, settings, flipFlag: Flip);
+                knee = Locator.GetService<StuffBaseManager>().SelectStuff<KneeMkC>(stuffs, settings, flip: Flip);
             }
             else {
-                knee = Locator.GetService<StuffBaseManager>().SelectStuff<KneeMkIII>(stuffs, settings, flipFlag: Flip);
+                knee = Locator.GetService<StuffBaseManager>().SelectStuff<KneeMkIII>(stuffs, settings, flip: Flip);
             }
             // The knee's own sub-parts are added before the knee itself, so the knee follows them
             // in the result order.

@@ -10,11 +10,11 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs {
         public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsTerminator settings) {
             var result = base.Generate(stuffs, settings);
             // The knee's children go in before the knee, the same order ShinBionicMkIII uses.
-            var knee = Locator.GetService<StuffBaseManager>().SelectStuff<KneeMkIII>(stuffs, settings, flipFlag: Flip);
+            var knee = Locator.GetService<StuffBaseManager>().SelectStuff<KneeMkIII>(stuffs, settings, flip: Flip);
             result.AddRange(knee.Generate(stuffs, settings));
             result.Add(knee);
             // Shin images share the shin's Flip so they sit on the same side.
-            var shinimage = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinImageMkIII>(stuffs, settings, flipFlag: Flip);
+            var shinimage = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinImageMkIII>(stuffs, settings, flip: Flip);
             if (shinimage != null) {
                 result.AddRange(shinimage);
             }

@@ -49,7 +49,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Weapon
                         // colour.
                         if (image1[0].ColorStyle == 0 && !Locator.GetService<RandomService>().OneFromTwo)
                         {
-                            foreach (var i in image1 ) i.ColorStyle = Engine.Enum.ColorStyleEnum.Artifact;
+                            foreach (var i in image1 ) i.ColorStyle = Engine.Enums.ColorStyleEnum.Artifact;
                         }
                         result.AddRange(image1);
 

@@ -25,8 +25,8 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Weapon
             var image3 = Locator.GetService<StuffBaseManager>().SelectStuffs<StormShieldImageMedCrossMk>(stuffs, settings, false, Flip);
             // The artifact roll depends on settings.Epic and applies to every emblem piece at
             // once, so the set stays one colour.
-            if (Locator.GetService<RandomService>().NeedArtificier(settings.Epic)) 
-                image3.ForEach(s => s.ColorStyle = Engine.Enum.ColorStyleEnum.Artifact);
+            if (Locator.GetService<Engine.Manager.RandomManager>().NeedArtificier(settings.Epic)) 
+                image3.ForEach(s => s.ColorStyle = Engine.Enums.ColorStyleEnum.Artifact);
             result.AddRange(image3);
 
             return result;

@@ -39,7 +39,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Weapon
 				var cross = manager.SelectStuffs<StormShieldImageMedCrossMk>(stuffs, settings, flip: Flip);
 				// The chance depends on settings.Epic and is rolled once, so every cross part in
 				// the set gets the same style.
-				if (Locator.GetService<RandomService>().NeedArtificier(settings.Epic))
+				if (Locator.GetService<Engine.Manager.RandomManager>().NeedArtificier(settings.Epic))
 				{
 					cross.ForEach(s => s.ColorStyle = ColorStyleEnum.Artificier);
 				}

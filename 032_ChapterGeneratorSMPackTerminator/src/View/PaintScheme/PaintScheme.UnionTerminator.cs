@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using ChapterGenerator.SM.Base.Client;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Client;
-using ChapterGenerator.Engine.DBModel;
 using ChapterGenerator.Engine.Enums;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme

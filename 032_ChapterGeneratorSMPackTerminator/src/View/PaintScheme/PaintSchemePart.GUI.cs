@@ -116,7 +116,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Legs.Location = new System.Drawing.Point(301, 132);
             this.sc_Legs.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Legs.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Legs.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.sc_Legs.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.sc_Legs.Name = "sc_Legs";
             this.sc_Legs.PictureName = "Legs";
             this.sc_Legs.Size = new System.Drawing.Size(103, 26);
@@ -128,7 +128,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl42.Location = new System.Drawing.Point(353, 28);
             this.selectColorControl42.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl42.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl42.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.selectColorControl42.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.selectColorControl42.Name = "selectColorControl42";
             this.selectColorControl42.PictureName = "SignRight";
             this.selectColorControl42.Size = new System.Drawing.Size(103, 26);
@@ -139,7 +139,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl41.Location = new System.Drawing.Point(249, 28);
             this.selectColorControl41.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl41.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.selectColorControl41.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.selectColorControl41.Name = "selectColorControl41";
             this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
@@ -150,7 +150,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Default.Location = new System.Drawing.Point(56, 371);
             this.sc_Default.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Default.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.sc_Default.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.sc_Default.Name = "sc_Default";
             this.sc_Default.PictureName = "Default";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
@@ -161,7 +161,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl27.Location = new System.Drawing.Point(353, 80);
             this.selectColorControl27.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl27.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl27.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.selectColorControl27.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.selectColorControl27.Name = "selectColorControl27";
             this.selectColorControl27.PictureName = "ArmRight";
             this.selectColorControl27.Size = new System.Drawing.Size(103, 26);
@@ -172,7 +172,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl30.Location = new System.Drawing.Point(353, 54);
             this.selectColorControl30.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl30.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl30.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.selectColorControl30.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.selectColorControl30.Name = "selectColorControl30";
             this.selectColorControl30.PictureName = "ShoulderRight";
             this.selectColorControl30.Size = new System.Drawing.Size(103, 26);
@@ -183,7 +183,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Honor.Location = new System.Drawing.Point(108, 474);
             this.sc_Honor.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Honor.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.sc_Honor.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.sc_Honor.Name = "sc_Honor";
             this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
@@ -194,7 +194,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Cloth.Location = new System.Drawing.Point(3, 474);
             this.sc_Cloth.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Cloth.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.sc_Cloth.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.sc_Cloth.Name = "sc_Cloth";
             this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
@@ -205,7 +205,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Metalic.Location = new System.Drawing.Point(56, 397);
             this.sc_Metalic.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Metalic.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.sc_Metalic.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.sc_Metalic.Name = "sc_Metalic";
             this.sc_Metalic.PictureName = "MetalicEagleBlade";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
@@ -216,7 +216,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl13.Location = new System.Drawing.Point(249, 80);
             this.selectColorControl13.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl13.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl13.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.selectColorControl13.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.selectColorControl13.Name = "selectColorControl13";
             this.selectColorControl13.PictureName = "ArmLeft";
             this.selectColorControl13.Size = new System.Drawing.Size(103, 26);
@@ -227,7 +227,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_Eye.Location = new System.Drawing.Point(56, 345);
             this.sc_Eye.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_Eye.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.sc_Eye.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.sc_Eye.Name = "sc_Eye";
             this.sc_Eye.PictureName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size(103, 26);
@@ -238,7 +238,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.sc_TopLeft.Location = new System.Drawing.Point(301, 2);
             this.sc_TopLeft.MaximumSize = new System.Drawing.Size(109, 27);
             this.sc_TopLeft.MinimumSize = new System.Drawing.Size(98, 21);
-            this.sc_TopLeft.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.sc_TopLeft.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.sc_TopLeft.Name = "sc_TopLeft";
             this.sc_TopLeft.PictureName = "Helmet";
             this.sc_TopLeft.Size = new System.Drawing.Size(103, 26);
@@ -249,7 +249,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl9.Location = new System.Drawing.Point(248, 54);
             this.selectColorControl9.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl9.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl9.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.selectColorControl9.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.selectColorControl9.Name = "selectColorControl9";
             this.selectColorControl9.PictureName = "ShoulderLeft";
             this.selectColorControl9.Size = new System.Drawing.Size(103, 26);
@@ -260,7 +260,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.View.PaintScheme
             this.selectColorControl2.Location = new System.Drawing.Point(301, 106);
             this.selectColorControl2.MaximumSize = new System.Drawing.Size(109, 27);
             this.selectColorControl2.MinimumSize = new System.Drawing.Size(98, 21);
-            this.selectColorControl2.Mode = Engine.Enum.ColorModeEnum.ColorText;
+            this.selectColorControl2.Mode = Engine.Enums.ColorModeEnum.ColorText;
             this.selectColorControl2.Name = "selectColorControl2";
             this.selectColorControl2.PictureName = "Body";
             this.selectColorControl2.Size = new System.Drawing.Size(103, 26);

@@ -3,7 +3,8 @@ namespace ChapterGenerator.AM.Pack.ImperialGuard.Manager
     using ChapterGenerator.Engine.Attributes;
     using ChapterGenerator.Engine.Manager;
     using ChapterGenerator.Engine.Service;
-    using ChapterGenerator.AM.Pack.ImperialGuard.Enum;
+    using ChapterGenerator.Engine.Service.Agregator;
+    using ChapterGenerator.AM.Pack.ImperialGuard.Enums;
     using ChapterGenerator.AM.Pack.ImperialGuard.Models;
     using ChapterGenerator.AM.Pack.ImperialGuard.Settings;
     using System.Collections.Generic;

@@ -8,7 +8,6 @@ using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Agregator;
-using ChapterGenerator.Engine.Service.Locator;
 using ChapterGenerator.Engine.Settings;
 using System.Drawing;
 
@@ -37,7 +36,7 @@ namespace ChapterGenerator.AM.Pack.ImperialGuard.Service
 
         public override int ImageHeight => Height;
 
-        private bool IsLeftSide(int x)
+        protected virtual bool IsLeftSide(int x)
         {
             return x < WidthHalf;
         }

@@ -1,4 +1,4 @@
-using ChapterGenerator.AM.Pack.Base.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Drawing;
 

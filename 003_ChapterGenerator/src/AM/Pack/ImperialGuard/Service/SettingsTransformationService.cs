@@ -3,7 +3,6 @@ namespace ChapterGenerator.AM.Pack.ImperialGuard.Service
     using ChapterGenerator.AM.Pack.ImperialGuard.Enums;
     using ChapterGenerator.AM.Pack.ImperialGuard.Manager;
     using ChapterGenerator.AM.Pack.ImperialGuard.Settings;
-    using ChapterGenerator.Common.Implements.Stuffs;
     using ChapterGenerator.Common.Service;
     using ChapterGenerator.Common.Service.Agregator;
     using ChapterGenerator.Engine.Attributes;

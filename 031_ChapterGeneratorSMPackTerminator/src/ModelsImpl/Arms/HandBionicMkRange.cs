@@ -1,0 +1,8 @@
+using ChapterGenerator.SM.Pack.Terminator.Models.Arms;
+
+namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms
+{
+    public class HandBionicMkRange : HandMk
+    {
+    }
+}

@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Client.Service;
+using ChapterGenerator.Engine.Client.VisualSettings;
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.Terminator.Client.Model.VisualPaint;
+using ChapterGenerator.SM.Pack.Terminator.Client.Service;
+using ChapterGenerator.SM.Pack.Terminator.Client.VisualSettings;
+using ChapterGenerator.SM.Pack.Terminator.Constants;
+using ChapterGenerator.SM.Pack.Terminator.Enum;
+using ChapterGenerator.SM.Pack.Terminator.Manager;
+using ChapterGenerator.SM.Pack.Terminator.Models;
+using ChapterGenerator.SM.Pack.Terminator.Models.Cuiras;
+using ChapterGenerator.SM.Pack.Terminator.Models.Weapon;
+using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Head;
+using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Weapon;
+using ChapterGenerator.SM.Pack.Terminator.Service;
+using ChapterGenerator.SM.Pack.Terminator.Settings;
+using Xunit;
+
+namespace ChapterGenerator.Tests.Terminator
+{
+    [Collection("Locator")]
+    public class TerminatorTests
+    {
+        private static bool dataCopied;
+
+        private readonly PackageAssemblyAttribute pack;
+
+        public TerminatorTests()
+        {
+            Locator.RegisterServices();
+            pack = Locator.GetPackages().First(p => p.FullId == "SM.Terminator");
+            Locator.RegisterPackServices(pack);
+            Locator.GetService<IPackageService>().InitializePackage(pack);
+        }
+
+        /// <summary>
+        /// The pack's build writes its run-time data to bin/Resources; the runner's folder is bin/tests.
+        /// </summary>
+        private static void LoadStuffs()
+        {
+            if (!dataCopied)
+            {
+                var data = Path.Combine(Path.GetDirectoryName(typeof(TerminatorTests).Assembly.Location), "..", "Resources");
+                Directory.CreateDirectory("Resources");
+                foreach (var file in Directory.GetFiles(data, "Terminator.*.resources"))
+                {
+                    File.Copy(file, Path.Combine("Resources", Path.GetFileName(file)), true);
+                }
+                dataCopied = true;
+            }
+
+            Locator.GetService<StuffLoadService>().LoadStuffs();
+        }
+
+        private static List<IStuff> Generate(GenerateSettingsTerminator settings)
+        {
+            LoadStuffs();
+            return Locator.GetService<IGenerateService>().GetModel(settings).ToList();
+        }
+
+        private static GenerateSettingsTerminator Fixed(WeaponEnum left = WeaponEnum.PowerFist, WeaponEnum right = WeaponEnum.StormBolter, ModelEnum model = ModelEnum.Brother)
+        {
+            return new GenerateSettingsTerminator { ModelType = model, ModelWeaponLeft = left, ModelWeaponRigth = right, Helmet = true, Epic = 50, Rare = 50 };
+        }
+
+        [Fact]
+        public void PackIsInTheWelcomeList()
+        {
+            Assert.Equal("Terminator", pack.Module);
+            Assert.Equal("regular", pack.ShortId);
+            Assert.Contains(Locator.GetPackages(), p => p.FullId == "SM.Terminator");
+        }
+
+        [Fact]
+        public void OpeningLoadsEveryStuffOfTheList()
+        {
+            LoadStuffs();
+
+            var stuffs = Locator.GetService<StuffBaseManager>().GetAllStuffs();
+            Assert.True(stuffs.Count > 200);
+            Assert.Contains(stuffs, s => s is CuirasBase);
+            Assert.Equal("Terminator", Locator.GetService<IPackageService>().PackageName);
+        }
+
+        [Fact]
+        public void GenerateDrawsAFigureOfThePackSizeInLevelOrder()
+        {
+            var model = Generate(Fixed());
+
+            Assert.DoesNotContain(null, model);
+            Assert.Equal(model.Select(s => s.Level).OrderBy(l => l), model.Select(s => s.Level));
+            Assert.Contains(model, s => s is CuirasBase);
+            Assert.Contains(model, s => s is HelmetMkIII || s is HelmetHeadIII);
+            var image = Locator.GetService<IGenerateImageService>().GenerateImage(model, Fixed());
+            Assert.Equal(new System.Drawing.Size(239, 337), image.Size);
+
+            using (var png = new MemoryStream())
+            {
+                image.Save(png, ImageFormat.Png);
+                Assert.True(png.Length > 0);
+            }
+        }
+
+        [Fact]
+        public void ModelTabShowsThePackViewsAndAChangedWeaponChangesTheStuffs()
+        {
+            var views = Locator.GetService<VisualSettingsPrepareService>();
+            Assert.Contains(views.GetModelSettings(), v => v is ModelTypeVisualSettingsView);
+            Assert.Contains(views.GetStorageSettings(), v => v is ModelWeaponVisualSettingsView);
+
+            // A weapon is drawn by the parts it generates.
+            Assert.Contains(Generate(Fixed(right: WeaponEnum.StormBolter)), s => s.GetType().Name.StartsWith("StormBolter"));
+            var hammer = Generate(Fixed(right: WeaponEnum.ThunderHammer));
+            Assert.Contains(hammer, s => s.GetType().Name.StartsWith("ThunderHammer"));
+            Assert.DoesNotContain(hammer, s => s.GetType().Name.StartsWith("StormBolter"));
+        }
+
+        [Fact]
+        public void PaintTabListsThePackSchemes()
+        {
+            var schemes = Locator.GetExtensions<ChapterGenerator.Engine.Client.Model.VisualPaint.IScheme>().ToList();
+            Assert.Contains(schemes, s => s is SchemeFull);
+            Assert.Contains(schemes, s => s is SchemePart);
+            Assert.Contains(schemes, s => s is SchemeFragment);
+        }
+
+        [Theory]
+        [InlineData(ModelEnum.Brother, PowerArmorEnum.Cataphractii, true, 120)]
+        [InlineData(ModelEnum.Librarian, PowerArmorEnum.Indomitus, false, 120)]
+        [InlineData(ModelEnum.Techmarine, PowerArmorEnum.Indomitus, false, 60)]
+        public void NormalizeKeepsArmourAndCycloneOnlyForBrother(ModelEnum model, PowerArmorEnum armour, bool cyclone, int bionic)
+        {
+            var settings = new GenerateSettingsTerminator { ModelType = model, PowerArmor = PowerArmorEnum.Cataphractii, CycloneLauncher = true };
+
+            Locator.GetService<SettingsTransformationService>().Normalize(settings);
+
+            Assert.Equal(armour, settings.PowerArmor);
+            Assert.Equal(cyclone, settings.CycloneLauncher);
+            Assert.Equal(bionic, settings.BionicConst);
+        }
+
+        [Fact]
+        public void StuffManagerFiltersByModelAndTakesSubclasses()
+        {
+            var settings = new GenerateSettingsTerminator { ModelType = ModelEnum.Brother };
+            var stuffs = new List<StuffBase>
+            {
+                new HelmetMkIII { Model = new List<ModelEnum> { ModelEnum.Librarian } },
+                new HelmetMkIII { Model = new List<ModelEnum> { ModelEnum.Any } },
+                new HelmetMkIII(),
+            };
+
+            var manager = Locator.GetService<StuffBaseManager>();
+            Assert.All(Enumerable.Range(0, 30).Select(_ => manager.SelectStuff<ChapterGenerator.SM.Pack.Terminator.Models.Head.HelmetBase>(stuffs, settings, false)),
+                s => Assert.False(s.Model != null && s.Model.Contains(ModelEnum.Librarian)));
+            Assert.Null(manager.SelectStuff<ChapterGenerator.SM.Pack.Terminator.Models.Head.HelmetBase>(stuffs, settings, true));
+        }
+
+        [Fact]
+        public void WeaponSetsAndTwoHandedWeapons()
+        {
+            Assert.Equal(WeaponEnum.None, WeaponSetConst.WeaponSet[ModelEnum.Apothecary].First().Value);
+            Assert.DoesNotContain(WeaponSetConst.WeaponSet[ModelEnum.Apothecary], p => p.Value == WeaponEnum.ThunderHammer);
+            Assert.True(WeaponEnum.AssaultCannon.IsTwoHand());
+            Assert.False(WeaponEnum.StormBolter.IsTwoHand());
+        }
+
+        [Fact]
+        public void HeavyWeaponTakesAPowerFistOnTheRight()
+        {
+            var model = Generate(Fixed(left: WeaponEnum.AssaultCannon, right: WeaponEnum.StormBolter));
+
+            Assert.Contains(model, s => s is AssaultCannonReceiverBase);
+            Assert.Contains(model, s => s.GetType().Name.StartsWith("PowerFist"));
+            Assert.DoesNotContain(model, s => s.GetType().Name.StartsWith("StormBolter"));
+        }
+    }
+}

@@ -10,6 +10,8 @@ namespace ChapterGenerator
         [STAThread]
         static void Main()
         {
+            Logger.InitLogger();
+
             // This only logs. The runtime still ends the process after an unhandled exception.
             AppDomain.CurrentDomain.UnhandledException += MainHandler;
 

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Client.View;
-using ChapterGenerator.Engine.Client.View.UserVariant;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Logging;
 using ChapterGenerator.Engine.Service;
@@ -92,6 +91,13 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Client.View
                 _currentPaintScheme = value;
             }
         }
+
+        public PaletteControl PaletteControl => paletteControl;
+
+        /// <summary>
+        /// This screen has no constructor tree.
+        /// </summary>
+        public ConstructorViewerControlElementary ConstructorViewerControl => null;
 
         public IPaintSchemeControl<GenerateSettingsLandRaider> FullPaintScheme
         {
@@ -235,7 +241,7 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Client.View
             return generateSettings;
         }
 
-        public void GenerateVariantPreview(UserVariant userVariant)
+        public void GenerateVariantPreview(ISetImage userVariant)
         {
             // A null variant is ignored.
             if (userVariant == null) return;
@@ -249,7 +255,7 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Client.View
             GenerateImage(null);
         }
 
-        private void GenerateImage(UserVariant userVariant)
+        public void GenerateImage(ISetImage userVariant)
         {
             // Both buttons stay disabled until SetImage finishes, so a second generation or a save
             // cannot start mid-run.
@@ -267,7 +273,7 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Client.View
             th.Start();
         }
 
-        private void SetImage(GenerateSettingsLandRaider settings, UserVariant userVariant)
+        private void SetImage(GenerateSettingsLandRaider settings, ISetImage userVariant)
         {
             List<StuffBase> models = Locator.GetService<GenerateManager>().GenerateModel(settings);
 

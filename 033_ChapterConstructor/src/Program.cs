@@ -17,6 +17,8 @@ namespace ChapterConstructor
         [SecurityPermission(SecurityAction.Demand, Flags = SecurityPermissionFlag.ControlAppDomain)]
         static void Main()
         {
+            Logger.InitLogger();
+
             var currentDomain = AppDomain.CurrentDomain;
 
             // This only logs. The runtime still ends the process after an unhandled exception.

@@ -4,7 +4,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Constants
 
     using System.Collections.Generic;
 
-    using ChapterGenerator.VELMERIX.Base.Enum;
+    using ChapterGenerator.VELMERIX.Base.Enums;
     using ChapterGenerator.Engine.Service;
 
     #endregion
@@ -26,14 +26,14 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Constants
                 {
                     return
                         new Dictionary<string, MarkEnum>
-                            { { LocalizationText.MarkSetAny, MarkEnum.Empty }, { LocalizationText.MarkSetTzeentch, MarkEnum.Tzeentch } };
+                            { { LocalizationText.MarkSetAny, MarkEnum.Any }, { LocalizationText.MarkSetTzeentch, MarkEnum.Tzeentch } };
                 }
                 // All other packages get Any plus all four marks. Keys are localized texts, so
                 // they must stay unique or the initializer throws.
                 return
                     new Dictionary<string, MarkEnum>
                         {
-                            { LocalizationText.MarkSetAny, MarkEnum.Empty }, 
+                            { LocalizationText.MarkSetAny, MarkEnum.Any }, 
                             { LocalizationText.MarkSetKhorne, MarkEnum.Khorne }, 
                             { LocalizationText.MarkSetSlaanesh, MarkEnum.Slaanesh }, 
                             { LocalizationText.MarkSetTzeentch, MarkEnum.Tzeentch }, 

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.Args;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Common;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Resource.Keyword;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Constants
 {

@@ -13,6 +13,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum
         Raptor = 5,
         Noise = 6,
         Plague = 7,
-        Rubric = 8
+        Rubric = 8,
+        Warpsmith = 9
     }
 }

@@ -2,6 +2,7 @@ using ChapterGenerator.VELMERIX.Base.Service;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
 {

@@ -1,6 +1,6 @@
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
 {
-    using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enums;
+    using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
     using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
     using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.BackPack;
     using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Cuiras;

@@ -5,22 +5,14 @@ using System.Linq;
 using System.Reflection;
 using System.Resources;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Extension;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Helpers;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Properties;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
-using ChapterGenerator.VELMERIX.Base.Helpers;
 using ChapterGenerator.VELMERIX.Base.Manager;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ViewModels;
 using ChapterGenerator.Common.Constants;
-using ChapterGenerator.Common.Extensions;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Enums;
-using ChapterGenerator.Engine.Extension;
-using ChapterGenerator.Engine.IO;
 using ChapterGenerator.Engine.Manager;
-using ChapterGenerator.Engine.Resources;
 using ChapterGenerator.Engine.Service;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager

@@ -9,9 +9,8 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.VELMERIX.Base.Manager;
-using ChapterGenerator.VELMERIX.Base.Enum;
+using ChapterGenerator.VELMERIX.Base.Enums;
 
-using ChapterGenerator.Common.ModelBase.Admin;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
 {
@@ -51,7 +50,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
                     // The preferred result is returned only when non-empty; an empty list drops
                     // through to the general pool instead.
                     List<StuffBase> result0 = base.SelectStuffs<T>(stuffs.Where(s => ((s.Model != null) && (s.Model.Contains(settings.ModelType)) &&
-                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.All) || s.Mark.Contains(settings.MarkType)) &&
+                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.Any) || s.Mark.Contains(settings.MarkType)) &&
                         ((s.Model == null) || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(settings.ModelType)))).ToList(),
                     settings, absolute, flip, customEpic: customEpic, customRare: customRare) as List<StuffBase>;
                     if (result0.Any())
@@ -69,7 +68,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
                     // This pool is fixed to ModelEnum.Plague rather than settings.ModelType;
                     // inside this branch the two are the same.
                     List<StuffBase> result1 = base.SelectStuffs<T>(stuffs.Where(s => (s.Model != null) && (s.Model.Contains(ModelEnum.Plague)) && !s.NotForPlague && 
-                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.All) || s.Mark.Contains(settings.MarkType) && !s.NotForPlague) &&
+                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.Any) || s.Mark.Contains(settings.MarkType) && !s.NotForPlague) &&
                         ((s.Model == null) || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(settings.ModelType))).ToList(),
                 settings, absolute, flip, customEpic: customEpic, customRare: customRare) as List<StuffBase>;
                     if (result1.Any())
@@ -80,7 +79,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
             }
             // A null or All mark matches every armour mark. A null or Any model matches every
             // model type. Parts flagged NotForPlague are removed only when the model is Plague.
-            return base.SelectStuffs<T>(stuffs.Where(s => ((s.Mark == null) || s.Mark.Contains(MarkEnum.All) || s.Mark.Contains(settings.MarkType)) &&
+            return base.SelectStuffs<T>(stuffs.Where(s => ((s.Mark == null) || s.Mark.Contains(MarkEnum.Any) || s.Mark.Contains(settings.MarkType)) &&
                 (settings.ModelType != ModelEnum.Plague || !s.NotForPlague) &&
                 ((s.Model == null) || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(settings.ModelType))).ToList(),
                 settings, absolute, flip, customEpic: customEpic, customRare: customRare);
@@ -99,7 +98,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
                 if (Locator.GetService<RandomManager>().OneFromTwo)
                 {
                     StuffBase result0 = base.SelectStuffOrNull<T>(stuffs.Where(s => ((s.Model != null) && (s.Model.Contains(settings.ModelType)) &&
-                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.All) || s.Mark.Contains(settings.MarkType)) &&
+                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.Any) || s.Mark.Contains(settings.MarkType)) &&
                         ((s.Model == null) || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(settings.ModelType)))).ToList(),
                     settings, absolute, flip, customEpic: customEpic, customRare: customRare);
                     // Null means no part was picked from the type-specific pool, so the mark/model
@@ -115,7 +114,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
                 if (Locator.GetService<RandomManager>().OneFromTwo)
                 {
                     StuffBase result1 = base.SelectStuffOrNull<T>(stuffs.Where(s => (s.Model != null) && (s.Model.Contains(ModelEnum.Plague)) && !s.NotForPlague &&
-                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.All) || s.Mark.Contains(settings.MarkType) && !s.NotForPlague) &&
+                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.Any) || s.Mark.Contains(settings.MarkType) && !s.NotForPlague) &&
                         ((s.Model == null) || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(settings.ModelType))).ToList(),
                         settings, absolute, flip, customEpic: customEpic, customRare: customRare);
                     if (result1 != null)
@@ -124,7 +123,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
                     }
                 }
             }
-            return base.SelectStuffOrNull<T>(stuffs.Where(s => ((s.Mark == null) || s.Mark.Contains(MarkEnum.All) || s.Mark.Contains(settings.MarkType)) &&
+            return base.SelectStuffOrNull<T>(stuffs.Where(s => ((s.Mark == null) || s.Mark.Contains(MarkEnum.Any) || s.Mark.Contains(settings.MarkType)) &&
                 (settings.ModelType != ModelEnum.Plague || !s.NotForPlague) &&
                 ((s.Model == null) || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(settings.ModelType))).ToList(),
                 settings, absolute, flip, customEpic: customEpic, customRare: customRare);
@@ -142,7 +141,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
                 if (Locator.GetService<RandomManager>().OneFromTwo)
                 {
                     StuffBase result0 = base.SelectStuff<T>(stuffs.Where(s => ((s.Model != null) && (s.Model.Contains(settings.ModelType)) &&
-                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.All) || s.Mark.Contains(settings.MarkType)) &&
+                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.Any) || s.Mark.Contains(settings.MarkType)) &&
                         ((s.Model == null) || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(settings.ModelType)))).ToList(),
                         settings, absolute, flip, customEpic: customEpic, customRare: customRare);
                     // Only a non-null pick stops the search; otherwise the general mark/model
@@ -158,7 +157,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
                 if (Locator.GetService<RandomManager>().OneFromTwo)
                 {
                     StuffBase result1 = base.SelectStuff<T>(stuffs.Where(s => (s.Model != null) && (s.Model.Contains(ModelEnum.Plague)) && !s.NotForPlague &&
-                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.All) || s.Mark.Contains(settings.MarkType) && !s.NotForPlague) &&
+                        ((s.Mark == null) || s.Mark.Contains(MarkEnum.Any) || s.Mark.Contains(settings.MarkType) && !s.NotForPlague) &&
                         ((s.Model == null) || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(settings.ModelType))).ToList(),
                         settings, absolute, flip, customEpic: customEpic, customRare: customRare);
                     if (result1 != null)
@@ -167,7 +166,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
                     }
                 }
             }
-            return base.SelectStuff<T>(stuffs.Where(s => ((s.Mark == null) || s.Mark.Contains(MarkEnum.All) || s.Mark.Contains(settings.MarkType)) &&
+            return base.SelectStuff<T>(stuffs.Where(s => ((s.Mark == null) || s.Mark.Contains(MarkEnum.Any) || s.Mark.Contains(settings.MarkType)) &&
                 (settings.ModelType != ModelEnum.Plague || !s.NotForPlague) &&
                 ((s.Model == null) || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(settings.ModelType))).ToList(),
                 settings, absolute, flip, customEpic: customEpic, customRare: customRare);

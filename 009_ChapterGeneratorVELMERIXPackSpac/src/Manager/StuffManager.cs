@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ChapterGenerator.VELMERIX.Base.Enums;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enums;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.Engine.Model;

@@ -1,5 +1,5 @@
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Constants;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enums;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Common.Service;
 using ChapterGenerator.Engine.Attributes;

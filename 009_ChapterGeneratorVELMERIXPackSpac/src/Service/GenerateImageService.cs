@@ -6,6 +6,7 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Service.Drawing;
 using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Engine.Model;

@@ -1,4 +1,4 @@
-using ChapterGenerator.VELMERIX.Base.Enum;
+using ChapterGenerator.VELMERIX.Base.Enums;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
@@ -47,9 +47,6 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service
         /// </summary>
         public override List<StuffBase> GenerateModel(GenerateSettingsSpaceMarine settings)
         {
-            // Plain Mark_V is always rewritten to Mark_V_Tigrus before any part is selected. Every
-            // later lookup therefore filters on the Tigrus value.
-            if (settings.MarkType == MarkEnum.Mark_V) { settings.MarkType = MarkEnum.Mark_V_Tigrus; }
 
             var stuffs = Locator.GetService<StuffBaseManager>().GetAllStuffs();
             var result = new List<StuffBase>();

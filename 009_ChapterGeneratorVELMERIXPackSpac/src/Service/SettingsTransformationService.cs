@@ -1,7 +1,7 @@
 using ChapterGenerator.Common.Service;
 using ChapterGenerator.Common.Service.Agregator;
 using ChapterGenerator.VELMERIX.Base.Enums;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enums;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Helpers;
@@ -33,15 +33,15 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service
             GenerateSettingsSpaceMarine i = settings as GenerateSettingsSpaceMarine;
 
             // Марка по умолчанию
-            if (i.MarkType == MarkEnum.Mark_00_Unknown)
+            if (i.MarkType == MarkEnum.Any)
             {
-                i.MarkType = MarkEnum.Mark_01_Noir;
+                i.MarkType = MarkEnum.Undivided;
             }
 
             // Under the "ts" package every model gets this mark, replacing the default set above.
             if (engineService.PackageService.Equal("ts"))
             {
-                i.MarkType = MarkEnum.Mark_03_ZeroHour;
+                i.MarkType = MarkEnum.Tzeentch;
             }
             else
             {
@@ -50,16 +50,16 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service
                 switch (i.ModelType)
                 {
                     case ModelEnum.Apostle:
-                        i.MarkType = MarkEnum.Mark_01_Noir;
+                        i.MarkType = MarkEnum.Undivided;
                         break;
                     case ModelEnum.Berzerk:
-                        i.MarkType = MarkEnum.Mark_02_Mach3;
+                        i.MarkType = MarkEnum.Khorne;
                         break;
                     case ModelEnum.Plague:
-                        i.MarkType = MarkEnum.Mark_05_Dakka;
+                        i.MarkType = MarkEnum.Nurgle;
                         break;
                     case ModelEnum.Noise:
-                        i.MarkType = MarkEnum.Mark_04_Fidelity;
+                        i.MarkType = MarkEnum.Slaanesh;
                         break;
                 }
             }

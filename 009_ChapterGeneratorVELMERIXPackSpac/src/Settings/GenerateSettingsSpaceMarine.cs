@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using ChapterGenerator.VELMERIX.Base.Enum;
+using ChapterGenerator.VELMERIX.Base.Enums;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;

@@ -28,6 +28,11 @@ namespace ChapterGenerator.Engine.Enums
     /// </summary>
     ConstructorSet,
 
+    /// <summary>
+    /// Demo generator
+    /// </summary>
+    Demo,
+
     // Other names the callers give the same four types.
     Generator = GeneratorModule,
     Constructor = ConstructorModule,

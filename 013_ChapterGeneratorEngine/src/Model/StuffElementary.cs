@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using ChapterGenerator.Engine.Settings;
 
 namespace ChapterGenerator.Engine.Model
 {
@@ -10,6 +11,10 @@ namespace ChapterGenerator.Engine.Model
     [Serializable]
     public abstract class StuffElementary<T, TS> : Stuff, IStuffElementary<T>
     {
+        protected ChapterElementary chapter;
+
+        public ChapterElementary Chapter { get { return chapter; } set { chapter = value; } }
+
         public new T CloneStuff(bool flip = false)
         {
             return (T)base.CloneStuff(flip);

@@ -47,7 +47,7 @@ namespace ChapterGenerator.Engine.Service
         /// </summary>
         public static void RegisterServices(PackAssemblyAttribute pack)
         {
-            RegisterPack(GetAssemblies().FirstOrDefault(a => a.GetCustomAttributes<PackAssemblyAttribute>().Any(p => p.Uid == pack.Uid)));
+            RegisterPack(GetAssemblies().FirstOrDefault(a => a.GetCustomAttributes<PackAssemblyAttribute>().Any(p => p.ModuleFullId == pack.ModuleFullId && p.ModuleShortId == pack.ModuleShortId)));
         }
 
         /// <summary>

@@ -11,5 +11,7 @@ namespace ChapterGenerator.Engine.Settings
     {
         [XmlIgnore]
         public virtual ISubSettings SubSettings { get; set; }
+
+        public int Zoom { get; set; }
     }
 }

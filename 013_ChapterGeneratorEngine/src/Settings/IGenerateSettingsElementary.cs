@@ -5,5 +5,6 @@ namespace ChapterGenerator.Engine.Settings
     /// </summary>
     public interface IGenerateSettingsElementary : IGenerateSettings
     {
+        int Zoom { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.VisualSettings;
 using ChapterGenerator.Engine.Service;
 
@@ -8,7 +9,8 @@ namespace ChapterGenerator.Engine.Client.Service
     /// Base for building the groups of setting views; the model, storage and additional groups are
     /// empty or fixed unless a subclass overrides them.
     /// </summary>
-    public abstract class VisualSettingsPrepareServiceEngine : IVisualSettingsPrepareService
+    [ServiceDefault]
+    public class VisualSettingsPrepareServiceEngine : IVisualSettingsPrepareService
     {
         protected EpicVisualSettingsView EpicDecorator { get; private set; }
 

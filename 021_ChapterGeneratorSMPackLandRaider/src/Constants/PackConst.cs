@@ -12,6 +12,6 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Constants
 		/// Built once from the working directory at type load, so a later change of directory does
 		/// not move this path.
 		/// </summary>
-		public static readonly string PackChaptersTemp = string.Format(@"{0}\Temp\LoyalSMChapterTemp.xml", Directory.GetCurrentDirectory());
+		public static readonly string PackChaptersTemp = Path.Combine(Directory.GetCurrentDirectory(), "Temp", "LoyalSMChapterTemp.xml");
 	}
 }

@@ -31,8 +31,8 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Manager
 		/// <summary>
 		/// File based resources, read from the Resources folder under the working directory.
 		/// </summary>
-		private readonly ResourceManager _rmMain = ResourceManager.CreateFileBasedResourceManager(ProjectName + ".Main", @"Resources\", null);
-		private readonly ResourceManager _rmFrame = ResourceManager.CreateFileBasedResourceManager(ProjectName + ".Frame", @"Resources\", null);
+		private readonly ResourceManager _rmMain = ResourceManager.CreateFileBasedResourceManager(ProjectName + ".Main", "Resources", null);
+		private readonly ResourceManager _rmFrame = ResourceManager.CreateFileBasedResourceManager(ProjectName + ".Frame", "Resources", null);
 
 		/// <summary>
 		/// Only yellow and green are offered as plasma colours for this pack.
@@ -129,7 +129,7 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Manager
 			switch (colorFill)
 			{
 				case ColorFillEnum.FillDefault:
-				sColor = settings.DefaultColor;
+				sColor = ColorService.GetColor(settings.DefaultMode, settings.DefaultColor, settings, i, j);
 				sMode = settings.DefaultMode;
 				break;
 				case ColorFillEnum.Rivet:

@@ -12,13 +12,16 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Models
     public abstract class StuffBase : StuffElementarySM<StuffBase, GenerateSettingsLandRaider>
 
     {
-
+        /// <summary>
+        /// The chapter behind Chapter.
+        /// </summary>
+        private Engine.Settings.ChapterElementary chapter;
 
         /// <summary>
-        /// Hides the base Chapter. The getter yields null when the stored chapter is not a
+        /// The getter yields null when the stored chapter is not a
         /// ChapterElementarySM.
         /// </summary>
-        public new ChapterElementarySM Chapter
+        public ChapterElementarySM Chapter
         {
             get { return chapter as ChapterElementarySM; }
             set { chapter = value; }

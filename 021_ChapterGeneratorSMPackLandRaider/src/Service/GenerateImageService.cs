@@ -3,6 +3,7 @@ using System.Drawing;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Service.Drawing;
 using ChapterGenerator.SM.Pack.LandRaider.Enum;
 using ChapterGenerator.SM.Pack.LandRaider.Models;
@@ -52,7 +53,7 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Service {
 
             // A stuff has a single ColorFill value, so at most one of these two branches applies.
             if ((colorStyle == ColorStyleEnum.Fill || colorStyle == ColorStyleEnum.Grid) && colorFill == ColorFillEnum.Rivet) {
-                sColor = DrawingService.ColorService.GetColor(settings.RivetMode, settings.RivetColor, settings, i, j);
+                sColor = DrawingService.ColorService.GetColor(settings.RivetMode, settings.RivetColorHtml, settings, i, j);
                 sMode = settings.RivetMode;
             }
         }

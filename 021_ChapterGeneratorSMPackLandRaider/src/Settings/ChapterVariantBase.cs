@@ -1,3 +1,4 @@
+using System.Xml.Serialization;
 using ChapterGenerator.SM.Base.Settings;
 
 namespace ChapterGenerator.SM.Pack.LandRaider.Settings
@@ -6,6 +7,7 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Settings
     /// Класс описывает настройки механики
     /// </summary>
     [System.Serializable]
+    [XmlType("ChapterVariantCommonOfGenerateSettingsLandRaider")]
     public class ChapterVariantBase : ChapterVariantElementarySM<GenerateSettingsLandRaider>
     {
     }

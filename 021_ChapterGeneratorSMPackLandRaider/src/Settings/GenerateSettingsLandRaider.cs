@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Xml.Serialization;
 using ChapterGenerator.SM.Pack.LandRaider.Enum;
-using ChapterGenerator.Common.Helpers;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Enums;
 

@@ -4,7 +4,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.VisualSettings
 	using ChapterGenerator.Engine.Client.Service;
 	using ChapterGenerator.Engine.Client.VisualSettings;
 	using ChapterGenerator.Engine.Settings;
-	using ChapterGenerator.SM.Pack.Scout.Enums;
+	using ChapterGenerator.SM.Pack.Scout.Enum;
 	using ChapterGenerator.SM.Pack.Scout.Constants;
 	using ChapterGenerator.SM.Pack.Scout.Client.Properties;
 	using ChapterGenerator.SM.Pack.Scout.Settings;

@@ -4,7 +4,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.VisualSettings
 	using ChapterGenerator.Engine.Client.Enums.Flat;
 	using ChapterGenerator.Engine.Client.Service;
 	using ChapterGenerator.Engine.Settings;
-	using ChapterGenerator.SM.Pack.Scout.Enums;
+	using ChapterGenerator.SM.Pack.Scout.Enum;
 	using ChapterGenerator.Common.Client.VisualSettings;
 	using ChapterGenerator.SM.Pack.Scout.Constants;
 	using ChapterGenerator.SM.Pack.Scout.Client.Properties;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Constants;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Constants

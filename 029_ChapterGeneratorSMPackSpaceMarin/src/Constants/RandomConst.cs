@@ -1,5 +1,5 @@
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Constants

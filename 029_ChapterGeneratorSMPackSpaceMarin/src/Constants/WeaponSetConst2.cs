@@ -5,8 +5,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Constants
     using System.Linq;
 
     using ChapterGenerator.Engine.Service;
-    using ChapterGenerator.Engine.Service.Attribute;
     using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
     #endregion
 

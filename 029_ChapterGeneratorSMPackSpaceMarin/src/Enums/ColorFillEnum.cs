@@ -52,6 +52,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Enums
 
         FillPackCenter,
 
-        FillCoolerSide
+        FillCoolerSide,
+
+        FillEthernus
     }
 }

@@ -18,6 +18,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Enums
         MkVII,
         MkVIII,
 
-        Aegis
+        Aegis,
+
+        Tartaros
     }
 }

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Reflection;
 using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Configuration;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Constants;

@@ -1,7 +1,6 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
 {
     using ChapterGenerator.Engine.Attributes;
-    using ChapterGenerator.Engine.Utilities;
     using ChapterGenerator.SM.Pack.SpaceMarine.Models;
     using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl;
     using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;

@@ -9,11 +9,10 @@ using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Constants;
 using ChapterGenerator.Engine.Enums;
-using ChapterGenerator.Engine.Interface;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Base.Manager;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Properties;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
@@ -76,7 +75,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
         public override void AdditionalSettings(GenerateSettingsSpaceMarine settings)
         {
             // The ForAllImages generator skips both the base settings and all rank overrides here.
-            if (Locator.GetService<ConfigurationManager>().GeneratorTypeEnum == GeneratorTypeEnum.ForAllImages)
+            if (Locator.GetService<IContextService>().GeneratorTypeEnum == PackageType.Constructor)
                 return;
             // The base adjusts settings first. The lines below can only switch OriginalColor on
             // and never reset it, so any true value from the base survives.
@@ -373,7 +372,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
         {
             // For the ForAllImages generator no rank colour is applied, so those images keep the
             // configured colours.
-            if (Locator.GetService<ConfigurationManager>().GeneratorTypeEnum == GeneratorTypeEnum.ForAllImages)
+            if (Locator.GetService<IContextService>().GeneratorTypeEnum == PackageType.Constructor)
                 return;
             // The "dw" package and settings.OriginalColor both turn the rank colour off for every
             // part. This makes OriginalColor, set in AdditionalSettings, the single switch for

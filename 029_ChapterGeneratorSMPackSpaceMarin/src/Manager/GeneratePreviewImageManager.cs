@@ -1,7 +1,5 @@
 using ChapterGenerator.SM.Base.Manager;
-using ChapterGenerator.SM.Base.Generator;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.SM.Base.Signs;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Reflection;
-using ChapterGenerator.SM.Base.Generator;
-using ChapterGenerator.SM.Base.Signs;
 using ChapterGenerator.SM.Base.Manager;
 using ChapterGenerator.Engine.Attributes;
 

@@ -1,8 +1,9 @@
 using ChapterGenerator.Common;
 using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Constants;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using System;
@@ -18,12 +19,31 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
         public override string ModuleTrimPrefix => ((System.Reflection.AssemblyProductAttribute)Attribute.GetCustomAttribute(System.Reflection.Assembly.GetExecutingAssembly(), typeof(System.Reflection.AssemblyProductAttribute))).Product;
 
         /// <summary>
+        /// The models name the same choices in several ways: maxEpic/maxRare are the custom epic and
+        /// rare, isMaximum asks for the highest of both, defaultDetails carries the side, master asks
+        /// for the named type itself and mirrow: false leaves mirrored parts out. The pack's callers
+        /// name abstract bases, so a type matches with its subclasses unless absolute or master is
+        /// passed. No level is checked here, so noCheckLevel changes nothing.
+        /// </summary>
+        private static List<StuffBase> CallForm(List<StuffBase> stuffs, ref bool absolute, ref bool flip, ref int? customEpic, ref int? customRare,
+            int? maxEpic, int? maxRare, bool isMaximum, bool? defaultDetails, bool mirrow, bool master)
+        {
+            customEpic = customEpic ?? maxEpic ?? (isMaximum ? StuffElementaryConst.EpicMax : (int?)null);
+            customRare = customRare ?? maxRare ?? (isMaximum ? StuffElementaryConst.RareMax : (int?)null);
+            flip = defaultDetails ?? flip;
+            absolute = absolute || master;
+            return mirrow ? stuffs : stuffs.Where(s => !s.Mirrow).ToList();
+        }
+
+        /// <summary>
         /// Model filtering happens here, before the base selection runs, so the base only ever sees
         /// stuff allowed for settings.ModelType; items tagged Any always pass.
         /// </summary>
-        internal List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)
+        internal List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null,
+            int? maxEpic = null, int? maxRare = null, bool isMaximum = false, bool noCheckLevel = false, bool? defaultDetails = null, bool mirrow = true, bool master = false)
             where T : class
         {
+            stuffs = CallForm(stuffs, ref absolute, ref flip, ref customEpic, ref customRare, maxEpic, maxRare, isMaximum, defaultDetails, mirrow, master);
             switch (settings.ModelType)
             {
                 // Sanguinary and HonorGuard also accept items tagged Brother, so these types can
@@ -63,9 +83,11 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
         /// Same filtering and fallback order as SelectStuffs, but a null result from the base marks
         /// a failed pass and moves on to the next one.
         /// </summary>
-        internal StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)
-           where T : class
+        internal StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null,
+            int? maxEpic = null, int? maxRare = null, bool isMaximum = false, bool noCheckLevel = false, bool? defaultDetails = null, bool mirrow = true, bool master = false)
+            where T : class
         {
+            stuffs = CallForm(stuffs, ref absolute, ref flip, ref customEpic, ref customRare, maxEpic, maxRare, isMaximum, defaultDetails, mirrow, master);
             switch (settings.ModelType)
             {
                 case ModelEnum.Sanguinary:
@@ -99,9 +121,11 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
         /// Same filtering and fallback chain as SelectStuffOrNull, with the base SelectStuff in
         /// place of SelectStuffOrNull.
         /// </summary>
-        internal StuffBase SelectStuff<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)
+        internal StuffBase SelectStuff<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null,
+            int? maxEpic = null, int? maxRare = null, bool isMaximum = false, bool noCheckLevel = false, bool? defaultDetails = null, bool mirrow = true, bool master = false)
             where T : class
         {
+            stuffs = CallForm(stuffs, ref absolute, ref flip, ref customEpic, ref customRare, maxEpic, maxRare, isMaximum, defaultDetails, mirrow, master);
             switch (settings.ModelType)
             {
                 case ModelEnum.Sanguinary:
@@ -142,6 +166,14 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
                 // Items that are not SignBase are dropped.
                 return signBase != null && (flip && signBase.SignGroup == settings.RightSignGroup || !flip && signBase.SignGroup == settings.LeftSignGroup);
             }).ToList(), settings, absolute, flip);
+        }
+
+        /// <summary>
+        /// Sets the settings member of that name to value until RestoreValues is called.
+        /// </summary>
+        public TemporarySettings CreateTemporarySettings(string name, object value, GenerateSettingsSpaceMarine settings)
+        {
+            return new TemporarySettings(name, value, settings);
         }
     }
 }

@@ -1,8 +1,5 @@
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Manager;
-using ChapterGenerator.SM.Base.Abstract.Text;
-using ChapterGenerator.SM.Base.Filters;
-using ChapterGenerator.SM.Base.Services.Interface;
 using ChapterGenerator.SM.Base.Settings;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager

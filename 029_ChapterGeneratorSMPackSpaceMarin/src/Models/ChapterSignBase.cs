@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using ChapterGenerator.Engine.Model.Sign;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Base.Models;
-using ChapterGenerator.SM.Base.Models.ClassField;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models
 {

@@ -1,4 +1,5 @@
 using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Model.ConstructorContainer;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models
 {

@@ -2,10 +2,10 @@ using System.Xml.Serialization;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
-using ChapterGenerator.Engine.Model.Sign;
+using ChapterGenerator.Common.Model.Sign;
 using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Common.Model;
 

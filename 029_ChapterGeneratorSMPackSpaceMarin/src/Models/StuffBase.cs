@@ -7,7 +7,7 @@ using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Base.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Constants;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Seal;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
@@ -81,7 +81,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models
                 {
                     // The point is picked from the points still left.
                     var point = points.ToArray()[Locator.GetService<RandomManager>().Next(points.Count)];
-                    var seals = Locator.GetService<StuffBaseManager>().SelectStuffs<Seal>(stuffs, settings, false, flip);
+                    var seals = Locator.GetService<StuffBaseManager>().SelectStuffs<ModelsImpl.Seal.Seal>(stuffs, settings, false, flip);
                     seals.ForEach(s =>
                                       {
                                           // Every seal in the set shares the requested layer and

@@ -11,7 +11,7 @@ using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon;
@@ -19,7 +19,7 @@ using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon;
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
 {
     [ServiceAttribute]
-    public class ConstructService : ConstructServiceElementary<StuffBase, GenerateSettingsSpaceMarine>
+    public partial class ConstructService : ConstructServiceElementary<StuffBase, GenerateSettingsSpaceMarine>
     {
         public override List<StuffBase> ConstructModel(GenerateSettingsSpaceMarine settings, List<List<Guid>> uids)
         {

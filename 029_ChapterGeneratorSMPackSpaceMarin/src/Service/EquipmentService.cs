@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using ChapterGenerator.Common.Service;
 using ChapterGenerator.Engine.Attributes;
-using ChapterGenerator.Engine.InternalMessages;
-using ChapterGenerator.Engine.InternalMessages.Core;
 using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.SM.Pack.SpaceMarine.Constants;
 using ChapterGenerator.SM.Pack.SpaceMarine.Enums;

@@ -5,9 +5,10 @@ using ChapterGenerator.Common.Constants;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Service.Drawing;
 using ChapterGenerator.SM.Base.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Properties;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
@@ -43,7 +44,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
         {
             // Returning before base.AdditionalSettings means the parts-only generator also skips
             // the base class's settings, not just the role rules below.
-            if (Locator.GetService<IContextService>().GeneratorTypeEnum == GeneratorTypeEnum.PartsOnlyGenerator)
+            if (Locator.GetService<IContextService>().GeneratorTypeEnum == PackageType.Constructor)
             {
                 return;
             }
@@ -435,7 +436,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
         {
             // In the parts-only generator no role colour is ever forced, matching the early return
             // in AdditionalSettings.
-            if (Locator.GetService<IContextService>().GeneratorTypeEnum == GeneratorTypeEnum.PartsOnlyGenerator)
+            if (Locator.GetService<IContextService>().GeneratorTypeEnum == PackageType.Constructor)
             {
                 return;
             }

@@ -1,5 +1,6 @@
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Service.Drawing;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Service

@@ -4,9 +4,11 @@ using System.Linq;
 using ChapterGenerator.Engine.Constants;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Constants;
 using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
@@ -106,7 +108,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
             // Dirt is not a drawn part. It is stored as the texture map on settings.
             if (settings.Dust)
             {
-                settings.MapTextureStuff = Locator.GetService<StuffBaseManager>()
+                settings.GetDecorateSettings<MapTextureDecorateSettings>().MapTextureStuff = Locator.GetService<StuffBaseManager>()
                     .SelectStuff<DirtStuff>(stuffs, settings, true);
             }
 

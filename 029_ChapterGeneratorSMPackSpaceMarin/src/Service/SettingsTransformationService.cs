@@ -4,7 +4,6 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
 
     using ChapterGenerator.Common.Service.Agregator;    
     using ChapterGenerator.Engine.Attributes;
-    using ChapterGenerator.Engine.Generator;
     using ChapterGenerator.Engine.Helpers;
     using ChapterGenerator.Engine.Service.Agregator;
     using ChapterGenerator.Engine.Settings;

@@ -1,12 +1,14 @@
 using ChapterGenerator.Common.Settings;
+using ChapterGenerator.SM.Base.Settings;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ModelEnum = ChapterGenerator.SM.Pack.SpaceMarine.Enum.ModelEnum;
+using ModelEnum = ChapterGenerator.SM.Pack.SpaceMarine.Enums.ModelEnum;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Settings
 {
@@ -15,13 +17,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Settings
     /// keeps the same fields out of binary serialization.
     /// </summary>
     [Serializable]
-    public class GenerateSettingsSpaceMarine : InfrantryGenerateSetting<SignManagerSpaceMarine>
+    public class GenerateSettingsSpaceMarine : SM_InfrantryGenerateSetting
     {
-        /// <summary>
-        /// Defaults to on, so a figure loaded from settings that lack this element keeps the seal.
-        /// </summary>
-        public bool Seal = true;
-
         /// <summary>
         /// This block of flags is per-drawing state that is never saved, so after a load each one
         /// is back to false or null.
@@ -195,10 +192,6 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Settings
         /// </summary>
         public WeaponEnum2 ModelWeaponRigth2;
         public bool JumpPack;
-        public bool Equipment;
-        public bool? BackPackIcon;
-        public bool? Chain;
-        public bool? Helmet;
         public PowerArmorEnum PowerArmor;
 
         /// <summary>

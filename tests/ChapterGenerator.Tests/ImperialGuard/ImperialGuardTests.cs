@@ -16,7 +16,7 @@ using ChapterGenerator.AM.Pack.ImperialGuard.ModelsImpl.Legs;
 using ChapterGenerator.AM.Pack.ImperialGuard.ModelsImpl.Weapon;
 using ChapterGenerator.AM.Pack.ImperialGuard.Service;
 using ChapterGenerator.AM.Pack.ImperialGuard.Settings;
-using ChapterGenerator.Common.Service;
+using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Client.Service.Paint;
@@ -72,9 +72,11 @@ namespace ChapterGenerator.Tests.ImperialGuard
                 Assert.Contains(stuffs, s => s.GetType() == type);
             }
 
-            var settings = (GenerateSettingsGuard)Locator.GetService<IUserSettingsService>().LoadLastUserOrDefaultSettings();
+            var chapters = Locator.GetService<IChapterManager>();
+            var settings = (GenerateSettingsGuard)chapters.GetChapterVariant(chapters.DefaultChapterVariantUid).Settings;
             Assert.Equal(ModelEnum.Trooper, settings.ModelType);
             Assert.Equal("AM_Tactical_Squad", settings.LeftSignGroupHtml);
+            Assert.Equal("Cadian Shock Troops", chapters.GetChapterVariant(chapters.EmptyChapterVariantUid).Chapter.DisplayName);
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Helmets;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Cuiras
 {

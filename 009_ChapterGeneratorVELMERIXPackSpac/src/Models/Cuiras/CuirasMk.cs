@@ -38,9 +38,18 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Cuiras
 			return list;
 		}
 
+		/// <summary>
+		/// No clasp by default; a subclass supplies its own clasp type.
+		/// </summary>
+		protected virtual List<StuffBase> GetClasp(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
+		{
+			return new List<StuffBase>();
+		}
+
 		public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
 		{
 			List<StuffBase> stuffBases = base.Generate(stuffs, settings);
+			stuffBases.AddRange(this.GetClasp(stuffs, settings));
 			stuffBases.AddRange(this.GetCollar(stuffs, settings));
 			stuffBases.AddRange(this.GetShort(stuffs, settings));
 			return stuffBases;

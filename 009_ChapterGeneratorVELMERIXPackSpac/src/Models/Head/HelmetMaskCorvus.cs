@@ -1,9 +1,7 @@
 #region [ using ]
 
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
-using ChapterGenerator.Engine.ModelsImpl;
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.Engine.Utils;
 
 #endregion [ using ]
 

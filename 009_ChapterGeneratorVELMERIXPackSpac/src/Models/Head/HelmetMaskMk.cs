@@ -1,7 +1,6 @@
 #region [ using ]
 
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
-using ChapterGenerator.Engine.ModelsImpl;
 
 #endregion [ using ]
 

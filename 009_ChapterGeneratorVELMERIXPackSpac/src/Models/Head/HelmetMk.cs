@@ -1,4 +1,3 @@
-using ChapterGenerator.VELMERIX.Base.Camera;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Head;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;

@@ -1,5 +1,4 @@
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Texture;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Legs

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ChapterGenerator.VELMERIX.Base.Models;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Legs;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
-using ChapterGenerator.Common;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Constants;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.Engine.Service;

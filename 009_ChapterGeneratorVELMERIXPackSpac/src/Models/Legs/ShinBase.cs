@@ -5,7 +5,6 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Legs;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.DrawBase;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Legs;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Service;

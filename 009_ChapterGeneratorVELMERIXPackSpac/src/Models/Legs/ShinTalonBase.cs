@@ -1,6 +1,5 @@
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Texture;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Service;
 

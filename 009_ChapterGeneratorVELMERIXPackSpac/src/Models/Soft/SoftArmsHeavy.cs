@@ -1,6 +1,5 @@
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Soft;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.DrawBase;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Soft
 {

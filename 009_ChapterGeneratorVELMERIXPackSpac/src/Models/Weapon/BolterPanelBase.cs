@@ -1,9 +1,6 @@
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Graphic;
-using ChapterGenerator.Common.Utility;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Common.Type;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Texture;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon

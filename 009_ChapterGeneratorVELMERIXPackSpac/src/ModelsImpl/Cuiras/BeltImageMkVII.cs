@@ -1,8 +1,6 @@
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Cuiras;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Helmets;
-using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Scroll.Cam;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Cuiras

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ChapterGenerator.Common.Model;
-using ChapterGenerator.VELMERIX.Base.Camera;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head;

@@ -2,9 +2,7 @@
 
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
-using ChapterGenerator.Engine.ModelsImpl;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Utils;
 
 #endregion [ using ]
 

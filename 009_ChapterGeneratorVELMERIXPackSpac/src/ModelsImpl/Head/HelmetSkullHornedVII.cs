@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.VELMERIX.Base.Camera;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head;

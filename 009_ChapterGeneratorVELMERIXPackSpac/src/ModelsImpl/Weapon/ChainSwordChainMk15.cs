@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ChapterGenerator.VELMERIX.Base;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;

@@ -12,6 +12,12 @@ namespace ChapterGenerator.Engine.Client.Service.Paint
     {
         public List<IVisualSettings> GetPaintSettings()
         {
+            // A pack without a paint service has no paint view.
+            if (Locator.GetServiceOrNull<IVisualPaintService>() == null)
+            {
+                return new List<IVisualSettings>();
+            }
+
             // The paint settings contain a single view that reads and writes all region colours at
             // once.
             return new IVisualSettings[] { GetDecorator() }.ToList();

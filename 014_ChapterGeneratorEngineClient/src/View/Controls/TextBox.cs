@@ -61,7 +61,7 @@ namespace ChapterGenerator.Engine.Client.View.Controls
 
         public override string Text
         {
-            get => baseTextBox.Text;
+            get => baseTextBox?.Text;
             set => baseTextBox.Text = value;
         }
 

@@ -1,7 +1,6 @@
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.LandRaider.Enum;
 using ChapterGenerator.SM.Pack.LandRaider.Models;
-using ChapterGenerator.SM.Pack.LandRaider.Templates;
 namespace ChapterGenerator.SM.Pack.LandRaider.Models.Chassis
 {
     /// <summary>

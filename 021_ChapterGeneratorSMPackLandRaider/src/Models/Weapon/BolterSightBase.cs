@@ -1,6 +1,5 @@
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.LandRaider.Enum;
-using ChapterGenerator.SM.Pack.LandRaider.Templates;
 
 namespace ChapterGenerator.SM.Pack.LandRaider.Models.Weapon
 {

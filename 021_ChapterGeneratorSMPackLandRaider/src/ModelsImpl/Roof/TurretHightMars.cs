@@ -6,7 +6,6 @@ using ChapterGenerator.SM.Pack.LandRaider.Models.Roof;
 using ChapterGenerator.SM.Pack.LandRaider.Models;
 using ChapterGenerator.SM.Pack.LandRaider.ModelsImpl.Weapon;
 using ChapterGenerator.SM.Pack.LandRaider.Settings;
-using ChapterGenerator.SM.Pack.LandRaider.Templates;
 
 namespace ChapterGenerator.SM.Pack.LandRaider.ModelsImpl.Roof
 {

@@ -4,7 +4,6 @@ using ChapterGenerator.SM.Pack.LandRaider.Manager;
 using ChapterGenerator.SM.Pack.LandRaider.Models.Weapon;
 using ChapterGenerator.SM.Pack.LandRaider.Models;
 using ChapterGenerator.SM.Pack.LandRaider.Settings;
-using ChapterGenerator.SM.Pack.LandRaider.Templates;
 
 namespace ChapterGenerator.SM.Pack.LandRaider.ModelsImpl.Weapon
 {

@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Metro;
 
 
 namespace ChapterGenerator.SM.Pack.Scout.Client.View.PaintScheme

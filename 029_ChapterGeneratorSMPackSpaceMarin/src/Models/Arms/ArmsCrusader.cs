@@ -1,7 +1,7 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
 {
     using ChapterGenerator.Engine.Service;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
     using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
     using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
     using System.Collections.Generic;

@@ -1,9 +1,8 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
 {
     using ChapterGenerator.Engine.Constants;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
     using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
-    using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Scutum.Lining;
     using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
     /// <summary>

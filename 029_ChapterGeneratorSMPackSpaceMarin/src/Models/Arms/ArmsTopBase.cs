@@ -2,7 +2,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
 {
     using ChapterGenerator.Engine.Constants;
     using ChapterGenerator.Engine.Service;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
     using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
     using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
     using ChapterGenerator.SM.Pack.SpaceMarine.Settings;

@@ -1,8 +1,6 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
-using XmlConvert.XmlProperties;
-using XmlConvert;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms

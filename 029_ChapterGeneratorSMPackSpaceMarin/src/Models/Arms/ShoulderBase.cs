@@ -1,6 +1,6 @@
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
@@ -27,6 +27,14 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
             {
                 _colorFill = value;
             }
+        }
+
+        /// <summary>
+        /// Whether a cloak is shown over this shoulder; Aquila shoulders say yes.
+        /// </summary>
+        protected virtual bool ShowCloak
+        {
+            get { return false; }
         }
 
         private int _level = 4300;

@@ -1,4 +1,4 @@
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
 {
     /// <summary>

@@ -1,8 +1,7 @@
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
-using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Body;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack

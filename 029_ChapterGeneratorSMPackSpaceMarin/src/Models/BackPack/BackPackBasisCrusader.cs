@@ -1,7 +1,6 @@
-using ChapterGenerator.Common.Enum;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ChapterGenerator.Common.Enum;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;

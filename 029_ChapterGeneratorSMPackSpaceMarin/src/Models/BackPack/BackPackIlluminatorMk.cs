@@ -1,4 +1,3 @@
-using ChapterGenerator.Common.Enum;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;

@@ -2,7 +2,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack
 {
     using System.Collections.Generic;
     using Settings;
-    using SpaceMarine.Enum;
+    using SpaceMarine.Enums;
 
     #region 13008 JumpPackEngineFilter
 

@@ -1,7 +1,7 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack
 {
     using Settings;
-    using SpaceMarine.Enum;
+    using SpaceMarine.Enums;
 
     #region 14000 JumpPackStrapLockItem
 

@@ -1,7 +1,7 @@
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack
 {

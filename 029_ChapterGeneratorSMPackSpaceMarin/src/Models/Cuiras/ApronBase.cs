@@ -4,7 +4,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
     using System.Linq;
     using Engine.Service;
     using Settings;
-    using SpaceMarine.Enum;
+    using SpaceMarine.Enums;
     using SpaceMarine.Manager;
 
     #region 10000 Apron

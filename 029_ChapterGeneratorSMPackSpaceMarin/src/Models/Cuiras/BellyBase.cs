@@ -1,5 +1,5 @@
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
 {

@@ -1,7 +1,7 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
 {
     using Settings;
-    using SpaceMarine.Enum;
+    using SpaceMarine.Enums;
 
     #region 15330 BellyItemBase
 

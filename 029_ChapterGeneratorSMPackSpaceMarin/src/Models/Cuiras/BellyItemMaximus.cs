@@ -1,6 +1,6 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
 {
-    using SpaceMarine.Enum;
+    using SpaceMarine.Enums;
 
     #region 15320 BellyItemMaximus
 

@@ -5,9 +5,8 @@ using System.Xml.Serialization;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Utils;
 
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
@@ -136,7 +135,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
                 {
                     l30=30;
                 }
-                var stuffsChain = Locator.GetService<StuffBaseManager>().SelectStuffs<BeltChainBase>(stuffs, settings, false, level30: l30);
+                var stuffsChain = Locator.GetService<StuffBaseManager>().SelectStuffs<BeltChainBase>(stuffs, settings, false, customEpic: l30);
                 if (stuffsChain.Count > 0)
                 {
                     // Only the first part is processed; its random offsets and cut are then copied

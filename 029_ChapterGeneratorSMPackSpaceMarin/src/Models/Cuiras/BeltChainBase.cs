@@ -3,9 +3,8 @@ using System.Xml.Serialization;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Utils;
 
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 

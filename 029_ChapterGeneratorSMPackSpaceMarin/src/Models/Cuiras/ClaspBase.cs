@@ -1,4 +1,4 @@
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras

@@ -5,12 +5,10 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
 
     using ChapterGenerator.Engine.Constants;
     using ChapterGenerator.Engine.Service;
-    using ChapterGenerator.Engine.Service.Locator;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
     using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
     using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras;
     using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Services;
     using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
     public abstract class CuirasAegis : CuirasBase
@@ -29,16 +27,16 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
                 Locator.GetService<StuffBaseManager>().SelectStuff<CollarFrontMkVIII>(
                     stuffs,
                     settings,
-                    rareMax: StuffConst.EpicMax,
-                    epicMax: StuffConst.RareMax);
+                    customRare: StuffConst.EpicMax,
+                    customEpic: StuffConst.RareMax);
             resultList.Add(collar);
             resultList.AddRange(collar.Generate(stuffs, settings));
 
-            // With @default set, a default relief is asked for when nothing else fits.
-            StuffBase relief = Locator.GetService<StuffBaseManager>().SelectStuff<CuirasReliefMkVII>(stuffs, settings, @default: true);
+            // The relief and the belly are picked like any other part.
+            StuffBase relief = Locator.GetService<StuffBaseManager>().SelectStuff<CuirasReliefMkVII>(stuffs, settings);
             resultList.Add(relief);
 
-            StuffBase belly = Locator.GetService<StuffBaseManager>().SelectStuff<BellyMkVII>(stuffs, settings, @default: true);
+            StuffBase belly = Locator.GetService<StuffBaseManager>().SelectStuff<BellyMkVII>(stuffs, settings);
             resultList.Add(belly);
             resultList.AddRange(belly.Generate(stuffs, settings));
 

@@ -1,8 +1,7 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Constants;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
-using ChapterGenerator.StandardElementary.ModelsImpl.Icon;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
 {

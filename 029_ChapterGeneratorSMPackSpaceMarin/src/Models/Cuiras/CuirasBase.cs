@@ -6,7 +6,7 @@ using ChapterGenerator.Engine.Constants;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras;
@@ -135,7 +135,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
                         }
                         break;
                     case ModelEnum.HonorGuard:
-                        aprons = Locator.GetService<StuffBaseManager>().SelectStuffs<ApronRomeMkVII>(stuffs, settings, false, maxLeg: StuffElementaryConst.EpicMax, maxRarity: StuffElementaryConst.RareMax);
+                        aprons = Locator.GetService<StuffBaseManager>().SelectStuffs<ApronRomeMkVII>(stuffs, settings, false, customEpic: StuffElementaryConst.EpicMax, customRare: StuffElementaryConst.RareMax);
                         break;
                     default:
                         if ( ! Locator.GetService<RandomManager>().OneFromTen)

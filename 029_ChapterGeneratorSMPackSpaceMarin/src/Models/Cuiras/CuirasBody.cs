@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
@@ -9,9 +9,6 @@ using ChapterGenerator.SM.Pack.SpaceMarine.Constants;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras;
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.StandardElementary.ModelsImpl.Icon;
-using ChapterGenerator.StandardElementary.ModelsImpl.Symbol;
-using ChapterGenerator.Engine.Exceptions;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
 {

@@ -3,7 +3,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
     using ChapterGenerator.Engine.Manager;
     using ChapterGenerator.Engine.Model;
     using ChapterGenerator.Engine.Service;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
     using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
     using ChapterGenerator.SM.Pack.SpaceMarine.Models;
     using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
@@ -21,8 +21,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
         {
             List<StuffBase> resultList = base.Generate(stuffs, settings);
 
-            // isFull is false here, while the concrete MkII parts below are chosen with isMaximum.
-            StuffBase collar = Locator.GetService<StuffBaseManager>().SelectStuff<CollarFrontMkII>(stuffs, settings, isFull: false);
+            // Chosen without isMaximum here, while the concrete MkII parts below are chosen with isMaximum.
+            StuffBase collar = Locator.GetService<StuffBaseManager>().SelectStuff<CollarFrontMkII>(stuffs, settings);
             resultList.Add(collar);
             resultList.AddRange(collar.Generate(stuffs, settings));
 

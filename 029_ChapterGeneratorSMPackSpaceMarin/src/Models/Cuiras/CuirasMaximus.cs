@@ -1,11 +1,10 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Constants;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
-using ChapterGenerator.StandardElementary.ModelsImpl.Icon;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Constants;
 using System.Collections.Generic;

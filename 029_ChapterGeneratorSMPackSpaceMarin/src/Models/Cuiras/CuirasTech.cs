@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Constants;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
-using ChapterGenerator.SM.Pack.SpaceMarine.Models.Heraldry;
-using ChapterGenerator.SM.Pack.SpaceMarine.Models.Heraldry.Roll;
-using ChapterGenerator.SM.Pack.SpaceMarine.Models.Heraldry.Crest;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using ChapterGenerator.SM.Pack.SpaceMarine.Service;

@@ -5,11 +5,9 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
 
     using ChapterGenerator.Engine.Constants;
     using ChapterGenerator.Engine.Service;
-    using ChapterGenerator.Engine.Service.Locator;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
     using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
     using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Services;
     using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
     public abstract class HelmetAegis : HelmetFull

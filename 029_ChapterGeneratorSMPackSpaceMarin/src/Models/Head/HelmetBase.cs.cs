@@ -1,4 +1,4 @@
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head {
     /// <summary>
@@ -6,7 +6,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head {
     /// levels to show.
     /// </summary>
     public abstract class HelmetBase : StuffBase {
-        override public ChapterGenerator.SM.Pack.SpaceMarine.Enum.ColorFillEnum ColorFill {
+        override public ChapterGenerator.SM.Pack.SpaceMarine.Enums.ColorFillEnum ColorFill {
             get {
                 return _colorFill;
             }
@@ -15,7 +15,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head {
             }
         }
 
-        private ChapterGenerator.SM.Pack.SpaceMarine.Enum.ColorFillEnum _colorFill = ChapterGenerator.SM.Pack.SpaceMarine.Enum.ColorFillEnum.FillHelmetCenter;
+        private ChapterGenerator.SM.Pack.SpaceMarine.Enums.ColorFillEnum _colorFill = ChapterGenerator.SM.Pack.SpaceMarine.Enums.ColorFillEnum.FillHelmetCenter;
 
         override public int Level {
             get {

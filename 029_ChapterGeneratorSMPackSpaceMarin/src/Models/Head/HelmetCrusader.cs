@@ -35,39 +35,39 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 SelectStuff<HelmetEarIron>(
                     stuffs: stuffs,
                     settings: settings,
-                    defaults: false,
-                    mirror: false);
+                    absolute: false,
+                    flip: false);
             // One ear is selected and its mirrored clone is added, so both sides always match.
-            s1.Add(s2); s1.Add(s2.CloneStuff(mirror: true));
+            s1.Add(s2); s1.Add(s2.CloneStuff(flip: true));
 
             var s3 = Engine.Service.Locator.GetService<StuffBaseManager>().
                 SelectStuffs<HelmetReliefCrusader>(
                     stuffs: stuffs,
                     settings: settings,
-                    defaults: false,
-                    mirror: false);
+                    absolute: false,
+                    flip: false);
             s1.AddRange(s3);
 
             var s4 = Engine.Service.Locator.GetService<StuffBaseManager>().
                 SelectStuff<HelmetFilterCrusader>(
                     stuffs: stuffs,
                     settings: settings,
-                    defaults: false,
-                    mirror: false);
+                    absolute: false,
+                    flip: false);
             s1.Add(s4);
 
             // A Mirrow filter is reused as a mirrored clone; otherwise a second filter is selected
             // with mirror set, so the two sides may be different pieces.
             if (s4.Mirrow)
-                s1.Add(s4.CloneStuff(mirror: true));
+                s1.Add(s4.CloneStuff(flip: true));
             else
             {
                 var s45 = Engine.Service.Locator.GetService<StuffBaseManager>().
                     SelectStuff<HelmetFilterCrusader>(
                         stuffs: stuffs,
                         settings: settings,
-                        defaults: false,
-                        mirror: true);
+                        absolute: false,
+                        flip: true);
                 s1.Add(s45);
             }
 
@@ -75,16 +75,16 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 SelectStuff<EyeCrusader>(
                     stuffs: stuffs,
                     settings: settings,
-                    defaults: false,
-                    mirror: false);
+                    absolute: false,
+                    flip: false);
             s1.Add(s6);
 
             var s7 = Engine.Service.Locator.GetService<StuffBaseManager>().
                 SelectStuffs<HelmetMaskCrusader>(
                     stuffs: stuffs,
                     settings: settings,
-                    defaults: false,
-                    mirror: false);
+                    absolute: false,
+                    flip: false);
             s1.AddRange(s7);
 
             return s1;

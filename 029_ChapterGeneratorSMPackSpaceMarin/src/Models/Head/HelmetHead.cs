@@ -3,7 +3,7 @@ using System.Linq;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
@@ -133,7 +133,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 Locator.GetService<PackageService>().NotIsPackageName("ws"))
             {
                 var temp3 =
-                    Locator.GetService<StuffBaseManager>().SelectStuffOrNull<LaurelBase>(stuffs, settings,add:false);
+                    Locator.GetService<StuffBaseManager>().SelectStuffOrNull<LaurelBase>(stuffs, settings);
                 if (temp3 != null)
                 {
                     // Left and right copies are offset by -2 and +2.

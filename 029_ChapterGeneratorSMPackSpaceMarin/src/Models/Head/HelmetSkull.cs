@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
@@ -23,15 +23,15 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 SelectStuffs<GridSkull>(
                     stuffs: stuffs,
                     settings: settings,
-                    defaults: false,
-                    mirror: false);
+                    absolute: false,
+                    flip: false);
             stuffsOut.AddRange(s4);
             var s5 = Engine.Service.Locator.GetService<Manager.StuffBaseManager>().
                 SelectStuff<HelmetReliefMk>(
                     stuffs: stuffs,
                     settings: settings,
-                    defaults: false,
-                    mirror: false);
+                    absolute: false,
+                    flip: false);
             stuffsOut.Add(s5);
             // The relief and the eyes each add their own sub-parts, which follow the parent piece
             // in the output list.
@@ -41,8 +41,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 SelectStuff<EyeMk>(
                     stuffs: stuffs,
                     settings: settings,
-                    defaults: false,
-                    mirror: false);
+                    absolute: false,
+                    flip: false);
             stuffsOut.Add(s6);
             stuffsOut.AddRange(s6.Generate(stuffs, settings));
 
@@ -54,14 +54,14 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                     SelectStuffs<HelmetTopBase>(
                     stuffs: stuffs,
                     settings: settings,
-                    defaults: false,
-                    mirror: false);
+                    absolute: false,
+                    flip: false);
                 if (st4.Any())
                     st4.ForEach(s =>
                     {
                         // Only pieces still on Default get the helmet's scheme, so a crest that
                         // already carries its own style keeps it.
-                        if (s != null && s.ColorStyle == Engine.Enum.ColorStyleEnum.Default)
+                        if (s != null && s.ColorStyle == Engine.Enums.ColorStyleEnum.Default)
                             s.ColorStyle = ColorStyle;
                     });
                 stuffsOut.AddRange(st4);
@@ -71,8 +71,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 SelectStuffs<HelmetFilterMkVII>(
                 stuffs: stuffs,
                 settings: settings,
-                defaults: true,
-                mirror: false);
+                absolute: true,
+                flip: false);
             // Filters come in left and right halves. When the base filter (Order 0) is marked
             // Mirrow, its right half is selected separately with mirror set; otherwise each left
             // piece is cloned with its Flip inverted to form the right half.
@@ -82,8 +82,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 SelectStuffs<HelmetFilterMkVII>(
                 stuffs: stuffs,
                 settings: settings,
-                defaults: true,
-                mirror: true);
+                absolute: true,
+                flip: true);
                 // On a coin toss both halves swap their flip state, so a mirrored pair can appear
                 // either way round. Both lists must be toggled together or the halves stop
                 // matching.
@@ -104,13 +104,13 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 {
                     // Pieces with ColorStyle None keep it and stay unpainted; every other piece
                     // takes the helmet's scheme, overriding any style it was selected with.
-                    if (s.ColorStyle != Engine.Enum.ColorStyleEnum.None)
+                    if (s.ColorStyle != Engine.Enums.ColorStyleEnum.None)
                         s.ColorStyle = ColorStyle;
                 });
             stuffFilterR.ForEach(
                 s =>
                 {
-                    if (s.ColorStyle != Engine.Enum.ColorStyleEnum.None)
+                    if (s.ColorStyle != Engine.Enums.ColorStyleEnum.None)
                         s.ColorStyle = ColorStyle;
                 });
             stuffsOut.AddRange(st7);

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
@@ -25,8 +25,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 SelectStuff<HelmetReliefMk>(
                     stuffs: stuffs,
                     settings: settings,
-                    defaults: false,
-                    mirror: false);
+                    absolute: false,
+                    flip: false);
             stuffsOut.Add(s5);
             stuffsOut.AddRange(s5.Generate(stuffs, settings));
 
@@ -34,8 +34,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 SelectStuff<EyeMk>(
                     stuffs: stuffs,
                     settings: settings,
-                    defaults: false,
-                    mirror: false);
+                    absolute: false,
+                    flip: false);
             stuffsOut.Add(s6);
             stuffsOut.AddRange(s6.Generate(stuffs, settings));
 
@@ -44,8 +44,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 SelectStuffs<HelmetFilterMkVII>(
                 stuffs: stuffs,
                 settings: settings,
-                defaults: true,
-                mirror: false);
+                absolute: true,
+                flip: false);
             // Same left and right filter pairing as the skull helmet: a separate mirror selection
             // when the base filter is Mirrow, otherwise flipped clones of the left pieces.
             if (st7.Any(s => s.Order == 0 && s.Mirrow))
@@ -54,8 +54,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
                 SelectStuffs<HelmetFilterMkVII>(
                 stuffs: stuffs,
                 settings: settings,
-                defaults: true,
-                mirror: true);
+                absolute: true,
+                flip: true);
                 // A coin toss swaps both halves' flip state together so the pair stays matched.
                 if (Engine.Service.Locator.GetService<Engine.Manager.RandomManager>().OneFromTwo)
                 {
@@ -70,7 +70,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
             st7.ForEach(
                 s =>
                 {
-                    if (s.ColorStyle != Engine.Enum.ColorStyleEnum.None)
+                    if (s.ColorStyle != Engine.Enums.ColorStyleEnum.None)
                         s.ColorStyle = ColorStyle;
                     // Both filter halves are shifted one unit left, so they stay aligned with each
                     // other on this helmet.
@@ -79,7 +79,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
             stuffFilterR.ForEach(
                 s =>
                 {
-                    if (s.ColorStyle != Engine.Enum.ColorStyleEnum.None)
+                    if (s.ColorStyle != Engine.Enums.ColorStyleEnum.None)
                         s.ColorStyle = ColorStyle;
                     s.Dx = -1;
                 });

@@ -1,11 +1,11 @@
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head {
     /// <summary>
     /// Common base for helmet tops: top-centre fill, drawn at level 1500 above the helmet body.
     /// </summary>
     public abstract class HelmetTopBase : StuffBase {
-        override public ChapterGenerator.SM.Pack.SpaceMarine.Enum.ColorFillEnum ColorFill {
+        override public ChapterGenerator.SM.Pack.SpaceMarine.Enums.ColorFillEnum ColorFill {
             get {
                 return _colorFill;
             }
@@ -14,7 +14,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head {
             }
         }
 
-        private ChapterGenerator.SM.Pack.SpaceMarine.Enum.ColorFillEnum _colorFill = ChapterGenerator.SM.Pack.SpaceMarine.Enum.ColorFillEnum.FillTopCenter;
+        private ChapterGenerator.SM.Pack.SpaceMarine.Enums.ColorFillEnum _colorFill = ChapterGenerator.SM.Pack.SpaceMarine.Enums.ColorFillEnum.FillTopCenter;
 
         override public int Level {
             get {

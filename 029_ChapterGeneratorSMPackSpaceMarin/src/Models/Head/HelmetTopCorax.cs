@@ -1,4 +1,3 @@
-using ChapterGenerator.Common.AutoInit;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
 {

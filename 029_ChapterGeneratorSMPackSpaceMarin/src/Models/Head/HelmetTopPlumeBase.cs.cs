@@ -1,11 +1,11 @@
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head {
     /// <summary>
     /// Plumes share the top fill colour and level 1500 with the other helmet tops.
     /// </summary>
     public abstract class HelmetTopPlumeBase : StuffBase {
-        override public ChapterGenerator.SM.Pack.SpaceMarine.Enum.ColorFillEnum ColorFill {
+        override public ChapterGenerator.SM.Pack.SpaceMarine.Enums.ColorFillEnum ColorFill {
             get {
                 return _colorFill;
             }
@@ -14,7 +14,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head {
             }
         }
 
-        private ChapterGenerator.SM.Pack.SpaceMarine.Enum.ColorFillEnum _colorFill = ChapterGenerator.SM.Pack.SpaceMarine.Enum.ColorFillEnum.FillTopCenter;
+        private ChapterGenerator.SM.Pack.SpaceMarine.Enums.ColorFillEnum _colorFill = ChapterGenerator.SM.Pack.SpaceMarine.Enums.ColorFillEnum.FillTopCenter;
 
         override public int Level {
             get {

@@ -1,7 +1,5 @@
 using System;
-using ChapterGenerator.Engine.OutputConvert.Exceptions;
-using ChapterGenerator.SM.Base.Models.Base;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
 {
@@ -11,7 +9,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
     /// </summary>
     public abstract class PsychicHoodReliefBase : StuffBase
     {
-        public override ChapterGenerator.SM.Pack.SpaceMarine.Enum.ColorFillEnum ColorFill 
+        public override ChapterGenerator.SM.Pack.SpaceMarine.Enums.ColorFillEnum ColorFill 
         { 
             get { return _colorFill; } 
             set { _colorFill = value; } 
@@ -27,7 +25,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
         /// Every hood relief starts with this fill area and level; the setters replace them per
         /// instance without any range or enum check.
         /// </summary>
-        private ChapterGenerator.SM.Pack.SpaceMarine.Enum.ColorFillEnum _colorFill = ColorFillEnum.FillCuirasCenter;
+        private ChapterGenerator.SM.Pack.SpaceMarine.Enums.ColorFillEnum _colorFill = ColorFillEnum.FillCuirasCenter;
         private int _level = 1315;
 
         protected PsychicHoodReliefBase() { }

@@ -1,4 +1,3 @@
-using ChapterGenerator.Engine.OutputConvert.Exceptions;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Head
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using ChapterGenerator.Engine.Manager;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 

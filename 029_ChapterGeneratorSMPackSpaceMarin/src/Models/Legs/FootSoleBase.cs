@@ -1,6 +1,6 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs
 {
     public abstract class FootSoleBase: StuffBase

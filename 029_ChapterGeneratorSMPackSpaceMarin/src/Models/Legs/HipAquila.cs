@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
@@ -26,11 +26,11 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs
 				case PowerArmorEnum.MkVI:
 				case PowerArmorEnum.MkVII:
 				case PowerArmorEnum.MkVIII:
-					relief = SpaceMarine.Manager.Locator.GetService<SpaceMarine.Manager.StuffBaseManager>().SelectStuffs<HipReliefMkVII>(stuffs, settings, true, Flip, Engine.Constants.StuffElementaryConst.EpicMax, Engine.Constants.StuffElementaryConst.RareMax);
+					relief = Engine.Service.Locator.GetService<SpaceMarine.Manager.StuffBaseManager>().SelectStuffs<HipReliefMkVII>(stuffs, settings, true, Flip, Engine.Constants.StuffElementaryConst.EpicMax, Engine.Constants.StuffElementaryConst.RareMax);
 					break;
 				case PowerArmorEnum.Random:
 				default:
-					relief = SpaceMarine.Manager.Locator.GetService<SpaceMarine.Manager.StuffBaseManager>().SelectStuffs<HipReliefMkC>(stuffs, settings, false, Flip);
+					relief = Engine.Service.Locator.GetService<SpaceMarine.Manager.StuffBaseManager>().SelectStuffs<HipReliefMkC>(stuffs, settings, false, Flip);
 					break;
 			}
 			list.AddRange(relief);

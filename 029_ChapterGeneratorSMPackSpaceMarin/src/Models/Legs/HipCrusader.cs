@@ -16,7 +16,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs
 		public override List<StuffBase> BindingGenerate(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
 		{
 			var list = new List<StuffBase>();
-			var stuff = Manager.Locator.GetService<SpaceMarine.Manager.StuffBaseManager>().SelectStuffs<SpaceMarine.ModelsImpl.Legs.HipReliefMkII>(stuffs, settings, true, Flip);
+			var stuff = Engine.Service.Locator.GetService<SpaceMarine.Manager.StuffBaseManager>().SelectStuffs<SpaceMarine.ModelsImpl.Legs.HipReliefMkII>(stuffs, settings, true, Flip);
 			list.AddRange(stuff);
 			list.AddRange(base.BindingGenerate(stuffs, settings));
 			return list;

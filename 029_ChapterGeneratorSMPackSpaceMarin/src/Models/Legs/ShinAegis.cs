@@ -2,12 +2,10 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs
 {
     using ChapterGenerator.Engine.Model;
     using ChapterGenerator.Engine.Service;
-    using ChapterGenerator.Engine.Service.Locator;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
     using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
     using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
     using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Services;
     using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
     /// <summary>

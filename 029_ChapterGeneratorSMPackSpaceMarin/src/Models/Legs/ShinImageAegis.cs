@@ -1,7 +1,6 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs
 {
     using ChapterGenerator.Engine.Model;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Models.Helpers;
 
     /// <summary>
     /// Shin image variants for the Aegis pattern; it adds nothing to ShinImageBase and serves only

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ChapterGenerator.Engine.Extension;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs

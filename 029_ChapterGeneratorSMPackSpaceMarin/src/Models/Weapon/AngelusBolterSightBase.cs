@@ -1,6 +1,6 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 {
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
     /// <summary>
     /// Angelus bolter sight at layer 4500, the same layer as the receiver and barrel.

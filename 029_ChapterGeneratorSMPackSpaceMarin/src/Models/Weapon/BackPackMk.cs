@@ -3,7 +3,7 @@ using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack;
 using ChapterGenerator.Engine.Model;
 

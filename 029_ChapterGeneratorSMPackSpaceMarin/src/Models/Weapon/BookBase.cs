@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using StuffBase = ChapterGenerator.SM.Pack.SpaceMarine.Models.StuffBase;
 using StuffBaseManager = ChapterGenerator.SM.Pack.SpaceMarine.Manager.StuffBaseManager;

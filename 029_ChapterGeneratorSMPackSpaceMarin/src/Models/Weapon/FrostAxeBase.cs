@@ -5,7 +5,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 
   using ChapterGenerator.Engine.Service;
 
-  using Enum;
+  using Enums;
 
   using Manager;
 

@@ -4,7 +4,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 
   using ChapterGenerator.Engine.Service;
 
-  using Enum;
+  using Enums;
 
   using Manager;
 

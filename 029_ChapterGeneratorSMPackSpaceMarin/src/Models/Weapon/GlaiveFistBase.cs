@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon;
-using ChapterGenerator.Engine.Common.Attribute;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
@@ -18,7 +17,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
         /// <summary>
         /// Overrides the CloseHandle value inherited from GlaiveEncarmineWeaponBase.
         /// </summary>
-        public override ChapterGenerator.SM.Pack.SpaceMarine.Enum.HandEnum Hand
+        public override ChapterGenerator.SM.Pack.SpaceMarine.Enums.HandEnum Hand
         {
             get
             {

@@ -1,6 +1,6 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 {
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
     /// <summary>
     /// Grav cannon backpack, filled as the pack centre; layer -500 draws it behind the body parts

@@ -1,6 +1,6 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 {
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
     /// <summary>
     /// Grav cannon barrel; layer 5000 sits under the receiver at 5200 and the panel at 5400.

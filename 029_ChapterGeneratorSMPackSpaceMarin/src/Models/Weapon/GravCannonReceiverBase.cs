@@ -1,6 +1,6 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 {
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
     /// <summary>
     /// Grav cannon receiver; layer 5200 lies between the barrel at 5000 and the panel at 5400.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ChapterGenerator.Common.Prototype;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;

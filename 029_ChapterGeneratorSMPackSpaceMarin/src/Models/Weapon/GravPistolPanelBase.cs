@@ -2,7 +2,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 {
   using ChapterGenerator.Engine.Model;
 
-  using Enum;
+  using Enums;
 
   /// <summary>
   /// Generate an GravPistolPanel for the marine.

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.Common.Prototype;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Soft;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon;

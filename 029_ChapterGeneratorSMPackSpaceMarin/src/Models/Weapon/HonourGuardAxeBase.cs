@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using ChapterGenerator.Engine.Common.Attribute;
 using ChapterGenerator.Engine.Service;
 using System.Linq;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
@@ -17,7 +16,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
         /// <summary>
         /// This repeats the CloseHandle value the parent already returns.
         /// </summary>
-        public override ChapterGenerator.SM.Pack.SpaceMarine.Enum.HandEnum Hand
+        public override ChapterGenerator.SM.Pack.SpaceMarine.Enums.HandEnum Hand
         {
             get
             {

@@ -1,5 +1,4 @@
-using ChapterGenerator.Engine.Common.Attribute;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon

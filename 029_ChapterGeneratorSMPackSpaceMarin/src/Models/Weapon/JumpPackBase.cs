@@ -5,7 +5,7 @@ using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using System.Collections.Generic;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 {

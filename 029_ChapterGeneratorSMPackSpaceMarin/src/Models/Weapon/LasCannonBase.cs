@@ -1,6 +1,5 @@
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
-using ChapterGenerator.SM.Pack.SpaceMarine.Interfaces.WeaponPart;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon;

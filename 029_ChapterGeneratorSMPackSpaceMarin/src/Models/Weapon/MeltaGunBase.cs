@@ -1,5 +1,4 @@
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Interfaces.WeaponPart;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon;

@@ -1,4 +1,4 @@
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon;

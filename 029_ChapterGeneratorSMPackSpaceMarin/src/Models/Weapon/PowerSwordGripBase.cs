@@ -1,10 +1,9 @@
-using ChapterGenerator.Engine.Extension;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 {

@@ -3,10 +3,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
     using System.Collections.Generic;
 
     using ChapterGenerator.Engine.Service;
-    using ChapterGenerator.Engine.Service.Locator;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
     using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Services;
     using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
     public abstract class PsilencerBase : HeavyWeaponBase

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
-using ChapterGenerator.Common.AutoInit;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
-using Orientation = ChapterGenerator.SM.Pack.SpaceMarine.Enum.Orientation;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 {

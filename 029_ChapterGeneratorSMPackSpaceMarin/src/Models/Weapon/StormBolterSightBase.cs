@@ -1,6 +1,4 @@
-using ChapterGenerator.Common.AutoInit;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
-using Orientation = ChapterGenerator.SM.Pack.SpaceMarine.Enum.Orientation;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 {

@@ -1,6 +1,6 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
 {
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
     /// <summary>
     /// Teleporter; layer -1100 is the lowest layer in this code, so it is drawn behind the grav

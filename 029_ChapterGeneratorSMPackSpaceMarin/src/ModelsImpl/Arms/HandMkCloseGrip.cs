@@ -1,7 +1,5 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
-using XmlConvert;
-using XmlConvert.XmlProperties;
 using ChapterGenerator.SM.Pack.SpaceMarine;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.Engine.Service;

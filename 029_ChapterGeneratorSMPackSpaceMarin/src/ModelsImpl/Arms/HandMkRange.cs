@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
-using XmlConvert;
-using XmlConvert.XmlProperties;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;

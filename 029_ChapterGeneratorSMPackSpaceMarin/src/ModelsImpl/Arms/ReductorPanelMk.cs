@@ -1,7 +1,5 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
-using XmlConvert;
-using XmlConvert.XmlProperties;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.Engine.Service;
 

@@ -1,6 +1,4 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
-using XmlConvert;
-using XmlConvert.XmlProperties;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms
 {

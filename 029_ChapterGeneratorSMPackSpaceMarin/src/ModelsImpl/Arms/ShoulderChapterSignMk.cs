@@ -1,11 +1,9 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
-using XmlConvert;
-using XmlConvert.XmlProperties;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.Engine.Model.Sign;

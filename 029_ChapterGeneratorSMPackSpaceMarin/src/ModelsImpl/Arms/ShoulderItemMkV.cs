@@ -1,14 +1,12 @@
 using System.Collections.Generic;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
-using XmlConvert;
-using XmlConvert.XmlProperties;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine;
 using ChapterGenerator.Engine.Settings;
 

@@ -4,7 +4,7 @@ using System.Linq;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Base.Manager;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;

@@ -1,6 +1,4 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
-using XmlConvert;
-using XmlConvert.XmlProperties;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.Engine.Service;
 

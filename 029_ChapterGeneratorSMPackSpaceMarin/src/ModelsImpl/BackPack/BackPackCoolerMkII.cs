@@ -1,8 +1,6 @@
-using ChapterGenerator.Common.Enum;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.TempModels;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack;

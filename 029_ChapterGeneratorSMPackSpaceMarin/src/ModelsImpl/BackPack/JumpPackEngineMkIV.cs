@@ -5,7 +5,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack
     using Models;
     using Models.BackPack;
     using Settings;
-    using SpaceMarine.Enum;
+    using SpaceMarine.Enums;
     using SpaceMarine.Manager;
 
     #region 40000 JumpPackMkIV

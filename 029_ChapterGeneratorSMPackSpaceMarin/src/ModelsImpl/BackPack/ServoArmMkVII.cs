@@ -1,5 +1,5 @@
 using ChapterGenerator.Engine.Model;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 

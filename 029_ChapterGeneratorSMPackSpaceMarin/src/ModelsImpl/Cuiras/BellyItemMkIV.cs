@@ -1,7 +1,7 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras
 {
     using Models.Cuiras;
-    using SpaceMarine.Enum;
+    using SpaceMarine.Enums;
 
     #region 15120 BellyItemMkIV
 

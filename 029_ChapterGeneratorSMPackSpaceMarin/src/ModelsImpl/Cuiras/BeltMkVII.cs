@@ -6,7 +6,7 @@ using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Constants;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 
 using System.Collections.Generic;
 using System.Linq;

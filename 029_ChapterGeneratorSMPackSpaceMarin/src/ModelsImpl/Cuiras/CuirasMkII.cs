@@ -6,7 +6,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras
     using ChapterGenerator.Engine.Manager;
     using ChapterGenerator.Engine.Model;
     using ChapterGenerator.Engine.Service;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
     using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
     using ChapterGenerator.SM.Pack.SpaceMarine.Models;
     using System.Collections.Generic;

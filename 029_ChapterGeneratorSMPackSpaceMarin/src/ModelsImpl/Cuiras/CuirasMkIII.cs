@@ -6,11 +6,10 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras
     using ChapterGenerator.Engine.Manager;
     using ChapterGenerator.Engine.Model;
     using ChapterGenerator.Engine.Service;
-    using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+    using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
     using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
     using ChapterGenerator.SM.Pack.SpaceMarine.Models;
     using System.Collections.Generic;
-    using ChapterGenerator.SM.Base.Const;
     using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
     using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 

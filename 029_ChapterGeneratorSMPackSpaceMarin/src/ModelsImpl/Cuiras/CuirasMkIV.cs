@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;

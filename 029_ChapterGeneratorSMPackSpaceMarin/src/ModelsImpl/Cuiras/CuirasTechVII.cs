@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;

@@ -1,5 +1,4 @@
-using ChapterGenerator.Engine.Collection;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.Properties;
 

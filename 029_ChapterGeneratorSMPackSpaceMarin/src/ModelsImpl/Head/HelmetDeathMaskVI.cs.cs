@@ -1,6 +1,5 @@
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
-using ChapterGenerator.SM.Pack.SpaceMarine.Model;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 

@@ -1,4 +1,3 @@
-using ChapterGenerator.Engine.Collection;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.Properties;
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 

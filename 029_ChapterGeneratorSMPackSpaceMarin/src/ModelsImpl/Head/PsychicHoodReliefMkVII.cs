@@ -1,6 +1,4 @@
-using ChapterGenerator.SM.Base.ModelsImpl;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
-using ChapterGenerator.SM.Base.Models.Base;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head
 {

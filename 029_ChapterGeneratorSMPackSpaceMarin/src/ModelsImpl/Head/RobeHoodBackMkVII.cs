@@ -1,14 +1,12 @@
 using System.Collections.Generic;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
-using ChapterGenerator.SM.Pack.SpaceMarine.Models.Shape;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Body;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.Engine.Service.Size;
 using ChapterGenerator.SM.Base;
-using ChapterGenerator.SM.Pack.SpaceMarine.General;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head
 {

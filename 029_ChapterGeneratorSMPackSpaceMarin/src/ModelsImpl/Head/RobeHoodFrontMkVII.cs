@@ -1,9 +1,7 @@
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
-using ChapterGenerator.Engine.Service.Size;
-using ChapterGenerator.SM.Pack.SpaceMarine.General;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head
 {

@@ -16,7 +16,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
 		public override List<SpaceMarine.Models.StuffBase> BindingGenerate(List<SpaceMarine.Models.StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
 		{
 			var list = base.BindingGenerate(stuffs, settings);
-			var stuff = Manager.Locator.GetService<StuffBaseManager>().SelectStuffs<FootSoleMk>(stuffs, settings);
+			var stuff = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuffs<FootSoleMk>(stuffs, settings);
 			list.AddRange(stuff);
 			return list;
 		}

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ChapterGenerator.Engine.Manager;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs;
@@ -24,10 +24,10 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
 			var list = new List<StuffBase>();
 			// A picture is tried only while no knee picture has been marked yet, and only if Epic
 			// is greater than a roll of 0 to 94. For example, Epic 50 passes on rolls 0 to 49.
-			if (!settings.KneeImage && settings.Epic - Manager.Locator.GetService<RandomManager>().Random.Next(95) > 0)
+			if (!settings.KneeImage && settings.Epic - Engine.Service.Locator.GetService<RandomManager>().Random.Next(95) > 0)
 			{
 				// The OrNull selection can come back empty, and in that case no picture is added.
-				var stuffImage = Manager.Locator.GetService<StuffBaseManager>().SelectStuffOrNull<SpaceMarine.ModelsImpl.Legs.KneeImageMkVII>(stuffs, settings, true, Flip);
+				var stuffImage = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuffOrNull<SpaceMarine.ModelsImpl.Legs.KneeImageMkVII>(stuffs, settings, true, Flip);
 				if (stuffImage != null)
 				{
 					list.Add(stuffImage);
@@ -42,7 +42,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
 			// One time in three, an unflipped knee adds both the picture and a mirrored copy made
 			// with CloneStuff(true). It then marks the picture and the relief as done, so that
 			// later knees skip them.
-			if (!Flip && Manager.Locator.GetService<RandomManager>().Random.Next(3) == 0)
+			if (!Flip && Engine.Service.Locator.GetService<RandomManager>().Random.Next(3) == 0)
 			{
 				var imagesKnee = GenerateKneeImage(stuffs, settings);
 				var stuffImageR = new List<StuffBase>();
@@ -62,7 +62,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
 			//Углубленность
 			if (!Flip)
 			{
-				var reliefR = Manager.Locator.GetService<StuffBaseManager>().SelectStuffOrNull<SpaceMarine.ModelsImpl.Legs.KneeReliefMkIII>(stuffs, settings, true, Flip);
+				var reliefR = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuffOrNull<SpaceMarine.ModelsImpl.Legs.KneeReliefMkIII>(stuffs, settings, true, Flip);
 				if (reliefR != null)
 				{
 					list.Add(reliefR);

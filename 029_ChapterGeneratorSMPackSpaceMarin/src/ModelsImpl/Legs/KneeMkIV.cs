@@ -1,10 +1,7 @@
 using System.Collections.Generic;
-using ChapterGenerator.Common.Helper;
-using ChapterGenerator.Engine.Extension;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
-using ChapterGenerator.SM.Pack.SpaceMarine.Extension;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;

@@ -1,4 +1,3 @@
-using ChapterGenerator.Engine.Extension;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ChapterGenerator.Engine.Extension;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;

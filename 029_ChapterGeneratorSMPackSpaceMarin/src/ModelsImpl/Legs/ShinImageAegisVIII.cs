@@ -1,6 +1,5 @@
 namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
 {
-    using ChapterGenerator.SM.Pack.SpaceMarine.Models.Helpers;
     using ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs;
 
     /// <summary>

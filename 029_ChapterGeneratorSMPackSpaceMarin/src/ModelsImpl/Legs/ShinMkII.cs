@@ -6,7 +6,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
 	using Models;
 	using Manager;
 	using Settings;
-	using Enum;
+	using Enums;
 	using ChapterGenerator.Engine.Service;
 
 	public class ShinMkII: ShinCrusader

@@ -1,12 +1,10 @@
 using System.Collections.Generic;
-using ChapterGenerator.Engine.Extension;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using System.Linq;
-using ChapterGenerator.SM.Pack.SpaceMarine.Extension;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
 {

@@ -6,7 +6,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs
 	using Models;
 	using Manager;
 	using Settings;
-	using Enum;
+	using Enums;
 	using Engine.Service;
 	using Engine.Manager;
 

@@ -1,4 +1,3 @@
-using ChapterGenerator.SM.Pack.SpaceMarine.Models.Parts;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon

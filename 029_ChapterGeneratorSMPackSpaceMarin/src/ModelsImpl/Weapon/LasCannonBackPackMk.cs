@@ -1,7 +1,6 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Attributes;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
-using ChapterGenerator.SM.Pack.SpaceMarine.Repository;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon

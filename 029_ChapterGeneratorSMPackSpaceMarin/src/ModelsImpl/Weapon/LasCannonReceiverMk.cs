@@ -1,5 +1,5 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Attributes;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon

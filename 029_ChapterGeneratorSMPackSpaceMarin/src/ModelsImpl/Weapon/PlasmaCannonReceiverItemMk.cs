@@ -1,4 +1,4 @@
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;

@@ -1,6 +1,6 @@
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Base.Models;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using System.Drawing.Drawing2D;

@@ -1,4 +1,3 @@
-using ChapterGenerator.Common.AutoInit;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon

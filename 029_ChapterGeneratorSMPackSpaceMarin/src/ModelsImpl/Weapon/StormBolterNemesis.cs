@@ -1,7 +1,7 @@
 #region Using Directives
 
 using global::ChapterGenerator.Engine.Service;
-using global::ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using global::ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using global::ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using global::ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using global::ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;

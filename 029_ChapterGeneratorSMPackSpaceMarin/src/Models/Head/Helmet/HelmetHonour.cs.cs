@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
-using ChapterGenerator.SM.Pack.SpaceMarine.Model;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 

@@ -1,12 +1,10 @@
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Manager;
-using ChapterGenerator.SM.Pack.SpaceMarine.Models.Feather;
 using ChapterGenerator.SM.Pack.SpaceMarine.Constants;
-using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
-using ChapterGenerator.SM.Pack.SpaceMarine.Core;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;

@@ -1,0 +1,22 @@
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.BackPack
+{
+    /// <summary>
+    /// Straps use the cuirass centre fill at layer 1450, drawn above engines at -800.
+    /// </summary>
+    public abstract class JumpPackStrapBase : StuffBase
+    {
+        private ColorFillEnum _colorFill = ColorFillEnum.FillCuirasCenter;
+        public override ColorFillEnum ColorFill { get => _colorFill; set => _colorFill = value; }
+        private int _level = 1450;
+        public override int Level
+        {
+            get => _level;
+            set => _level = value;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
+using System.Collections.Generic;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
+{
+    /// <summary>
+    /// Back collar whose Generate only returns the base result unchanged.
+    /// </summary>
+    public abstract class CollarBackMk : CollarBackBase
+    {
+        public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
+        {
+            // Adds nothing beyond the base parts.
+            var resultList = base.Generate(stuffs, settings);
+            return resultList;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
+{
+	public abstract class HelmetFilterCrusader : HelmetFilterBase
+	{
+	}
+}

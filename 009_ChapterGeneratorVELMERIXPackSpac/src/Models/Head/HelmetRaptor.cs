@@ -1,0 +1,10 @@
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
+{
+    public abstract class HelmetRaptor : HelmetFull
+    {
+    }
+
+    public abstract class HelmetDust : HelmetBase
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Legs
+{
+	/// <summary>
+	/// Класс бёдер для определённой версии
+	/// </summary>
+	public abstract class HipMk: HipRegular
+	{
+	}
+}

@@ -1,0 +1,44 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Seal
+{
+    /// <summary>
+    /// Seal piece whose colour fill and drawing level are both settable and start at their
+    /// defaults, level 0.
+    /// </summary>
+    public abstract class SealBase : StuffBase
+    {
+
+        private ColorFillEnum _colorFill;
+
+        private int _level;
+
+        public override ColorFillEnum ColorFill
+        {
+            get
+            {
+                return _colorFill;
+            }
+            set
+            {
+                _colorFill = value;
+            }
+        }
+
+        public override int Level
+        {
+            get
+            {
+                return _level;
+            }
+            set
+            {
+                _level = value;
+            }
+        }
+
+        protected SealBase ()
+        {
+        }
+    }
+}

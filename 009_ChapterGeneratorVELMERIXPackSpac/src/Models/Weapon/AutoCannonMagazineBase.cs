@@ -1,0 +1,33 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+using ChapterGenerator.Engine.Model;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Описывает магазин у автопушки.
+    /// </summary>
+    public abstract class AutoCannonMagazineBase : StuffBase
+    {
+        #region Layers
+
+        /// <summary>
+        /// Layer для окраски по культу.
+        /// </summary>
+        public override ColorFillEnum ColorFill { get { return _colorFill; } set { _colorFill = value; } }
+        /// <summary>
+        /// Left at the enum default colour.
+        /// </summary>
+        private ColorFillEnum _colorFill;
+
+        /// <summary>
+        /// lvl Компонента в весе графоний.
+        /// </summary>
+        public override int Level { get { return _level; } set { _level = value; } }
+        /// <summary>
+        /// At 4500 the magazine is drawn below the receiver at 4600 and panel at 4900.
+        /// </summary>
+        private int _level = 4500;
+
+        #endregion Layers
+    }
+}

@@ -1,0 +1,55 @@
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
+{
+  using ChapterGenerator.Engine.Model;
+
+  using Enum;
+
+  /// <summary>
+  /// Generate an ChainSwordPanel for the marine.
+  /// </summary>
+  public abstract class ChainSwordPanelBase : StuffBase
+  {
+    /// <summary>
+    /// Color of fill.
+    /// </summary>
+    private ColorFillEnum _colorFill;
+
+    /// <summary>
+    /// Number of colors of the stuff
+    /// </summary>
+    public override ColorFillEnum ColorFill
+    {
+      get
+      {
+        return this._colorFill;
+      }
+
+      set
+      {
+        // Stores the fill as given with no check.
+        this._colorFill = value;
+      }
+    }
+
+    /// <summary>
+    /// Level of the part
+    /// </summary>
+    public override int Level
+    {
+      get
+      {
+        return this._level;
+      }
+
+      set
+      {
+        this._level = value;
+      }
+    }
+
+    /// <summary>
+    /// Layer 3200, between the chain at 3000 and the panel image at 3300.
+    /// </summary>
+    private int _level = 3200;
+  }
+}

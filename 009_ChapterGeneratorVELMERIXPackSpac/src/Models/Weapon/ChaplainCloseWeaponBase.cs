@@ -1,0 +1,37 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Abstract base for chaplain close weapons. It reports CloseHandle and defaults to Level 3000.
+    /// </summary>
+    public abstract class ChaplainCloseWeaponBase : StuffWeapon
+    {
+        /// <summary>
+        /// This default layer is shared with the other weapon bases.
+        /// </summary>
+        private int _level = 3000;
+        private ColorFillEnum _colorFill;
+        public override HandEnum Hand
+        {
+            get
+            {
+                return HandEnum.CloseHandle;
+            }
+        }
+        public override ColorFillEnum ColorFill
+        {
+            get { return _colorFill; }
+            set { _colorFill = value; }
+        }
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+        protected ChaplainCloseWeaponBase()
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+using ChapterGenerator.Engine.Model;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Описывает ствольную коробку комбоболтер.
+    /// </summary>
+    public abstract class CombiBolterReceiverBase : StuffBase
+    {
+        #region Layers
+
+        /// <summary>
+        /// Layer для окраски по культу.
+        /// </summary>
+        public override ColorFillEnum ColorFill { get { return _colorFill; } set { _colorFill = value; } }
+        /// <summary>
+        /// Left at the enum default colour.
+        /// </summary>
+        private ColorFillEnum _colorFill;
+
+        /// <summary>
+        /// lvl Компонента в весе графоний.
+        /// </summary>
+        public override int Level { get { return _level; } set { _level = value; } }
+        /// <summary>
+        /// Shares 4500 with barrel and bayonet.
+        /// </summary>
+        private int _level = 4500;
+
+        #endregion Layers
+    }
+}

@@ -1,0 +1,55 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon;
+using ChapterGenerator.Engine.Service;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Missile launcher backpack part. It fills the pack centre zone and sits far behind the body.
+    /// </summary>
+    public abstract class MissileLauncherBackPackBase : StuffBase
+    {
+        #region Private Fields and Properties
+         private ColorFillEnum _colorFill = ColorFillEnum.FillPackCenter;
+        /// <summary>
+        /// At -1600 this is the lowest level of the weapon backpacks shown here: plasma cannon uses
+        /// -800 and multi-melta -500.
+        /// </summary>
+        private int _level = -1600;
+        #endregion
+
+        #region Constructors
+        protected MissileLauncherBackPackBase()
+        {
+        }
+        #endregion
+
+        #region Public Methods
+
+        #region Override Properties
+
+        public override ColorFillEnum ColorFill
+        {
+            get
+            {
+                return _colorFill;
+            }
+            set
+            {
+                _colorFill = value;
+            }
+        }
+
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+
+        #endregion
+
+        #endregion
+    }
+}

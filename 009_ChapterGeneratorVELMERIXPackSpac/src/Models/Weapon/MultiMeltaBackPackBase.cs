@@ -1,0 +1,54 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon;
+using ChapterGenerator.Engine.Service;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Multi-melta backpack. It is coloured through the pack centre zone.
+    /// </summary>
+    public abstract class MultiMeltaBackPackBase : StuffBase
+    {
+        #region Private Fields and Properties
+        private ColorFillEnum _colorFill = ColorFillEnum.FillPackCenter;
+        /// <summary>
+        /// At -500 it sits behind the body and above the back cable at -200.
+        /// </summary>
+        private int _level = -500;
+        #endregion
+
+        #region Constructors
+        protected MultiMeltaBackPackBase()
+        {
+        }
+        #endregion
+
+        #region Public Methods
+
+        #region Override Properties
+
+        public override ColorFillEnum ColorFill
+        {
+            get
+            {
+                return _colorFill;
+            }
+            set
+            {
+                _colorFill = value;
+            }
+        }
+
+        public override int Level
+        {
+            get { return _level; }
+            set { _level = value; }
+        }
+
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
+{
+    /// <summary>
+    /// Sword grip at level 4450, under crossguard and pommel.
+    /// </summary>
+    public abstract class PowerSwordGripBase : StuffBase
+    {
+        private int _level = 4450;
+        private ColorFillEnum _colorFill;
+        public override ColorFillEnum ColorFill { get { return _colorFill; } set { _colorFill = value; } }
+        public override int Level { get { return _level; } set { _level = value; } }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Arms;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Soft;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine;
+using ChapterGenerator.Engine.Manager;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Arms
+{
+    /// <summary>
+    /// Кисть дальнего боя
+    /// </summary>
+    public class HandMkRange : HandMk
+    {
+        /// <summary>
+        /// Same rule as the empty hand: about one roll in five adds knuckles after the base parts.
+        /// </summary>
+        public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
+        {
+            List<StuffBase> result = base.Generate(stuffs, settings);
+
+            if (Locator.GetService<RandomManager>().OneFromFive)
+            {
+                // A null HandItem means no hand has picked knuckles yet; this hand picks one and
+                // stores it so the others can reuse it.
+                if (settings.HandItem == null)
+                {
+                    StuffBase handItem = (StuffBase)(Locator.GetService<StuffBaseManager>()).SelectStuff<HandItemMkEmpty>(stuffs, settings, false, this.Flip);
+                    result.Add(handItem);
+                    // The stored item keeps the flip of the hand that picked it; other hands clone
+                    // it rather than add it again.
+                    settings.HandItem = handItem;
+                }
+                else
+                {
+                    // Each later hand adds its own mirrored clone, not the stored part.
+                    StuffBase reliefMk = ((StuffBase)settings.HandItem).CloneStuff(this.Flip);
+                    result.Add(reliefMk);
+                }
+            }
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Legs;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Legs
+{
+    /// <summary>
+    /// Single shin image of the Corax kind.
+    /// </summary>
+    public class ShinImageSingleMkVI : ShinImageCorax
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+	/// <summary>
+	/// Receiver art for the Tigrus pistol, selected as a list of layers.
+	/// </summary>
+	public class BoltPistolReceiverTigrus : BoltPistolReceiverBase
+	{
+	}
+}

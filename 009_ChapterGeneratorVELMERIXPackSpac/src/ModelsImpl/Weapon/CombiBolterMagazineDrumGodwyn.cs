@@ -1,0 +1,12 @@
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Drum variant; selected by CombiBolterGodwyn.
+    /// </summary>
+    public class CombiBolterMagazineDrumGodwyn : CombiBolterMagazineGodwyn
+    {
+        public CombiBolterMagazineDrumGodwyn()
+        {
+        }
+    }
+}

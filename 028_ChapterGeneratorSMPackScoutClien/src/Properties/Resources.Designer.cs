@@ -1,0 +1,34 @@
+namespace ChapterGenerator.SM.Pack.Scout.Client.Properties
+{
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
+	[global::System.Diagnostics.DebuggerNonUserCode]
+	internal class Resources
+	{
+		private static global::System.Resources.ResourceManager resourceMan;
+
+		internal Resources()
+		{
+		}
+
+		/// <summary>
+		/// The Model_&lt;ModelEnum&gt; and Weapon_&lt;WeaponEnum&gt; icons and the paint-scheme pictures are read from here by name.
+		/// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Resources.ResourceManager ResourceManager
+		{
+			get
+			{
+				if (resourceMan == null)
+				{
+					resourceMan = new global::System.Resources.ResourceManager("ChapterGenerator.SM.Pack.Scout.Client.Properties.Resources", typeof(Resources).Assembly);
+				}
+				return resourceMan;
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap Shoulder
+		{
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("Shoulder"); }
+		}
+	}
+}

@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.Scout.Client.Model.VisualPaint;
+using ChapterGenerator.SM.Pack.Scout.Constants;
+using ChapterGenerator.SM.Pack.Scout.Enum;
+using ChapterGenerator.SM.Pack.Scout.Manager;
+using ChapterGenerator.SM.Pack.Scout.Models;
+using ChapterGenerator.SM.Pack.Scout.Models.Cuiras;
+using ChapterGenerator.SM.Pack.Scout.Models.Head;
+using ChapterGenerator.SM.Pack.Scout.Models.Weapon;
+using ChapterGenerator.SM.Pack.Scout.ModelsImpl.Head;
+using ChapterGenerator.SM.Pack.Scout.Service;
+using ChapterGenerator.SM.Pack.Scout.Settings;
+using Xunit;
+
+namespace ChapterGenerator.Tests.Scout
+{
+    [Collection("Locator")]
+    public class ScoutTests
+    {
+        private static bool dataCopied;
+
+        private readonly PackageAssemblyAttribute pack;
+
+        public ScoutTests()
+        {
+            Locator.RegisterServices();
+            pack = Locator.GetPackages().First(p => p.FullId == "SM.Scout");
+            Locator.RegisterPackServices(pack);
+            Locator.GetService<IPackageService>().InitializePackage(pack);
+        }
+
+        /// <summary>
+        /// The pack's build writes its run-time data to bin/Resources; the runner's folder is bin/tests.
+        /// </summary>
+        private static void LoadStuffs()
+        {
+            if (!dataCopied)
+            {
+                var data = Path.Combine(Path.GetDirectoryName(typeof(ScoutTests).Assembly.Location), "..", "Resources");
+                Directory.CreateDirectory("Resources");
+                foreach (var file in Directory.GetFiles(data, "Scout.*.resources"))
+                {
+                    File.Copy(file, Path.Combine("Resources", Path.GetFileName(file)), true);
+                }
+                dataCopied = true;
+            }
+
+            Locator.GetService<StuffLoadService>().LoadStuffs();
+        }
+
+        private static List<IStuff> Generate(GenerateSettingsScout settings)
+        {
+            LoadStuffs();
+            return Locator.GetService<IGenerateService>().GetModel(settings).ToList();
+        }
+
+        private static GenerateSettingsScout Fixed(WeaponEnum2 left = WeaponEnum2.ChainSword, WeaponEnum2 right = WeaponEnum2.BolterPistolPhobos)
+        {
+            return new GenerateSettingsScout { ModelType = ModelEnum.Brother, ModelWeaponLeft2 = left, ModelWeaponRigth2 = right, Mask = false, Epic = 50, Rare = 50 };
+        }
+
+        [Fact]
+        public void PackIsInTheWelcomeList()
+        {
+            Assert.Equal("Scout", pack.Module);
+            Assert.Equal("regular", pack.ShortId);
+            Assert.Contains(Locator.GetPackages(), p => p.FullId == "SM.Scout");
+        }
+
+        [Fact]
+        public void OpeningLoadsAStuffOfEveryConcreteClass()
+        {
+            LoadStuffs();
+
+            var loaded = Locator.GetService<StuffBaseManager>().GetAllStuffs().Select(s => s.GetType()).ToList();
+            var classes = typeof(StuffBase).Assembly.GetTypes().Where(t => typeof(StuffBase).IsAssignableFrom(t) && !t.IsAbstract);
+            Assert.All(classes, t => Assert.Contains(t, loaded));
+            Assert.Equal("Scout", Locator.GetService<IPackageService>().PackageName);
+        }
+
+        [Fact]
+        public void GenerateGivesTheFigureInLevelOrder()
+        {
+            var model = Generate(Fixed());
+
+            Assert.DoesNotContain(null, model);
+            Assert.Equal(model.Select(s => s.Level).OrderBy(l => l), model.Select(s => s.Level));
+            Assert.Contains(model, s => s is CuirasMk);
+            Assert.Contains(model, s => s is HelmetHead);
+            // A weapon is drawn by the parts it generates.
+            Assert.Contains(model, s => s.GetType().Name.StartsWith("ChainSword"));
+        }
+
+        [Fact]
+        public void GenerateDrawsAFigureOfThePackSizeAndSavesAPng()
+        {
+            var settings = Fixed();
+            var image = Locator.GetService<IGenerateImageService>().GenerateImage(Generate(settings), settings);
+
+            Assert.Equal(new System.Drawing.Size(ImageConst.Width, ImageConst.Height), image.Size);
+            using (var png = new MemoryStream())
+            {
+                image.Save(png, ImageFormat.Png);
+                Assert.True(png.Length > 0);
+            }
+        }
+
+        [Fact]
+        public void ModelTabShowsThePackViews()
+        {
+            var views = Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsPrepareService>();
+
+            Assert.Contains(views.GetModelSettings(), v => v is ChapterGenerator.SM.Pack.Scout.Client.VisualSettings.ModelTypeVisualSettingsView);
+            Assert.Contains(views.GetStorageSettings(), v => v is ChapterGenerator.SM.Pack.Scout.Client.VisualSettings.ModelWeaponVisualSettingsView);
+        }
+
+        [Fact]
+        public void PaintTabListsThePackSchemes()
+        {
+            var schemes = Locator.GetExtensions<ChapterGenerator.Engine.Client.Model.VisualPaint.IScheme>().ToList();
+            Assert.Contains(schemes, s => s is SchemeFull);
+            Assert.Contains(schemes, s => s is SchemePart);
+            Assert.Contains(schemes, s => s is SchemeQuarter);
+            Assert.Contains(schemes, s => s is SchemeFragment);
+        }
+
+        [Fact]
+        public void AChangedWeaponChangesTheStuffs()
+        {
+            var settings = Fixed();
+            // The settings views write the weapon under its new name; the generator reads the old one.
+            settings.ModelWeaponLeft = WeaponEnum.CombatKnife;
+            Assert.Equal(WeaponEnum2.CombatKnife, settings.ModelWeaponLeft2);
+
+            var knife = Generate(settings);
+            Assert.Contains(knife, s => s.GetType().Name.StartsWith("CombatKnife"));
+            Assert.DoesNotContain(knife, s => s.GetType().Name.StartsWith("ChainSword"));
+        }
+
+        [Fact]
+        public void HeavyWeaponLeavesTheRightHandEmpty()
+        {
+            var model = Generate(Fixed(WeaponEnum2.HeavyBolter, WeaponEnum2.BolterPistolPhobos));
+
+            Assert.Contains(model, s => s.GetType().Name.StartsWith("HeavyBolter"));
+            Assert.DoesNotContain(model, s => s.GetType().Name.StartsWith("BoltPistol"));
+        }
+
+        [Fact]
+        public void NormalizeGivesTheDecorateSettings()
+        {
+            var settings = Fixed();
+
+            Locator.GetService<SettingsTransformationService>().Normalize(settings);
+
+            Assert.NotNull(settings.GetDecorateSettings<ChapterGenerator.Engine.Settings.MapTextureDecorateSettings>());
+        }
+
+        [Fact]
+        public void StuffManagerFiltersByModelAndTakesSubclasses()
+        {
+            var settings = Fixed();
+            var brotherOnly = new List<StuffBase> { new HelmetHeadVII { Model = new List<ModelEnum> { ModelEnum.Brother } } };
+            var manager = Locator.GetService<StuffBaseManager>();
+
+            // An abstract base matches its subclasses unless absolute is asked for.
+            Assert.NotNull(manager.SelectStuff<HelmetHead>(brotherOnly, settings));
+            Assert.Null(manager.SelectStuff<HelmetHead>(brotherOnly, settings, true));
+            settings.ModelType = ModelEnum.Any;
+            Assert.Null(manager.SelectStuff<HelmetHead>(brotherOnly, settings));
+            Assert.NotNull(manager.SelectStuff<HelmetHead>(new List<StuffBase> { new HelmetHeadVII() }, settings));
+        }
+
+        [Fact]
+        public void WeaponSetAndTwoHandedWeapons()
+        {
+            Assert.Equal(WeaponEnum.None, WeaponSetConst.WeaponSet[ModelEnum.Brother].First().Value);
+            Assert.True(WeaponSetConst.IsTwoHand(WeaponEnum.HeavyBolter));
+            Assert.False(WeaponSetConst.IsTwoHand(WeaponEnum.BolterPhobos));
+            Assert.True(new GenerateSettingsScout { ModelWeaponRigth = WeaponEnum.SniperRifle }.IsSniper);
+        }
+    }
+}

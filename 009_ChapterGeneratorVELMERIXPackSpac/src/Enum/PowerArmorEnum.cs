@@ -12,5 +12,8 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum
         MkVI,
         MkVII,
         Random,
+        MkII,
+        MkIII,
+        MkVIII,
     } 
 }

@@ -183,5 +183,17 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
                 settings, absolute, flip: flip);
         }
 
+        /// <summary>
+        /// Only chapter signs of the shoulder's sign group are kept: RightSignGroup with flip set,
+        /// LeftSignGroup without.
+        /// </summary>
+        public StuffBase SelectChapter<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false)
+            where T : ChapterSignBase
+        {
+            var signGroup = flip ? settings.RightSignGroup : settings.LeftSignGroup;
+            return base.SelectStuff<T>(stuffs.Where(s => s is ChapterSignBase && signGroup != null && ((ChapterSignBase)s).ChapterSignGroup?.Uid == signGroup.Uid).ToList(),
+                settings, absolute, flip: flip);
+        }
+
     }
 }

@@ -27,6 +27,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models
 
         public List<MarkEnum> Mark { get; set; }
         public List<ModelEnum> Model { get; set; }
+        public List<ModelEnum> NotModel { get; set; }
 
         /// <summary>
         /// The value must name a constant field of LevelConst. An unknown name gives a null field

@@ -13,10 +13,10 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service {
         public Dictionary<string, ModelEnum> GetModelSet() {
             // Checked first, so "ts" always gets its own model set whatever the later checks would
             // match.
-            if (packageService.Equal("ts")) return ModelSetConst.ModelSetThousandSons;
+            if (packageService.Equal("ts")) return ModelSetConst.ModelSet;
             // The packages "nl", "al" and "iw" share the smaller set; any other package falls
             // through to the default set.
-            if (packageService.Equal("nl") || packageService.Equal("al") || packageService.Equal("iw")) return ModelSetConst.ModelSetSmall;
+            if (packageService.Equal("nl") || packageService.Equal("al") || packageService.Equal("iw")) return ModelSetConst.ModelSet;
             return ModelSetConst.ModelSet;
         }
     }

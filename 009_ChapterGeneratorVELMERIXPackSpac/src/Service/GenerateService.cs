@@ -9,6 +9,7 @@ using ChapterGenerator.Engine.Constants;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Settings;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -75,12 +76,12 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service
             // picks the dirt stuff and leaves MapTextureValue unchanged.
             if (settings.ModelType == ModelEnum.Plague)
             {
-                settings.MapTextureValue = 111;
-                settings.MapTextureStuff = Locator.GetService<StuffBaseManager>().SelectStuff<ModelsImpl.Texture.DirtStuff>(stuffs, settings, true, false);
+                settings.GetDecorateSettings<MapTextureDecorateSettings>().MapTextureValue = 111;
+                settings.GetDecorateSettings<MapTextureDecorateSettings>().MapTextureStuff = Locator.GetService<StuffBaseManager>().SelectStuff<ModelsImpl.Texture.DirtStuff>(stuffs, settings, true, false);
             }
             else if (settings.Dust)
             {
-                settings.MapTextureStuff = Locator.GetService<StuffBaseManager>().SelectStuff<ModelsImpl.Texture.DirtStuff>(stuffs, settings, true, false);
+                settings.GetDecorateSettings<MapTextureDecorateSettings>().MapTextureStuff = Locator.GetService<StuffBaseManager>().SelectStuff<ModelsImpl.Texture.DirtStuff>(stuffs, settings, true, false);
             }
 
             return result;
@@ -273,7 +274,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service
                     result = Locator.GetService<StuffBaseManager>().SelectStuff<ModelsImpl.Weapon.BolterGodwynCombiFlamer>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
                     break;
                 case WeaponEnum2.CombiBolterGodwyn:
-                    result = Locator.GetService<StuffBaseManager>().SelectStuff<Models.Weapon.CombiBolterBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
+                    result = Locator.GetService<StuffBaseManager>().SelectStuff<Models.Weapon.CombiBolterMk>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
                     break;
                 case WeaponEnum2.PlasmaGun:
                     result = Locator.GetService<StuffBaseManager>().SelectStuff<Models.Weapon.PlasmaGunBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);

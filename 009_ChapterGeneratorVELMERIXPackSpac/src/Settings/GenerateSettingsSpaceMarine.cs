@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using ChapterGenerator.Common.Enum;
 using System.Xml.Serialization;
 using ChapterGenerator.VELMERIX.Base.Enums;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
@@ -23,9 +25,35 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings
         public WeaponEnum2 ModelWeaponLeft2;
         public WeaponEnum2 ModelWeaponRigth2;
 
+        /// <summary>
+        /// The same slots under the WeaponEnum names (both enums list the same weapons in the same
+        /// order); the settings views and the weapon rules read and write these.
+        /// </summary>
+        [XmlIgnore]
+        public WeaponEnum ModelWeaponLeft
+        {
+            get { return (WeaponEnum)ModelWeaponLeft2; }
+            set { ModelWeaponLeft2 = (WeaponEnum2)value; }
+        }
+
+        [XmlIgnore]
+        public WeaponEnum ModelWeaponRigth
+        {
+            get { return (WeaponEnum)ModelWeaponRigth2; }
+            set { ModelWeaponRigth2 = (WeaponEnum2)value; }
+        }
+
+        public PowerArmorEnum PowerArmor = PowerArmorEnum.Random;
+
+        public SignEnum SignLeft;
+
+        public SignEnum SignRight;
+
         public bool JumpPack;
 
         public bool Equipment;
+
+        public bool FillChest;
 
         /// <summary>
         /// Null means not chosen; with ShouldSerializeChain the element is written only when a
@@ -58,6 +86,10 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings
 
         [NonSerialized]
         [XmlIgnore]
+        public bool KneeBionic;
+
+        [NonSerialized]
+        [XmlIgnore]
         public bool KneeRelief;
 
         [NonSerialized]
@@ -74,6 +106,10 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings
         [NonSerialized]
         [XmlIgnore]
         public StuffBase Arm;
+
+        [NonSerialized]
+        [XmlIgnore]
+        public List<StuffBase> ArmItem;
 
         [NonSerialized]
         [XmlIgnore]

@@ -30,15 +30,15 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings {
         /// mixed pair such as ChainSword plus PowerSword returns false.
         /// </summary>
         public static bool HasPairCloseCombat(this GenerateSettingsSpaceMarine settings) {
-            return settings.ModelWeaponLeft == settings.ModelWeaponRigth && (settings.ModelWeaponLeft == Enums.WeaponEnum.ChainSword
-                || settings.ModelWeaponLeft == Enums.WeaponEnum.PowerAxe
-                || settings.ModelWeaponLeft == Enums.WeaponEnum.PowerFist
-                || settings.ModelWeaponLeft == Enums.WeaponEnum.PowerSword
-                || settings.ModelWeaponLeft == Enums.WeaponEnum.LightningClaw
-                || settings.ModelWeaponLeft == Enums.WeaponEnum.PowerMaul
-                || settings.ModelWeaponLeft == Enums.WeaponEnum.ChainAxe
-                || settings.ModelWeaponLeft == Enums.WeaponEnum.DaemonSword
-                || settings.ModelWeaponLeft == Enums.WeaponEnum.PowerSaber);
+            return settings.ModelWeaponLeft == settings.ModelWeaponRigth && (settings.ModelWeaponLeft == Enum.WeaponEnum.ChainSword
+                || settings.ModelWeaponLeft == Enum.WeaponEnum.PowerAxe
+                || settings.ModelWeaponLeft == Enum.WeaponEnum.PowerFist
+                || settings.ModelWeaponLeft == Enum.WeaponEnum.PowerSword
+                || settings.ModelWeaponLeft == Enum.WeaponEnum.LightningClaw
+                || settings.ModelWeaponLeft == Enum.WeaponEnum.PowerMaul
+                || settings.ModelWeaponLeft == Enum.WeaponEnum.ChainAxe
+                || settings.ModelWeaponLeft == Enum.WeaponEnum.DaemonSword
+                || settings.ModelWeaponLeft == Enum.WeaponEnum.PowerSaber);
         }
     }
 }

@@ -11,7 +11,7 @@ using ChapterGenerator.SM.Pack.Rhino.Manager;
 using ChapterGenerator.Engine.Client.View;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.Engine.Client.Service;
-using ChapterGenerator.Engine.Client.View.UserVariant;
+using ChapterGenerator.Common.Client.View.UserVariant;
 using ChapterGenerator.SM.Pack.Rhino.Client.Manager;
 using DevComponents.DotNetBar;
 using ChapterGenerator.SM.Pack.Rhino.Settings;
@@ -23,7 +23,7 @@ using ChapterGenerator.SM.Base.Settings;
 
 namespace ChapterGenerator.SM.Pack.Rhino.Client.View
 {
-    [Service(Extenstion = typeof(IMainPackControl), Implementation = false)]
+    [ServiceAttribute(Extenstion = typeof(IMainPackControl), Implementation = false)]
     public class MainPackControl : UserControl, IMainPackControl, IExtension
     {
         private IContainer components;
@@ -53,7 +53,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.View
             // same variant lookup as the variant items.
             ButtonItem item = new ButtonItem()
             {
-                Tag = ChapterConst.DefaultChapter,
+                Tag = PackageConstCommon.EmptyChapterVariantUid,
                 Text = LocalizationText.MenuResetSettings,
             };
             item.Click += new EventHandler(this.btn_variantItem_Click);
@@ -102,9 +102,8 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.View
             CreatingModelControl creatingModelControl = this.Controls.OfType<CreatingModelControl>().FirstOrDefault();
             // The palette is loaded before the saved user colours are read into it.
             creatingModelControl.paletteControl.LoadPalette();
-            // This path is relative to the current directory and must match the path in
-            // ClosingControl, or saved colours are not found on the next start.
-            creatingModelControl.paletteControl.MyColors.LoadColors(Path.Combine(Path.Combine(Directory.GetCurrentDirectory(), "Temp"), "MyColors.dat"));
+            // The colours are read from the same file ClosingControl writes.
+            creatingModelControl.paletteControl.MyColors.LoadColors();
             this.LoadChapters();
         }
 
@@ -124,7 +123,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.View
             CreatingModelControl creatingModelControl = this.Controls.OfType<CreatingModelControl>().FirstOrDefault();
             if (creatingModelControl == null) return;
             // Settings that are not GenerateSettingsRhino reach the manager as null.
-            Locator.GetService<GetSettingsManager>().SetSettings((ICreatingModelControl<GenerateSettingsRhino>)creatingModelControl, (object)(settings as GenerateSettingsRhino));
+            Locator.GetService<GetSettingsManager>().SetSettings((ICreatingModelControl<GenerateSettingsRhino>)creatingModelControl, settings as GenerateSettingsRhino);
         }
 
         public void GenerateVariantPreview(UserVariant userVariant)
@@ -141,7 +140,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.View
             // User settings are saved before the colours, and the colours go to the same file
             // StartControl reads.
             Locator.GetService<GetSettingsManager>().SaveUserSettings((ICreatingModelControl<GenerateSettingsRhino>)creatingModelControl);
-            creatingModelControl.paletteControl.MyColors.SaveColors(Path.Combine(Path.Combine(Directory.GetCurrentDirectory(), "Temp"), "MyColors.dat"));
+            creatingModelControl.paletteControl.MyColors.SaveColors();
         }
 
         private void btn_variantItem_Click(object sender, EventArgs e)

@@ -13,6 +13,7 @@ using ChapterGenerator.Engine.Settings;
 
 namespace ChapterGenerator.SM.Pack.Scout.Manager {
 
+    // Served as itself only: the engine fills StuffBaseManager, through which the pack's models select.
     [Service(true)]
     public class StuffManager : StuffManagerEngine {
 

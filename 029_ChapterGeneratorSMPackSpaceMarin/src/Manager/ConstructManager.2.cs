@@ -7,9 +7,9 @@ using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Soft;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
-namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
 {
-    public partial class ConstructManager : ConstructManagerElementary<StuffBase, GenerateSettingsSpaceMarine>
+    public partial class ConstructService : ChapterGenerator.Engine.Service.ConstructServiceElementary<StuffBase, GenerateSettingsSpaceMarine>
     {
         /// <summary>
         /// Strips every hand, arm, soft-armour and heavy-weapon arm part from the caller's list in

@@ -6,9 +6,9 @@ using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Soft;
 
-namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
 {
-    public partial class ConstructManager : ConstructManagerElementary<StuffBase, GenerateSettingsSpaceMarine>
+    public partial class ConstructService : ChapterGenerator.Engine.Service.ConstructServiceElementary<StuffBase, GenerateSettingsSpaceMarine>
     {
 		/// <summary>
 		/// Drops every hand and arm part that conflicts with a grip, mutating the caller's list in

@@ -7,9 +7,9 @@ using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Soft;
 
-namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
 {
-    public partial class ConstructManager : ConstructManagerElementary<StuffBase, GenerateSettingsSpaceMarine>
+    public partial class ConstructService : ChapterGenerator.Engine.Service.ConstructServiceElementary<StuffBase, GenerateSettingsSpaceMarine>
     {
 		/// <summary>
 		/// Removes in place every hand, arm and soft-armour arm piece from modelStuffs, so they can

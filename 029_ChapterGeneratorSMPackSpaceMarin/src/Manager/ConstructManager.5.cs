@@ -1,4 +1,4 @@
-namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
 {
     using ChapterGenerator.Engine.Attributes;
     using ChapterGenerator.SM.Pack.SpaceMarine.Models;
@@ -12,7 +12,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
     /// <summary>
     /// This is implementation of construction logic for Space Marine. 
     /// </summary>
-    public partial class ConstructManager : ChapterGenerator.Engine.Manager.ConstructManagerElementary<ChapterGenerator.SM.Pack.SpaceMarine.Models.StuffBase, ChapterGenerator.SM.Pack.SpaceMarine.Settings.GenerateSettingsSpaceMarine>
+    public partial class ConstructService : ChapterGenerator.Engine.Service.ConstructServiceElementary<ChapterGenerator.SM.Pack.SpaceMarine.Models.StuffBase, ChapterGenerator.SM.Pack.SpaceMarine.Settings.GenerateSettingsSpaceMarine>
     {
         /// <summary>
         /// This method remove unnecessary stuff for "none" kind of generation stuff.

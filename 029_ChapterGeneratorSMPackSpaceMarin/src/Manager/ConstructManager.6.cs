@@ -7,8 +7,8 @@ using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Soft;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
-namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager {
-    public partial class ConstructManager : ConstructManagerElementary<StuffBase, GenerateSettingsSpaceMarine> {
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Service {
+    public partial class ConstructService : ChapterGenerator.Engine.Service.ConstructServiceElementary<StuffBase, GenerateSettingsSpaceMarine> {
         /// <summary>
         /// Mutates the caller's list in place. Matches are gathered first and removed afterwards,
         /// so the list is never changed while a Where query is enumerating it. An empty list leaves

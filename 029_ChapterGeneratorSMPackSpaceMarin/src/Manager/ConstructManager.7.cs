@@ -1,4 +1,4 @@
-namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
 {
     #region USING
 
@@ -12,7 +12,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
 
     #endregion
 
-    public partial class ConstructManager : ConstructManagerElementary<StuffBase, GenerateSettingsSpaceMarine>
+    public partial class ConstructService : ChapterGenerator.Engine.Service.ConstructServiceElementary<StuffBase, GenerateSettingsSpaceMarine>
     {
         /// <summary>
         /// Удаление недостоверных желез.

@@ -6,9 +6,9 @@ using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Soft;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 
-namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
+namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
 {
-    public partial class ConstructManager : ConstructManagerElementary<StuffBase, GenerateSettingsSpaceMarine>
+    public partial class ConstructService : ChapterGenerator.Engine.Service.ConstructServiceElementary<StuffBase, GenerateSettingsSpaceMarine>
     {
         /// <summary>
         /// Strips arm, hand and soft-arm parts that conflict with a heavy weapon from modelStuffs,

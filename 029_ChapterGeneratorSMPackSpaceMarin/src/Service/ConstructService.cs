@@ -7,6 +7,7 @@ using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.BackPack;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Body;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Legs;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;

@@ -26,7 +26,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.BackPack
                 StuffBase stuff = Locator.GetService<StuffBaseManager>().SelectStuff<BackPackCoolerMk>(stuffs, settings);
                 // Icons are added only when the setting allows them, and then with a 1 in 10
                 // chance (Next(10) returns 0 to 9).
-                if (settings.BackPackIcon && Locator.GetService<RandomManager>().Random.Next(10) == 0)
+                if (settings.BackPackIcon != false && Locator.GetService<RandomManager>().Random.Next(10) == 0)
                 {
                     List<StuffBase> objs = Locator.GetService<StuffBaseManager>().SelectStuffs<BackPackItemMk>(stuffs, settings);
                     resultList.AddRange(objs);

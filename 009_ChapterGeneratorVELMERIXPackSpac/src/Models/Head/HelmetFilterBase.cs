@@ -38,7 +38,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
 		#region " variables "
 
 		private ColorFillEnum _colorFill = ColorFillEnum.FillHelmetCenter;
-		private int _level = (int)EnumLevel.Model3D1370;
+		private int _level = 1370;
 
 		#endregion
 	}

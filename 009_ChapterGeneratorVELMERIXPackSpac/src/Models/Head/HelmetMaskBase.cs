@@ -40,7 +40,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
 
 		private ColorFillEnum _colorFill = ColorFillEnum.FillMaskCenter;
 
-		private int _level = (int)EnumLevel.Model3D1360;
+		private int _level = 1360;
 
 		#endregion
 	}

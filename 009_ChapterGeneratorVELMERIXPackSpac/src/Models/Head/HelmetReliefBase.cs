@@ -39,7 +39,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
 
 		private ColorFillEnum _colorFill = ColorFillEnum.FillHelmetCenter;
 
-		private int _level = (int)EnumLevel.Model3D1355;
+		private int _level = 1355;
 
 		#endregion
 	}

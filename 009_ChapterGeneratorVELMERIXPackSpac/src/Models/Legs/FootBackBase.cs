@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
@@ -43,11 +44,8 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Legs
 		public override List<StuffBase> BindingGenerate(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
 		{
 			var list = base.BindingGenerate(stuffs, settings);
-			// For Sanguinary the roll picks FootMk one time in three and otherwise FootBody. Every
-			// other model picks from FootRegular.
-			var stuff = settings.ModelType == ModelEnum.Sanguinary ?
-				(Locator.GetService<RandomManager>().OneFromThree ? Locator.GetService<StuffBaseManager>().SelectStuffs<SpaceMarine.ModelsImpl.Legs.FootMk>(stuffs, settings) : Locator.GetService<StuffBaseManager>().SelectStuffs<SpaceMarine.Models.Legs.FootBody>(stuffs, settings)) :
-				Locator.GetService<StuffBaseManager>().SelectStuffs<FootRegular>(stuffs, settings);
+			// Every model picks from FootRegular.
+			var stuff = Locator.GetService<StuffBaseManager>().SelectStuffs<FootRegular>(stuffs, settings);
 			list.AddRange(stuff);
 			// Only the first selected foot gets its bindings generated, so the selection has to
 			// return at least one item; an empty list throws here.

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
@@ -40,9 +41,9 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Legs
 		{
 			var list = new List<StuffBase>();
 			// Only Mk.VII, Mk.VIII or Random armour can get a plate, with a 1 in 30 roll (Next(30)
-			// returns 0 to 29). The Sanguinary model never gets one.
+			// returns 0 to 29).
 			if (settings.PowerArmor == PowerArmorEnum.MkVII || settings.PowerArmor == PowerArmorEnum.MkVIII || settings.PowerArmor == PowerArmorEnum.Random)
-				if (Locator.GetService<RandomManager>().Random.Next(30) == 0 && settings.ModelType != ModelEnum.Sanguinary)
+				if (Locator.GetService<RandomManager>().Random.Next(30) == 0)
 				{
 					var stuff = Locator.GetService<StuffBaseManager>().SelectStuff<SpaceMarine.Models.Legs.HipArmourBase>(stuffs, settings);
 					// The plate's own bindings are generated before it is added, but the plate

@@ -28,21 +28,18 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
             var grip = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon.PowerSwordGripMk>(stuffs,
                     settings,
-                    flip: false,
-                    closeFlip: Flip);
+                    flip: false);
             tmp.AddRange(grip);
 
             var sword = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<ChainSwordEngineBase>(stuffs, settings,
-                    flip: false,
-                    closeFlip: Flip);
+                    flip: false);
             tmp.AddRange(sword);
 
             // Selects a single pommel and adds it with Add.
             var bs = Locator.GetService<StuffBaseManager>()
                 .SelectStuff<PowerSwordPommelBase>(stuffs, settings,
-                    flip: false,
-                    closeFlip: Flip);
+                    flip: false);
             tmp.Add(bs);
 
             return tmp;

@@ -48,8 +48,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
 
             var chainGlaiveChain = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<ChainGlaiveChainBase>(stuffs, settings,
-                    flip: false,
-                    closeFlip: Flip);
+                    flip: false);
 
             tmp.AddRange(chainGlaiveChain);
             // Needs at least one chain; an empty selection throws here.
@@ -58,20 +57,17 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
             // Only one engine is selected, so Add is used.
             var chainGlaiveEngine = Locator.GetService<StuffBaseManager>()
                 .SelectStuff<ChainGlaiveEngineBase>(stuffs, settings,
-                    flip: false,
-                    closeFlip: Flip);
+                    flip: false);
             tmp.Add(chainGlaiveEngine);
 
             var stickGrip = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<StickGripBase>(stuffs, settings,
-                    flip: false,
-                    closeFlip: Flip);
+                    flip: false);
             tmp.AddRange(stickGrip );
 
             var stickGond = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<StickHandleBase>(stuffs, settings,
-                    flip: false,
-                    closeFlip: Flip);
+                    flip: false);
             tmp.AddRange(stickGond);
 
             return tmp;

@@ -22,21 +22,21 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
             // method.
             var powerFistCableSelected = Locator.GetService<StuffBaseManager>()
                 .SelectStuff<PowerFistCableBase>(stuffs, settings,
-                    noCheckLevel: false, flip: this.Flip);
+                    flip: this.Flip);
             lst.Add(powerFistCableSelected);
 
             var gloveSelected = Locator.GetService<StuffBaseManager>().SelectStuff<LightningClawGloveBase>(stuffs,
-                settings, noCheckLevel: false, flip: this.Flip);
+                settings, flip: this.Flip);
             lst.Add(gloveSelected);
 
             // Image parts are picked from PowerFistImageBase as well, not LightningClawImageBase.
             var imageSelected = Locator.GetService<StuffBaseManager>().SelectStuffs<PowerFistImageBase>(stuffs,
-                settings, noCheckLevel: false, flip: this.Flip);
+                settings, flip: this.Flip);
             lst.AddRange(imageSelected);
 
             // Blades are added last, after the glove and image.
             var claw = Locator.GetService<StuffBaseManager>().SelectStuffs<LightningClawBladeBase>(stuffs,
-                settings, noCheckLevel: false, flip: this.Flip);
+                settings, flip: this.Flip);
             lst.AddRange(claw);
             return lst;
         }

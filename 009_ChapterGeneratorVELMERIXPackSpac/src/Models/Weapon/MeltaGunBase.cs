@@ -18,14 +18,14 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
             var lst = base.Generate(stuffs, settings);
 
             var panelSelect = Locator.GetService<StuffBaseManager>().SelectStuffs<MeltaGunPanelBase>(stuffs,
-                settings, noCheckLevel: false, flip: this.Flip);
+                settings, flip: this.Flip);
             lst.AddRange(panelSelect);
 
             var stuffReceiver = Locator.GetService<StuffBaseManager>().SelectStuffs<MeltaGunReceiverBase>(stuffs,
-                settings, noCheckLevel: false, flip: this.Flip);
+                settings, flip: this.Flip);
             lst.AddRange(stuffReceiver);
             var tanks = Locator.GetService<StuffBaseManager>().SelectStuffs<MeltaGunTankBase>(stuffs,
-                settings, noCheckLevel: false, flip: this.Flip);
+                settings, flip: this.Flip);
             lst.AddRange(tanks);
             return lst;
         }

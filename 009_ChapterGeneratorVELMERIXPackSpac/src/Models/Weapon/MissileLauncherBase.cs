@@ -20,11 +20,11 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
             var lst = base.Generate(stuffs, settings);
 
             var panelSelect = Locator.GetService<StuffBaseManager>().SelectStuffs<MissileLauncherPanelBase>(stuffs,
-                settings, noCheckLevel: false, flip: this.Flip);
+                settings, flip: this.Flip);
             lst.AddRange(panelSelect);
 
             var stuffReceiver = Locator.GetService<StuffBaseManager>().SelectStuffs<MissileLauncherReceiverBase>(stuffs,
-                settings, noCheckLevel: false, flip: this.Flip);
+                settings, flip: this.Flip);
             lst.AddRange(stuffReceiver);
 
             // With a jump pack neither pack nor arm is added.
@@ -35,14 +35,14 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
                 if (Locator.GetService<RandomManager>().OneFromTwo)
                 {
                     var packSelected = Locator.GetService<StuffBaseManager>().SelectStuffs<MissileLauncherBackPackBase>(stuffs,
-                        settings, noCheckLevel: false);
+                        settings);
                     lst.AddRange(packSelected);
                 }
 
                 if (Locator.GetService<RandomManager>().OneFromTwo)
                 {
                     var packSelected = Locator.GetService<StuffBaseManager>().SelectStuffs<MissileLauncherBackPackArmBase>(stuffs,
-                        settings, noCheckLevel: false);
+                        settings);
                     // A third draw mirrors the arm; by default the pack parts get no flip
                     // argument.
                     if (Locator.GetService<RandomManager>().OneFromTwo)

@@ -40,7 +40,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Arms
 
             // soft grip
             var grip = Locator.GetService<StuffBaseManager>().SelectStuff<SoftArmsGrip>
-                (stuffs, settings, false, Flip, false);
+                (stuffs, settings, false, Flip);
             list.Add(grip);
             
             return list;

@@ -34,12 +34,6 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Cuiras
 
             List<StuffBase> clasps = new List<StuffBase>();
 
-			// Librarians get a book clasp about one time in three; if that selection comes back
-			// empty the armour-based choice below still runs.
-			if(settings.ModelType == ModelEnum.Librarian && Locator.GetService<RandomManager>().OneFromThree)
-			{
-				clasps = Locator.GetService<StuffBaseManager>().SelectStuffs<ClaspBook>(stuffs, settings);
-			}
 
             if (!clasps.Any())
             {

@@ -71,19 +71,6 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Cuiras
                 resultList.AddRange(cuirasImage[0].Generate(stuffs, settings));
             }
 
-            // Librarians get cabling nineteen times out of twenty.
-            if (settings.ModelType == ModelEnum.Librarian && Locator.GetService<RandomManager>().Next(20) != 0)
-            {
-                var cables = Locator.GetService<StuffBaseManager>().SelectStuffs<CuirasCableMkIV>(stuffs, settings);
-                if (cables.Any())
-                {
-                    resultList.AddRange(cables);
-                    // Each cable is added once as is and once more as a clone made with true, so
-                    // every cable appears twice.
-                    cables.ForEach(s => resultList.Add(s.CloneStuff(true)));
-                }
-            }
-
             return resultList;
         }
     }

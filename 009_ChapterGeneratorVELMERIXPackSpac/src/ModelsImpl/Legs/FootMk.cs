@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ChapterGenerator.Engine.Service;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Legs;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
@@ -16,7 +17,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Legs
 		public override List<SpaceMarine.Models.StuffBase> BindingGenerate(List<SpaceMarine.Models.StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
 		{
 			var list = base.BindingGenerate(stuffs, settings);
-			var stuff = Manager.Locator.GetService<StuffBaseManager>().SelectStuffs<FootSoleMk>(stuffs, settings);
+			var stuff = Locator.GetService<StuffBaseManager>().SelectStuffs<FootSoleMk>(stuffs, settings);
 			list.AddRange(stuff);
 			return list;
 		}

@@ -23,8 +23,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Legs
             // Toes are never mirrored, and they come from prototype data.
             var footFingers = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<FootFingersRaptor>(stuffs, settings,
-                    flip: false,
-                    selectProtoData: true);
+                    flip: false);
 
             tmp.AddRange(footFingers);
             return tmp;

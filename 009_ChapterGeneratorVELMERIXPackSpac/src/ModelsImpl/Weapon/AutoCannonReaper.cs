@@ -21,8 +21,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon
 
             var ab = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<AutoCannonBarrelReaper>(stuffs, settings,
-                    flip: false,
-                    closeFlip: Flip);
+                    flip: false);
             tmp.AddRange(ab);
 
             return tmp;

@@ -1,0 +1,60 @@
+using System.Drawing;
+using System.Linq;
+using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Client.Manager;
+using ChapterGenerator.Engine.Client.View;
+using ChapterGenerator.SM.Pack.Rhino.Client.View;
+using ChapterGenerator.SM.Pack.Rhino.Constants;
+using ChapterGenerator.SM.Pack.Rhino.Settings;
+
+namespace ChapterGenerator.SM.Pack.Rhino.Client.Manager
+{
+    /// <summary>
+    /// Reads the settings from the pack's editor screen and puts them back: the construction, epic,
+    /// rare, zoom and the main and rivet colours.
+    /// </summary>
+    [ServiceAttribute]
+    public class GetSettingsManager : GetSettingsManagerElementary<GenerateSettingsRhino, ChapterVariantBase>
+    {
+        public override ChapterVariantBase GetChapterVariant(ICreatingModelControl<GenerateSettingsRhino> control, bool realSettings = false)
+        {
+            return new ChapterVariantBase { Settings = GetSettings(control, realSettings) };
+        }
+
+        /// <summary>
+        /// Does nothing unless the control is a CreatingModelControl.
+        /// </summary>
+        public override void SetSettings(ICreatingModelControl<GenerateSettingsRhino> control, GenerateSettingsRhino settings)
+        {
+            var modelControl = control as CreatingModelControl;
+            if (modelControl == null)
+                return;
+            modelControl.cbModelSTC.SelectedIndex = ModelConstructSetConst.ModelSet.Values.ToList().IndexOf(settings.ModelConstruct);
+            modelControl.SetEpic(settings.Epic);
+            modelControl.SetRare(settings.Rare);
+            modelControl.scDefault.SetColor(settings.DefaultMode, ColorTranslator.FromHtml(settings.DefaultColor ?? string.Empty));
+            modelControl.scRivet.SetColor(settings.RivetMode, ColorTranslator.FromHtml(settings.RivetColor ?? string.Empty));
+        }
+
+        /// <summary>
+        /// A control that is not a CreatingModelControl gives fresh settings.
+        /// </summary>
+        public override GenerateSettingsRhino GetSettings(ICreatingModelControl<GenerateSettingsRhino> control, bool realSettings = false)
+        {
+            var settings = new GenerateSettingsRhino();
+            var modelControl = control as CreatingModelControl;
+            if (modelControl == null)
+                return settings;
+            if (modelControl.cbModelSTC.SelectedIndex >= 0)
+                settings.ModelConstruct = ModelConstructSetConst.ModelSet.Values.ElementAt(modelControl.cbModelSTC.SelectedIndex);
+            settings.Epic = modelControl.GetEpic();
+            settings.Rare = modelControl.GetRare();
+            settings.Zoom = modelControl.GetZoom();
+            settings.DefaultColor = ColorTranslator.ToHtml(modelControl.scDefault.Color);
+            settings.DefaultMode = modelControl.scDefault.Mode;
+            settings.RivetColor = ColorTranslator.ToHtml(modelControl.scRivet.Color);
+            settings.RivetMode = modelControl.scRivet.Mode;
+            return settings;
+        }
+    }
+}

@@ -33,8 +33,8 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// File-based resource set under the relative "Resources" folder, resolved against the
         /// working directory and not against the assembly location.
         /// </summary>
-        private readonly ResourceManager _rmMain = ResourceManager.CreateFileBasedResourceManager(String.Concat(ProjectName, ".Main"), @"Resources\", null);
-        private readonly ResourceManager _rmFrame = ResourceManager.CreateFileBasedResourceManager(String.Concat(ProjectName, ".Frame"), @"Resources\", null);
+        private readonly ResourceManager _rmMain = ResourceManager.CreateFileBasedResourceManager(String.Concat(ProjectName, ".Main"), "Resources", null);
+        private readonly ResourceManager _rmFrame = ResourceManager.CreateFileBasedResourceManager(String.Concat(ProjectName, ".Frame"), "Resources", null);
 
         #region Properties
 

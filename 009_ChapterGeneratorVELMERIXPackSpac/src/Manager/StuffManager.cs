@@ -16,7 +16,9 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
 {
     // Класс менеджера снаряжения
 
-    [Service]
+    // Registered as itself only: the pack's stuff list (IStuffManager) is StuffBaseManager's,
+    // which the generator reads; this one selects from the lists it is given.
+    [Service(true)]
     public class StuffManager : StuffManagerEngine
     {
         public StuffManager(IEngineService engineService) : base(engineService) { }
@@ -67,7 +69,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
 
         // Набор снаряжения
         public List<StuffBase> SelectStuffs<TS>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings,
-            bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null) where TS : class
+            bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null) where TS : class
         {
             // Для Нойз или Рапторов
             if ((settings.ModelType == ModelEnum.Noise) || (settings.ModelType == ModelEnum.Raptor))
@@ -120,7 +122,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         }
 
         // Набор элемента снаряжения
-        public StuffBase SelectStuff<TS>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false,
+        public StuffBase SelectStuff<TS>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false,
             int? customEpic = null, int? customRare = null) where TS : class
         {
             // Для Нойз или Рапторов

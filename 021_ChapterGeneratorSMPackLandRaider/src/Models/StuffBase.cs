@@ -12,16 +12,13 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Models
     public abstract class StuffBase : StuffElementarySM<StuffBase, GenerateSettingsLandRaider>
 
     {
-        /// <summary>
-        /// The chapter behind Chapter.
-        /// </summary>
-        private Engine.Settings.ChapterElementary chapter;
+
 
         /// <summary>
-        /// The getter yields null when the stored chapter is not a
+        /// Hides the base Chapter. The getter yields null when the stored chapter is not a
         /// ChapterElementarySM.
         /// </summary>
-        public ChapterElementarySM Chapter
+        public new ChapterElementarySM Chapter
         {
             get { return chapter as ChapterElementarySM; }
             set { chapter = value; }

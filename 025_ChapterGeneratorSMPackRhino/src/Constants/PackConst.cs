@@ -10,6 +10,6 @@ namespace ChapterGenerator.SM.Pack.Rhino.Constants
         /// directory does not move this path.
         /// </summary>
         public static readonly string PackChaptersTemp
-            = $"{Directory.GetCurrentDirectory()}\\Temp\\LoyalSMChapterTemp.xml";
+            = Path.Combine(Directory.GetCurrentDirectory(), "Temp", "LoyalSMChapterTemp.xml");
     }
 }

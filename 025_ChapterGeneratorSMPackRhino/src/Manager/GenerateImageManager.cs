@@ -30,8 +30,8 @@ namespace ChapterGenerator.SM.Pack.Rhino.Manager
         /// The resources are read from files under the Resources folder, found relative to the
         /// current directory, not from embedded data.
         /// </summary>
-        private readonly ResourceManager _rmMain = ResourceManager.CreateFileBasedResourceManager($"{ProjectName}.Main", "Resources\\", null);
-        private readonly ResourceManager _rmFrame = ResourceManager.CreateFileBasedResourceManager($"{ProjectName}.Frame", "Resources\\", null);
+        private readonly ResourceManager _rmMain = ResourceManager.CreateFileBasedResourceManager($"{ProjectName}.Main", "Resources", null);
+        private readonly ResourceManager _rmFrame = ResourceManager.CreateFileBasedResourceManager($"{ProjectName}.Frame", "Resources", null);
         private readonly List<PlasmaColorEnum> _plasmaList = new List<PlasmaColorEnum>()
         {
             PlasmaColorEnum.White,

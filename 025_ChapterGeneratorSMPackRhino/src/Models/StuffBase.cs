@@ -12,12 +12,8 @@ namespace ChapterGenerator.SM.Pack.Rhino.Models
     {
         public abstract ColorFillEnum ColorFill { get; set; }
         /// <summary>
-        /// The chapter behind Chapter (held by the older stuff base, which no file has; asked of 013).
+        /// Hides the base Chapter. Returns null when the stored chapter is not a ChapterElementarySM.
         /// </summary>
-        private Engine.Settings.ChapterElementary chapter;
-        /// <summary>
-        /// Returns null when the stored chapter is not a ChapterElementarySM.
-        /// </summary>
-        public ChapterElementarySM Chapter { get { return chapter as ChapterElementarySM; } set { chapter = value; } }
+        public new ChapterElementarySM Chapter { get { return chapter as ChapterElementarySM; } set { chapter = value; } }
     }
 }

@@ -30,7 +30,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.View
         public CreatingModelControl()
         {
             // Docked controls stack in reverse order of adding: the construction comes first.
-            pAreaControl.Controls.AddRange(new Control[] { scRivet, scDefault, cbModelSTC });
+            pAreaColor.Controls.AddRange(new Control[] { scRivet, scDefault, cbModelSTC });
             cbModelSTC.Items.AddRange(ModelConstructSetConst.ModelSet.Keys.ToArray<object>());
             previewImage.PrepareControl(ImageConst.WidthPreview, ImageConst.HeightPreview, ImageConst.Width, ImageConst.Height);
             try

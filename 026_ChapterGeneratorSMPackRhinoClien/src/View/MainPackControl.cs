@@ -99,6 +99,8 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.View
         {
             ((LocalizationManager)Locator.GetService<LocalizationManager>()).SetCurrentCulture();
             this.InitializeComponent();
+            // The control is already shown when its children are added, so they are laid out here.
+            this.PerformLayout();
             CreatingModelControl creatingModelControl = this.Controls.OfType<CreatingModelControl>().FirstOrDefault();
             // The palette is loaded before the saved user colours are read into it.
             creatingModelControl.paletteControl.LoadPalette();

@@ -13,7 +13,11 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
     /// <summary>
     ///     Stuff manager
     /// </summary>
-    [Service]
+    /// <remarks>
+    /// Served as itself only: the pack's models select through StuffBaseManager, which is the
+    /// stuff manager the engine fills.
+    /// </remarks>
+    [Service(true)]
     public class StuffManager : StuffManagerEngine
     {
         private readonly IEngineService engineService;

@@ -142,6 +142,19 @@ namespace DevComponents.DotNetBar
             }
         }
 
+        /// <summary>
+        /// Sites stay behind every control added to their parent after them, so Windows Forms docks
+        /// them first and a Fill panel takes only the room they leave.
+        /// </summary>
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null)
+            {
+                Parent.ControlAdded += (sender, args) => SendToBack();
+            }
+        }
+
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);

@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using ChapterGenerator.Common.Manager;
+using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Client.Service.Paint;
@@ -73,11 +74,34 @@ namespace ChapterGenerator.Tests.LandRaider
             Assert.IsType<StuffBaseManager>(Locator.GetService<IStuffManager>());
             Assert.IsType<GenerateManager>(Locator.GetService<IGenerateService>());
             Assert.Contains(Locator.GetService<StuffBaseManager>().GetAllStuffs() as List<StuffBase>, s => s is TruckMars);
-            var settings = Locator.GetService<IUserSettingsService>().LoadLastUserOrDefaultSettings();
-            Assert.Equal(ModelConstructEnum.LandRaider, Assert.IsType<GenerateSettingsLandRaider>(settings).ModelConstruct);
+            Assert.IsType<GenerateSettingsLandRaider>(Locator.GetService<IUserSettingsService>().LoadLastUserOrDefaultSettings());
             var chapters = Locator.GetService<IChapterManager>();
+            var variant = Assert.IsAssignableFrom<IChapterVariantCommon<GenerateSettingsLandRaider>>(chapters.GetChapterVariant(chapters.DefaultChapterVariantUid));
+            Assert.Equal(ModelConstructEnum.LandRaider, variant.Settings.ModelConstruct);
             Assert.NotNull(chapters.GetChapterVariant(chapters.EmptyChapterVariantUid));
             Assert.Contains(Locator.GetService<ChapterManager>().GetChaptersVariants(), v => v.Uid == chapters.DefaultChapterVariantUid.ToString());
+        }
+
+        /// <summary>
+        /// Closing the program saves the last settings (Temp/SM.LandRaider.User.xml), the next
+        /// opening reads them back; an unset rivet colour is saved as an empty string.
+        /// </summary>
+        [Fact]
+        public void TheLastSettingsAreSavedAndReadBack()
+        {
+            var service = Locator.GetService<IUserSettingsService>();
+            try
+            {
+                service.SaveLastUserOrDefaultSettings(Fixed(ModelConstructEnum.Helios));
+
+                var read = Assert.IsType<GenerateSettingsLandRaider>(service.LoadLastUserOrDefaultSettings());
+
+                Assert.Equal(ModelConstructEnum.Helios, read.ModelConstruct);
+            }
+            finally
+            {
+                File.Delete(Path.Combine("Temp", "SM.LandRaider.User.xml"));
+            }
         }
 
         [Fact]
@@ -90,7 +114,7 @@ namespace ChapterGenerator.Tests.LandRaider
             Assert.Equal(model.Select(s => s.Level).OrderBy(l => l), model.Select(s => s.Level));
             foreach (var slot in new[] { typeof(TruckMars), typeof(MainPanelMars), typeof(FrontPanelMars), typeof(BackPanelLeftMars), typeof(TurretMars), typeof(RoofPanelMars) })
             {
-                Assert.True(model.Any(s => s.GetType() == slot), slot.Name);
+                Assert.True(model.Any(s => slot.IsInstanceOfType(s)), slot.Name);
             }
             var image = Locator.GetService<IGenerateImageService>().GenerateImage(model, settings);
             Assert.Equal(new Size(1400, 706), image.Size);

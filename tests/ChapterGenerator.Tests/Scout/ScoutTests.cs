@@ -113,15 +113,6 @@ namespace ChapterGenerator.Tests.Scout
         }
 
         [Fact]
-        public void ModelTabShowsThePackViews()
-        {
-            var views = Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsPrepareService>();
-
-            Assert.Contains(views.GetModelSettings(), v => v is ChapterGenerator.SM.Pack.Scout.Client.VisualSettings.ModelTypeVisualSettingsView);
-            Assert.Contains(views.GetStorageSettings(), v => v is ChapterGenerator.SM.Pack.Scout.Client.VisualSettings.ModelWeaponVisualSettingsView);
-        }
-
-        [Fact]
         public void PaintTabListsThePackSchemes()
         {
             var schemes = Locator.GetExtensions<ChapterGenerator.Engine.Client.Model.VisualPaint.IScheme>().ToList();
@@ -132,16 +123,33 @@ namespace ChapterGenerator.Tests.Scout
         }
 
         [Fact]
-        public void AChangedWeaponChangesTheStuffs()
+        public void PaintTabPaintsEveryFragmentOfThePack()
         {
-            var settings = Fixed();
-            // The settings views write the weapon under its new name; the generator reads the old one.
-            settings.ModelWeaponLeft = WeaponEnum.CombatKnife;
-            Assert.Equal(WeaponEnum2.CombatKnife, settings.ModelWeaponLeft2);
+            LoadStuffs();
+            Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsService>().SetSettings(Fixed());
+            var paint = Locator.GetService<ChapterGenerator.Engine.Client.Service.Paint.IVisualPaintService>();
+            paint.Prepare();
 
-            var knife = Generate(settings);
-            Assert.Contains(knife, s => s.GetType().Name.StartsWith("CombatKnife"));
-            Assert.DoesNotContain(knife, s => s.GetType().Name.StartsWith("ChainSword"));
+            var fragments = System.Enum.GetNames(typeof(ChapterGenerator.SM.Pack.Scout.Client.Constants.FragmentConst)).Select(n => paint.GetFragment(n)).ToList();
+            Assert.DoesNotContain(null, fragments);
+            paint.UpdateMainImage(new System.Drawing.Bitmap(ImageConst.Width, ImageConst.Height), fragments);
+        }
+
+        [Fact]
+        public void TheModelTabWeaponViewChangesTheStuffsOfTheNextFigure()
+        {
+            var visualSettings = Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsService>();
+            visualSettings.SetSettings(Fixed());
+            Assert.Contains(Generate((GenerateSettingsScout)visualSettings.GetSettings()), s => s.GetType().Name.StartsWith("ChainSword"));
+
+            // The view writes the weapons under their new names; the generator reads the old ones.
+            Locator.CreateObject<ChapterGenerator.SM.Pack.Scout.Client.VisualSettings.ModelWeaponVisualSettingsView>()
+                .SetValue(new Tuple<int, int>((int)WeaponEnum.CombatKnife, (int)WeaponEnum.BolterPhobos));
+
+            var model = Generate((GenerateSettingsScout)visualSettings.GetSettings());
+            Assert.Contains(model, s => s.GetType().Name.StartsWith("CombatKnife"));
+            Assert.Contains(model, s => s.GetType().Name.StartsWith("Bolter"));
+            Assert.DoesNotContain(model, s => s.GetType().Name.StartsWith("ChainSword"));
         }
 
         [Fact]

@@ -33,11 +33,11 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
     {
     }
 
-    public abstract class HelmetHornSorcerer : HelmetHornBase
+    public class HelmetHornSorcerer : HelmetHornBase
     {
     }
 
-    public abstract class HelmetHornBat : HelmetHornBase
+    public class HelmetHornBat : HelmetHornBase
     {
         public HelmetHornBat()
         {

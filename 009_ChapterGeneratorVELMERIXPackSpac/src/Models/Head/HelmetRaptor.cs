@@ -4,7 +4,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
     {
     }
 
-    public abstract class HelmetDust : HelmetBase
+    public class HelmetDust : HelmetBase
     {
     }
 }

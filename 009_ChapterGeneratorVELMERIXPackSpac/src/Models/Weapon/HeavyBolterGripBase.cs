@@ -6,7 +6,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
     /// <summary>
     /// Weapon parts that the heavy bolter, las cannon, auto cannon and flamer select.
     /// </summary>
-    public abstract class HeavyBolterGripBase : StuffBase
+    public class HeavyBolterGripBase : StuffBase
     {
         private ColorFillEnum _colorFill = ColorFillEnum.FillDefault;
 
@@ -25,7 +25,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
         }
     }
 
-    public abstract class HeavyBolterPommelBase : StuffBase
+    public class HeavyBolterPommelBase : StuffBase
     {
         private ColorFillEnum _colorFill = ColorFillEnum.FillDefault;
 
@@ -44,7 +44,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
         }
     }
 
-    public abstract class LasCannonBarrelCoatBase : StuffBase
+    public class LasCannonBarrelCoatBase : StuffBase
     {
         private ColorFillEnum _colorFill = ColorFillEnum.FillDefault;
 
@@ -63,7 +63,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
         }
     }
 
-    public abstract class AutoCannonLockBase : StuffBase
+    public class AutoCannonLockBase : StuffBase
     {
         private ColorFillEnum _colorFill = ColorFillEnum.FillDefault;
 
@@ -82,7 +82,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
         }
     }
 
-    public abstract class FlamerJacketBase : StuffBase
+    public class FlamerJacketBase : StuffBase
     {
         private ColorFillEnum _colorFill = ColorFillEnum.FillDefault;
 
@@ -101,7 +101,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
         }
     }
 
-    public abstract class BlastmasterBase : HeavyWeaponBase
+    public class BlastmasterBase : HeavyWeaponBase
     {
     }
 

@@ -1,4 +1,5 @@
 using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Pack.Scout.Enum;
 using ChapterGenerator.SM.Pack.Scout.Manager;
 
@@ -7,8 +8,13 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Preview
     /// <summary>
     /// Preview part; level and fill start at zero and the enum default until set.
     /// </summary>
-    public abstract class PreviewBase : StuffBase
+    public abstract class PreviewBase : StuffBase, IStuffPreview
     {
+        /// <summary>
+        /// The paint fragment (FragmentConst name) this preview part shows.
+        /// </summary>
+        public string Fragment { get; set; }
+
         private ColorFillEnum _colorFill;
         private int _level;
 

@@ -1,0 +1,9 @@
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Cuiras
+{
+    /// <summary>
+    /// Robe layer with nothing added to RobeCuirasBase.
+    /// </summary>
+    public abstract class RobeCuirasMk : RobeCuirasBase
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Legs
+{
+	/// <summary>
+	/// Класс напольника бедра
+	/// </summary>
+	public abstract class HipArmourMk: HipArmourBase
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Head
+{
+    /// <summary>
+    /// Concrete eye of the Mk group.
+    /// </summary>
+    public class EyeMkVII : Models.Head.EyeMk
+    {
+    }
+}

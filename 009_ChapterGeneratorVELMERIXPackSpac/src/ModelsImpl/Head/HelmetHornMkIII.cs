@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Head
+{
+    /// <summary>
+    /// Catalogue marker type; it adds no behaviour beyond HelmetHornMk.
+    /// </summary>
+    public class HelmetHornMkIII : HelmetHornMk
+    {
+    }
+}

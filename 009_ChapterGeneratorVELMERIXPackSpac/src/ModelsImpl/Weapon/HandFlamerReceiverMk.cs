@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete hand flamer receiver. It adds nothing to the base.
+    /// </summary>
+    public class HandFlamerReceiverMk : HandFlamerReceiverBase
+    {
+    }
+}

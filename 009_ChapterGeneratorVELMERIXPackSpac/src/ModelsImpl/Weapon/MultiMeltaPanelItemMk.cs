@@ -1,0 +1,14 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete panel item. The weapon selects every matching one, not just one.
+    /// </summary>
+    public class MultiMeltaPanelItemMk : MultiMeltaPanelItemBase
+    {
+    }
+}

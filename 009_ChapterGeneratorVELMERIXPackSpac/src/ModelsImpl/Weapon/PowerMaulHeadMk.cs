@@ -1,0 +1,11 @@
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon;
+
+namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon
+{
+    /// <summary>
+    /// Concrete maul head that the shown code never selects by name.
+    /// </summary>
+    public class PowerMaulHeadMk : PowerMaulHeadBase
+    {
+    }
+}

@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using ChapterGenerator.Common.Manager;
+using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Enums;
+using ChapterGenerator.Engine.Manager;
+using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Constructor;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enum;
+using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
+using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
+using ChapterGenerator.SM.Pack.SpaceMarine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+using Xunit;
+
+namespace ChapterGenerator.Tests.SpaceMarine
+{
+    [Collection("Locator")]
+    public class SpaceMarineTests
+    {
+        private static bool dataCopied;
+
+        public SpaceMarineTests()
+        {
+            Open("SM.SpaceMarine");
+        }
+
+        private static PackageAssemblyAttribute Open(string fullId)
+        {
+            Locator.RegisterServices();
+            var pack = Locator.GetPackages().First(p => p.FullId == fullId);
+            Locator.RegisterPackServices(pack);
+            Locator.GetService<IPackageService>().InitializePackage(pack);
+            return pack;
+        }
+
+        /// <summary>
+        /// The pack's build writes its run-time data to bin/Resources; the runner's folder is bin/tests.
+        /// </summary>
+        private static void CopyData()
+        {
+            if (!dataCopied)
+            {
+                var data = Path.Combine(Path.GetDirectoryName(typeof(SpaceMarineTests).Assembly.Location), "..", "Resources");
+                Directory.CreateDirectory("Resources");
+                foreach (var file in Directory.GetFiles(data, "SpaceMarine.*.resources"))
+                {
+                    File.Copy(file, Path.Combine("Resources", Path.GetFileName(file)), true);
+                }
+                dataCopied = true;
+            }
+        }
+
+        private static List<IStuff> Generate(GenerateSettingsSpaceMarine settings)
+        {
+            CopyData();
+            Locator.GetService<StuffLoadService>().LoadStuffs();
+            return Locator.GetService<IGenerateService>().GetModel(settings).ToList();
+        }
+
+        private static GenerateSettingsSpaceMarine Fixed(WeaponEnum2 left = WeaponEnum2.ChainSword, WeaponEnum2 right = WeaponEnum2.BolterGodwyn, ModelEnum model = ModelEnum.Brother)
+        {
+            return new GenerateSettingsSpaceMarine { ModelType = model, ModelWeaponLeft2 = left, ModelWeaponRigth2 = right, PowerArmor = PowerArmorEnum.MkVII, Helmet = true, Epic = 50, Rare = 50 };
+        }
+
+        [Fact]
+        public void PackIsInTheGeneratorAndTheConstructorList()
+        {
+            var packs = Locator.GetPackages().Where(p => p.Module == "SpaceMarine").ToList();
+            Assert.Contains(packs, p => p.FullId == "SM.SpaceMarine" && p.Type == PackageType.Table);
+            Assert.Contains(packs, p => p.FullId == "SM.SpaceMarine.Constructor" && p.Type == PackageType.Editor);
+        }
+
+        [Fact]
+        public void OpeningLoadsTheStuffsAndTheChapterVariants()
+        {
+            CopyData();
+            Locator.GetService<StuffLoadService>().LoadStuffs();
+
+            Assert.IsType<StuffBaseManager>(Locator.GetService<IStuffManager>());
+            Assert.True(Locator.GetService<StuffBaseManager>().GetAllStuffs().Count > 600);
+            var chapters = Locator.GetService<IChapterManager>();
+            Assert.IsType<GenerateSettingsSpaceMarine>(chapters.GetChapterVariant(chapters.DefaultChapterVariantUid).Settings);
+            Assert.IsType<GenerateSettingsSpaceMarine>(chapters.GetChapterVariant(chapters.EmptyChapterVariantUid).Settings);
+        }
+
+        [Fact]
+        public void GenerateDrawsAFigureOfThePackSizeInLevelOrder()
+        {
+            var model = Generate(Fixed());
+
+            Assert.DoesNotContain(null, model);
+            Assert.Equal(model.Select(s => s.Level).OrderBy(l => l), model.Select(s => s.Level));
+            Assert.Contains(model, s => s is CuirasBase);
+            var image = Locator.GetService<IGenerateImageService>().GenerateImage(model, Fixed());
+            Assert.Equal(new System.Drawing.Size(201, 281), image.Size);
+            using (var png = new MemoryStream())
+            {
+                image.Save(png, ImageFormat.Png);
+                Assert.True(png.Length > 0);
+            }
+        }
+
+        [Fact]
+        public void AChangedWeaponChangesTheStuffs()
+        {
+            Assert.Contains(Generate(Fixed(right: WeaponEnum2.BolterGodwyn)), s => s is BolterGodwyn);
+            var fist = Generate(Fixed(right: WeaponEnum2.PowerFist));
+            Assert.Contains(fist, s => s is PowerFistBase);
+            Assert.DoesNotContain(fist, s => s is BolterGodwyn);
+            Assert.Contains(Generate(Fixed(left: WeaponEnum2.ChainSword)), s => s is ChainSwordBase);
+        }
+
+        [Fact]
+        public void AssembleBuildsTheFigureOfTheChosenParts()
+        {
+            Open("SM.SpaceMarine.Constructor");
+            CopyData();
+            Locator.GetService<StuffLoadService>().LoadItems();
+
+            Assert.Equal(PackageType.Reqursive, Locator.GetService<IContextService>().GeneratorTypeEnum);
+            Assert.NotNull(Locator.GetService<IStuffManager>().FolderRoot);
+            var items = Locator.GetService<StuffBaseManager>().GetAllStuffs();
+            var chosen = items.Where(s => s is CuirasBase || s is HelmetMkVII).Select(s => s.Uid).ToList();
+            var mirrored = items.Where(s => s is ChainSwordBase).Select(s => s.Uid).ToList();
+
+            var model = Locator.GetService<IConstructService>().ConstructModel(Fixed(), new List<List<Guid>> { chosen, mirrored });
+
+            Assert.Equal(chosen.Count + mirrored.Count, model.Count);
+            Assert.Contains(model, s => s is HelmetMkVII && !s.Flip);
+            Assert.All(model.Where(s => s is ChainSwordBase), s => Assert.True(s.Flip));
+            Assert.Equal(model.Select(s => s.Level).OrderBy(l => l), model.Select(s => s.Level));
+        }
+
+        [Theory]
+        [InlineData(ModelEnum.Sanguinary, PowerArmorEnum.Random, 90, true, 120)]
+        [InlineData(ModelEnum.Techmarine, PowerArmorEnum.Random, 50, false, 60)]
+        [InlineData(ModelEnum.Brother, PowerArmorEnum.Random, 50, false, 120)]
+        public void NormalizeSetsArmourEpicJumpPackAndBionics(ModelEnum model, PowerArmorEnum armour, int epic, bool jumpPack, int bionic)
+        {
+            var settings = new GenerateSettingsSpaceMarine { ModelType = model, PowerArmor = PowerArmorEnum.Aegis, Epic = 50 };
+
+            Locator.GetService<SettingsTransformationService>().Normalize(settings);
+
+            Assert.Equal(armour, settings.PowerArmor);
+            Assert.Equal(epic, settings.Epic);
+            Assert.Equal(jumpPack, settings.JumpPack);
+            Assert.Equal(bionic, settings.BionicConst);
+        }
+
+        [Fact]
+        public void StuffOfAnotherModelIsNotChosen()
+        {
+            var settings = new GenerateSettingsSpaceMarine { ModelType = ModelEnum.Brother };
+            var stuffs = new List<StuffBase>
+            {
+                new HelmetMkVII { Model = new List<ModelEnum> { ModelEnum.Librarian } },
+                new HelmetMkVII { Model = new List<ModelEnum> { ModelEnum.Any } },
+            };
+
+            var manager = Locator.GetService<StuffManager>();
+            Assert.All(Enumerable.Range(0, 30).Select(_ => manager.SelectStuff<HelmetMkVII>(stuffs, settings)),
+                s => Assert.Contains(ModelEnum.Any, s.Model));
+            Assert.Contains(Enumerable.Range(0, 60).Select(_ => manager.SelectStuff<HelmetMkVII>(stuffs, new GenerateSettingsSpaceMarine { ModelType = ModelEnum.Librarian })),
+                s => s.Model.Contains(ModelEnum.Librarian));
+        }
+
+        [Theory]
+        [InlineData(WeaponEnum2.HeavyBolter, WeaponEnum2.None, true)]
+        [InlineData(WeaponEnum2.None, WeaponEnum2.GravCannon, true)]
+        [InlineData(WeaponEnum2.ChainSword, WeaponEnum2.BolterGodwyn, false)]
+        public void HeavyWeaponsMakeAHeavyFigure(WeaponEnum2 left, WeaponEnum2 right, bool heavy)
+        {
+            Assert.Equal(heavy, Fixed(left, right).IsHeavy);
+        }
+    }
+}

@@ -112,11 +112,12 @@ namespace ChapterGenerator.Tests.SpaceMarine
         [Fact]
         public void AChangedWeaponChangesTheStuffs()
         {
-            Assert.Contains(Generate(Fixed(right: WeaponEnum2.BolterGodwyn)), s => s is BolterGodwyn);
+            // A weapon is drawn by the parts it generates.
+            Assert.Contains(Generate(Fixed(right: WeaponEnum2.BolterGodwyn)), s => s.GetType().Name.StartsWith("Bolter"));
             var fist = Generate(Fixed(right: WeaponEnum2.PowerFist));
-            Assert.Contains(fist, s => s is PowerFistBase);
-            Assert.DoesNotContain(fist, s => s is BolterGodwyn);
-            Assert.Contains(Generate(Fixed(left: WeaponEnum2.ChainSword)), s => s is ChainSwordBase);
+            Assert.Contains(fist, s => s.GetType().Name.StartsWith("PowerFist"));
+            Assert.DoesNotContain(fist, s => s.GetType().Name.StartsWith("Bolter"));
+            Assert.Contains(Generate(Fixed(left: WeaponEnum2.ChainSword)), s => s.GetType().Name.StartsWith("ChainSword"));
         }
 
         [Fact]

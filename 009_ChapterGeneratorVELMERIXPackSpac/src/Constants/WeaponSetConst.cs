@@ -425,5 +425,18 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Constants
 			}
 		}
 		#endregion
+
+		/// <summary>
+		/// The weapons that take both hands: those GenerateSettingsSpaceMarine.IsRegularHeavy counts,
+		/// for which no second hand is drawn.
+		/// </summary>
+		public static bool IsTwoHand(WeaponEnum weapon)
+		{
+			return weapon == WeaponEnum.HeavyBolter
+				|| weapon == WeaponEnum.MultiMelta
+				|| weapon == WeaponEnum.PlasmaCannon
+				|| weapon == WeaponEnum.LasCannon
+				|| weapon == WeaponEnum.SonicBlaster;
+		}
 	}
 }

@@ -7,7 +7,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.VisualSettings {
 	using ChapterGenerator.Engine.Settings;
 	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Properties;
 	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Constants;
-	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enums;
+	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 
 	/// <summary>

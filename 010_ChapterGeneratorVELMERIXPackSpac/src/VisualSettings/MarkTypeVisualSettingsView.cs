@@ -10,8 +10,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.VisualSettings {
 	using ChapterGenerator.VELMERIX.Base.Constants;
 	using ChapterGenerator.VELMERIX.Base.Enums;
 	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Properties;
-	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Constants;
-	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enums;
+	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service;
 	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 

@@ -9,7 +9,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.VisualSettings {
 	using ChapterGenerator.Engine.Settings;
 	using ChapterGenerator.VELMERIX.Base.Client.VisualSettings;
 	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Properties;
-	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enums;
+	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service;
 	using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 
@@ -83,23 +83,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.VisualSettings {
 
 					// Models not listed here keep every option enabled.
 					switch ((s as GenerateSettingsSpaceMarine).ModelType) {
-						case ModelEnum.SteelBreaker:
-						case ModelEnum.IronHand:
-						case ModelEnum.SilverSkull:
-							if (jumpPackView != null)
-								jumpPackView.SetEnabled(false);
-							if (markTypeView != null)
-								markTypeView.SetEnabled(false);
-							break;
-						case ModelEnum.Inquisitor:
-							if (jumpPackView != null)
-								jumpPackView.SetEnabled(false);
-							if (markTypeView != null)
-								markTypeView.SetEnabled(false);
-							if (dustView != null)
-								dustView.SetEnabled(false);
-							break;
-						case ModelEnum.Chaplain:
+						case ModelEnum.Apostle:
 							if (jumpPackView != null)
 								jumpPackView.SetEnabled(false);
 							if (helmetView != null)

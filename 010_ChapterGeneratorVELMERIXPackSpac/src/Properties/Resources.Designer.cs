@@ -768,6 +768,16 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap Shoulder {
+            get {
+                object obj = ResourceManager.GetObject("Shoulder", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
         ///   Ищет локализованный ресурс типа System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap ShoulderLeft {

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -7,12 +8,23 @@ using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Client.Model.VisualPaint;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.VELMERIX.Base.Enums;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Model.VisualPaint;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Service;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.VisualSettings;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Constants;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.BackPack;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Cuiras;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Head;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
 using Xunit;
@@ -60,9 +72,9 @@ namespace ChapterGenerator.Tests.VelmerixSpaceMarine
             return Locator.GetService<GenerateService>().GetModel(settings).ToList();
         }
 
-        private static GenerateSettingsSpaceMarine Fixed(ModelEnum model = ModelEnum.Renegade, WeaponEnum left = WeaponEnum.ChainSword, WeaponEnum right = WeaponEnum.BolterPistolTigrus)
+        private static GenerateSettingsSpaceMarine Fixed(WeaponEnum left = WeaponEnum.ChainSword, WeaponEnum right = WeaponEnum.BolterPistolTigrus, bool jumpPack = false)
         {
-            return new GenerateSettingsSpaceMarine { ModelType = model, MarkType = MarkEnum.Undivided, Helmet = true, Chain = false, BackPackIcon = false, ModelWeaponLeft = left, ModelWeaponRigth = right, Epic = 50, Rare = 50 };
+            return new GenerateSettingsSpaceMarine { ModelType = ModelEnum.Renegade, MarkType = MarkEnum.Undivided, Helmet = true, Chain = false, BackPackIcon = false, JumpPack = jumpPack, ModelWeaponLeft = left, ModelWeaponRigth = right, Epic = 50, Rare = 50 };
         }
 
         [Fact]
@@ -96,6 +108,121 @@ namespace ChapterGenerator.Tests.VelmerixSpaceMarine
             Assert.Contains(model, s => s is CuirasMk);
             var image = Locator.GetService<GenerateImageService>().GenerateImage(model, Fixed());
             Assert.Equal(new Size(201, 281), image.Size);
+        }
+
+        [Fact]
+        public void TheFigureSavesAsPng()
+        {
+            var image = Locator.GetService<GenerateImageService>().GenerateImage(Generate(Fixed()), Fixed());
+            using (var stream = new MemoryStream())
+            {
+                image.Save(stream, ImageFormat.Png);
+                stream.Position = 0;
+                Assert.Equal(new Size(201, 281), Image.FromStream(stream).Size);
+            }
+        }
+
+        [Fact]
+        public void ModelTabShowsModelMarkWeaponAndJumpPackViews()
+        {
+            var prepare = Locator.GetService<VisualSettingsPrepareService>();
+
+            var model = prepare.GetModelSettings();
+            Assert.Contains(model, v => v is ModelTypeVisualSettingsView);
+            Assert.Contains(model, v => v is MarkTypeVisualSettingsView);
+            Assert.Contains(prepare.GetStorageSettings(), v => v is ModelWeaponVisualSettingsView);
+            Assert.Contains(prepare.GetAdditionalSettings(), v => v is JumpPackVisualSettingsView);
+        }
+
+        [Fact]
+        public void JumpPackChangesWhichStuffsTheFigureIsMadeOf()
+        {
+            var withPack = Generate(Fixed(jumpPack: true));
+            var withoutPack = Generate(Fixed());
+
+            Assert.Contains(withPack, s => s is JumpPackBase);
+            Assert.DoesNotContain(withPack, s => s is BackPackBasisChaos);
+            Assert.DoesNotContain(withoutPack, s => s is JumpPackBase);
+            Assert.Contains(withoutPack, s => s is BackPackBasisChaos);
+        }
+
+        [Fact]
+        public void PaintTabListsThePackRows()
+        {
+            LoadStuffs();
+            var paint = Locator.GetService<VisualPaintService>();
+
+            Assert.Equal(Enum.GetValues(typeof(FragmentConst)).Length, paint.GetColorContainer(Fixed()).Count);
+            Assert.Contains(Locator.GetExtensions<IScheme>(), s => s is SchemeFragment);
+        }
+
+        [Theory]
+        [InlineData(ModelEnum.Renegade, MarkEnum.Any, MarkEnum.Undivided)]
+        [InlineData(ModelEnum.Berzerk, MarkEnum.Any, MarkEnum.Khorne)]
+        [InlineData(ModelEnum.Noise, MarkEnum.Undivided, MarkEnum.Slaanesh)]
+        [InlineData(ModelEnum.Sorcerer, MarkEnum.Tzeentch, MarkEnum.Tzeentch)]
+        public void NormalizeSetsTheMarkByModel(ModelEnum model, MarkEnum mark, MarkEnum expected)
+        {
+            var settings = new GenerateSettingsSpaceMarine { ModelType = model, MarkType = mark };
+
+            Locator.GetService<SettingsTransformationService>().Normalize(settings);
+
+            Assert.Equal(expected, settings.MarkType);
+        }
+
+        [Fact]
+        public void NormalizeGivesRaptorsAJumpPackAndPlagueDust()
+        {
+            var raptor = new GenerateSettingsSpaceMarine { ModelType = ModelEnum.Raptor };
+            var berzerk = new GenerateSettingsSpaceMarine { ModelType = ModelEnum.Berzerk, JumpPack = true };
+            var plague = new GenerateSettingsSpaceMarine { ModelType = ModelEnum.Plague, Dust = false };
+
+            Locator.GetService<SettingsTransformationService>().Normalize(raptor);
+            Locator.GetService<SettingsTransformationService>().Normalize(berzerk);
+            Locator.GetService<SettingsTransformationService>().Normalize(plague);
+
+            Assert.True(raptor.JumpPack);
+            Assert.False(berzerk.JumpPack);
+            Assert.Equal(MarkEnum.Nurgle, plague.MarkType);
+            Assert.True(plague.Dust);
+            Assert.Equal(111, plague.GetDecorateSettings<MapTextureDecorateSettings>().MapTextureValue);
+        }
+
+        [Fact]
+        public void StuffManagerFiltersByModelAndMark()
+        {
+            var settings = new GenerateSettingsSpaceMarine { ModelType = ModelEnum.Renegade, MarkType = MarkEnum.Khorne };
+            var stuffs = new List<StuffBase>
+            {
+                new HelmetHornRaptorVII { Model = new List<ModelEnum> { ModelEnum.Sorcerer } },
+                new HelmetHornRaptorVII { Mark = new List<MarkEnum> { MarkEnum.Nurgle } },
+                new HelmetHornRaptorVII { NotModel = new List<ModelEnum> { ModelEnum.Renegade } },
+                new HelmetHornRaptorVII { Model = new List<ModelEnum> { ModelEnum.Renegade }, Mark = new List<MarkEnum> { MarkEnum.Khorne } },
+            };
+
+            var selected = Enumerable.Range(0, 30).Select(_ => Locator.GetService<StuffManager>().SelectStuff<HelmetHornBase>(stuffs, settings)).ToList();
+
+            Assert.All(selected, s => Assert.Equal(MarkEnum.Khorne, s.Mark.Single()));
+        }
+
+        [Fact]
+        public void TheHeaviesTakeBothHands()
+        {
+            Assert.True(WeaponSetConst.IsTwoHand(WeaponEnum.HeavyBolter));
+            Assert.False(WeaponSetConst.IsTwoHand(WeaponEnum.ChainSword));
+            Assert.True(new GenerateSettingsSpaceMarine { ModelWeaponLeft = WeaponEnum.LasCannon }.IsRegularHeavy);
+            Assert.Equal(WeaponEnum2.LasCannon, new GenerateSettingsSpaceMarine { ModelWeaponLeft = WeaponEnum.LasCannon }.ModelWeaponLeft2);
+        }
+
+        [Theory]
+        [InlineData(WeaponEnum.ChainSword, typeof(ChainSwordMk))]
+        [InlineData(WeaponEnum.PowerFist, typeof(PowerFistMk))]
+        [InlineData(WeaponEnum.BolterPistolTigrus, typeof(BoltPistolTigrus))]
+        public void TheLeftWeaponIsTheChosenOne(WeaponEnum weapon, Type part)
+        {
+            var model = Generate(Fixed(weapon, WeaponEnum.None));
+
+            Assert.Contains(model, s => s.GetType() == part);
         }
     }
 }

@@ -14,15 +14,15 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.Manager
     /// Менеджер по работе с холстом формирующим выходное изображение.
     /// </summary>
     [Service]
-    public class PaintSchemeManager : PaintSchemeManagerElementary<StuffBase, GenerateSettingsSpaceMarine, GenerateManager, GeneratePreviewImageManager>
+    public class PaintSchemeManager : PaintSchemeManagerElementary<StuffBase, GenerateSettingsSpaceMarine, GeneratePreviewImageManager>
     {
         /// <summary>
-        /// см. <see cref="PaintSchemeManagerElementary{TChapterItem,TSettings,TGenerateManager,TGeneratePreviewImageManager}.ImageWidth"/>
+        /// см. <see cref="PaintSchemeManagerElementary{T,TS,TI}.ImageWidth"/>
         /// </summary>
         public override int ImageWidth => 201;
 
         /// <summary>
-        /// см. <see cref="PaintSchemeManagerElementary{TChapterItem,TSettings,TGenerateManager,TGeneratePreviewImageManager}.ImageHeight"/>
+        /// см. <see cref="PaintSchemeManagerElementary{T,TS,TI}.ImageHeight"/>
         /// </summary>
         public override int ImageHeight => 281;
 

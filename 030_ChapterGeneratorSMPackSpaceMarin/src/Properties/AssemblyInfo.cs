@@ -1,0 +1,3 @@
+using ChapterGenerator.Engine.Attributes;
+
+[assembly: EngineAssembly]

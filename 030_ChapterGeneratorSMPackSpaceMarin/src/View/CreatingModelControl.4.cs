@@ -1,4 +1,3 @@
-using ChapterGenerator.Common.Extension;
 using ChapterGenerator.Engine.Client.View;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;

@@ -1,18 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ChapterGenerator.Common.Client.Localization.Model;
 using ChapterGenerator.Engine.Client.View;
-using ChapterGenerator.SM.Pack.SpaceMarine.Localization.Data;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
-using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms_Bearer;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
-using ChapterGenerator.SM.Pack.SpaceMarine.Factories;
-using ChapterGenerator.Common.Data;
-using ChapterGenerator.SM.Pack.SpaceMarine.Client.ViewModels;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Soft;
-using ChapterGenerator.SM.Pack.SpaceMarine.Repository;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View
 {

@@ -1,13 +1,6 @@
-using ChapterGenerator.Common.Client.Models;
-using ChapterGenerator.Common.Models;
-using ChapterGenerator.Common.Services;
 using ChapterGenerator.Engine.Client.View;
-using ChapterGenerator.Engine.Services;
-using ChapterGenerator.SM.Pack.SpaceMarine.Client.Generation;
-using ChapterGenerator.SM.Pack.SpaceMarine.Client.Model;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
-using ChapterGenerator.SM.Pack.SpaceMarine.Utilities;
 using log4net;
 using System.Collections.Generic;
 using System.Linq;

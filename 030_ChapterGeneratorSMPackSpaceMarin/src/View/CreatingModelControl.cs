@@ -1,6 +1,10 @@
 using ChapterGenerator.Common.Client.View;
 using ChapterGenerator.Engine.Client.View;
-using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Client.Manager;
+using ChapterGenerator.Engine.Model.ConstructorContainer;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -8,6 +12,7 @@ using DevComponents.Editors;
 using DevComponents.Instrumentation;
 using System.ComponentModel;
 using System.Windows.Forms;
+using SignControl = ChapterGenerator.Engine.Client.View.SignControl;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View
 {
@@ -135,5 +140,40 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View
     private TabItem tiGroup;
     private ConstructorCreatorControlElementary constructorCreatorControlElementary;
     private ConstructorViewerControlElementary constructorViewerControl;
+
+    public IPaintSchemeControl<GenerateSettingsSpaceMarine> CurrentPaintScheme
+    {
+      get { return _currentPaintScheme; }
+      set { _currentPaintScheme = value; }
+    }
+
+    /// <summary>
+    /// The scheme now in use when it is a full one, else null.
+    /// </summary>
+    public IPaintSchemeControl<GenerateSettingsSpaceMarine> FullPaintScheme => _currentPaintScheme != null && _currentPaintScheme.IsFull ? _currentPaintScheme : null;
+
+    public PaletteControl PaletteControl => paletteControl;
+
+    public ConstructorViewerControlElementary ConstructorViewerControl => constructorViewerControl;
+
+    /// <summary>
+    /// Draws the figure of the control's settings into the preview, or into the given variant.
+    /// </summary>
+    public void GenerateImage(ISetImage control)
+    {
+      var settings = Locator.GetService<GetSettingsManagerElementary<GenerateSettingsSpaceMarine, ChapterVariantBase>>().GetSettings(this);
+      var models = Locator.GetService<IGenerateServiceElementary<StuffBase, GenerateSettingsSpaceMarine>>().GenerateModel(settings);
+      var image = Locator.GetService<GenerateImageManager>().GenerateImage(models, settings);
+      if (control == null)
+        previewImage.SetImage(image, settings.Zoom);
+      else
+        control.SetImage(image);
+    }
+
+    public void GenerateVariantPreview(ISetImage control)
+    {
+      if (control != null)
+        GenerateImage(control);
+    }
   }
 }

@@ -123,6 +123,15 @@ namespace ChapterGenerator.Tests.Terminator
         }
 
         [Fact]
+        public void EveryPaintFragmentHasAPreviewStuff()
+        {
+            LoadStuffs();
+
+            var fragments = Locator.GetService<StuffBaseManager>().GetAllStuffs().OfType<IStuffPreview>().Select(s => s.Fragment).ToList();
+            Assert.All(System.Enum.GetNames(typeof(ChapterGenerator.SM.Pack.Terminator.Client.Constants.FragmentConst)), name => Assert.Contains(name, fragments));
+        }
+
+        [Fact]
         public void PaintTabListsThePackSchemes()
         {
             var schemes = Locator.GetExtensions<ChapterGenerator.Engine.Client.Model.VisualPaint.IScheme>().ToList();

@@ -12,6 +12,7 @@ using ChapterGenerator.Engine.Client.Model.VisualPaint;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.VELMERIX.Base.Enums;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Constants;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Model.VisualPaint;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Service;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.VisualSettings;
@@ -214,15 +215,19 @@ namespace ChapterGenerator.Tests.VelmerixSpaceMarine
             Assert.Equal(WeaponEnum2.LasCannon, new GenerateSettingsSpaceMarine { ModelWeaponLeft = WeaponEnum.LasCannon }.ModelWeaponLeft2);
         }
 
+        /// <summary>
+        /// The weapon itself is not drawn: its parts are (a chain sword's chain, engine and panels...).
+        /// </summary>
         [Theory]
-        [InlineData(WeaponEnum.ChainSword, typeof(ChainSwordMk))]
-        [InlineData(WeaponEnum.PowerFist, typeof(PowerFistMk))]
-        [InlineData(WeaponEnum.BolterPistolTigrus, typeof(BoltPistolTigrus))]
-        public void TheLeftWeaponIsTheChosenOne(WeaponEnum weapon, Type part)
+        [InlineData(WeaponEnum.ChainSword, "ChainSword")]
+        [InlineData(WeaponEnum.PowerFist, "PowerFist")]
+        [InlineData(WeaponEnum.BolterPistolTigrus, "BoltPistol")]
+        public void TheLeftWeaponIsTheChosenOne(WeaponEnum weapon, string part)
         {
             var model = Generate(Fixed(weapon, WeaponEnum.None));
 
-            Assert.Contains(model, s => s.GetType() == part);
+            Assert.Contains(model, s => s.GetType().Name.StartsWith(part));
+            Assert.DoesNotContain(model, s => s.GetType().Name.StartsWith(weapon == WeaponEnum.ChainSword ? "PowerFist" : "ChainSword"));
         }
     }
 }

@@ -1,3 +1,4 @@
+using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Pack.Terminator.Enum;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Models.Preview
@@ -5,9 +6,11 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Preview
     /// <summary>
     /// Preview part. It has no default fill zone, and its level starts at 0 until it is set.
     /// </summary>
-    public abstract class PreviewBase : StuffBase
+    public abstract class PreviewBase : StuffBase, IStuffPreview
     {
         #region Parameters
+
+        public string Fragment { get; set; }
 
         private ColorFillEnum _colorFill;
         public override ColorFillEnum ColorFill {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ChapterGenerator.Common.Enum;
 using System.Xml.Serialization;
 using ChapterGenerator.VELMERIX.Base.Enums;
+using ChapterGenerator.VELMERIX.Base.Settings;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
@@ -16,7 +17,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings
     /// XmlSerializer, and [Serializable] also exposes fields to binary serialization.
     /// </summary>
     [Serializable]
-    public class GenerateSettingsSpaceMarine : InfrantryGenerateSetting<SignManagerSpaceMarine>
+    public class GenerateSettingsSpaceMarine : VELMERIX_InfrantryGenerateSetting
     {
         public MarkEnum MarkType;
 
@@ -51,19 +52,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings
 
         public bool JumpPack;
 
-        public bool Equipment;
-
         public bool FillChest;
-
-        /// <summary>
-        /// Null means not chosen; with ShouldSerializeChain the element is written only when a
-        /// value is set, so a loaded null stays null.
-        /// </summary>
-        public bool? Chain;
-
-        public bool? BackPackIcon;
-
-        public bool? Helmet;
 
         /// <summary>
         /// Not written to XML, so every reload gives false; binary serialization still stores its
@@ -204,8 +193,8 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings
         }
 
         /// <summary>
-        /// XmlSerializer finds this by the ShouldSerialize name pattern; renaming Chain or this
-        /// method breaks the link.
+        /// XmlSerializer finds this by the ShouldSerialize name pattern; renaming Chain (on the
+        /// base) or this method breaks the link. A loaded null stays null.
         /// </summary>
         public bool ShouldSerializeChain()
         {

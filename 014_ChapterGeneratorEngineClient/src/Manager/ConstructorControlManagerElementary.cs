@@ -2,6 +2,7 @@ using System;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Service;
 using System.Drawing;
+using System.Resources;
 
 namespace ChapterGenerator.Engine.Client.Manager
 {
@@ -11,6 +12,11 @@ namespace ChapterGenerator.Engine.Client.Manager
     [ServiceAttribute]
     public class ConstructorControlManagerElementary : IConstructorControlManagerElementary
     {
+        /// <summary>
+        /// Where the icons are read; a pack overrides it to point at its own resources.
+        /// </summary>
+        public virtual ResourceManager ResourceManager => Locator.GetService<IResoucesServiceElementary>().ModuleBaseResourceManager;
+
         /// <summary>
         /// Получить иконку
         /// </summary>
@@ -22,7 +28,7 @@ namespace ChapterGenerator.Engine.Client.Manager
             {
                 // Resource key is "TagImage_" plus the icon name; the cast fails if the resource
                 // is not an Image.
-                return (Image)Locator.GetService<IResoucesServiceElementary>().ModuleBaseResourceManager.GetObject(String.Format("TagImage_{0}", iconName));
+                return (Image)ResourceManager.GetObject(String.Format("TagImage_{0}", iconName));
             }
             catch (Exception)
             {

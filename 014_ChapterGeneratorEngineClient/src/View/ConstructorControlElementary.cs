@@ -8,7 +8,7 @@ using ChapterGenerator.Engine.Settings;
 
 namespace ChapterGenerator.Engine.Client.View
 {
-    public partial class ConstructorControlElementary<T, TS, TG, TM> : UserControl
+    public partial class ConstructorControlElementary<T, TS, TG, TM> : ConstructorCreatorControlElementary
         where T : IStuffElementary<T>
         where TS : GenerateSettingsElementary
         where TG : IGroupElementary<T, TG>

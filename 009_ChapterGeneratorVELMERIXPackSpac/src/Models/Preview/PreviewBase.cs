@@ -1,10 +1,16 @@
+using ChapterGenerator.Engine.Model;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Preview;
 
 namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Preview
 {
-    public abstract class PreviewBase : StuffBase
+    public abstract class PreviewBase : StuffBase, IStuffPreview
     {
+        /// <summary>
+        /// The paint fragment this preview part shows (the Paint tab finds it by this name).
+        /// </summary>
+        public string Fragment { get; set; }
+
         /// <summary>
         /// Fill and level keep their defaults unless a subclass or caller assigns them, so the
         /// preview sorts at level 0.

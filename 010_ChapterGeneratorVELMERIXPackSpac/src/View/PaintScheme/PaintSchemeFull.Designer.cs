@@ -137,7 +137,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl42.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl42.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl42.Name = "selectColorControl42";
-            this.selectColorControl42.PicturName = "SignRight";
+            this.selectColorControl42.PictureName = "SignRight";
             this.selectColorControl42.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl42.TabIndex = 116;
             this.selectColorControl42.Tag = "SignRight";
@@ -150,7 +150,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl41.Name = "selectColorControl41";
-            this.selectColorControl41.PicturName = "SignLeft";
+            this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl41.TabIndex = 115;
             this.selectColorControl41.Tag = "SignLeft";
@@ -177,7 +177,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Default.Name = "sc_Default";
-            this.sc_Default.PicturName = "Default";
+            this.sc_Default.PictureName = "Default";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
             this.sc_Default.TabIndex = 113;
             this.sc_Default.Tag = "Default";
@@ -199,7 +199,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl24.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl24.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl24.Name = "selectColorControl24";
-            this.selectColorControl24.PicturName = "HipRight";
+            this.selectColorControl24.PictureName = "HipRight";
             this.selectColorControl24.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl24.TabIndex = 111;
             this.selectColorControl24.Tag = "HipRight";
@@ -212,7 +212,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl25.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl25.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl25.Name = "selectColorControl25";
-            this.selectColorControl25.PicturName = "FistRight";
+            this.selectColorControl25.PictureName = "FistRight";
             this.selectColorControl25.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl25.TabIndex = 110;
             this.selectColorControl25.Tag = "FistRight";
@@ -225,7 +225,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl26.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl26.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl26.Name = "selectColorControl26";
-            this.selectColorControl26.PicturName = "WristRight";
+            this.selectColorControl26.PictureName = "WristRight";
             this.selectColorControl26.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl26.TabIndex = 109;
             this.selectColorControl26.Tag = "WristRight";
@@ -238,7 +238,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl27.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl27.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl27.Name = "selectColorControl27";
-            this.selectColorControl27.PicturName = "ForearmRight";
+            this.selectColorControl27.PictureName = "ForearmRight";
             this.selectColorControl27.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl27.TabIndex = 108;
             this.selectColorControl27.Tag = "ForearmRight";
@@ -251,7 +251,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl28.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl28.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl28.Name = "selectColorControl28";
-            this.selectColorControl28.PicturName = "BorderRight";
+            this.selectColorControl28.PictureName = "BorderRight";
             this.selectColorControl28.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl28.TabIndex = 107;
             this.selectColorControl28.Tag = "BorderRight";
@@ -264,7 +264,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_TopRight.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_TopRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_TopRight.Name = "sc_TopRight";
-            this.sc_TopRight.PicturName = "TopRight";
+            this.sc_TopRight.PictureName = "TopRight";
             this.sc_TopRight.Size = new System.Drawing.Size(103, 26);
             this.sc_TopRight.TabIndex = 106;
             this.sc_TopRight.Tag = "TopRight";
@@ -277,7 +277,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl30.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl30.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl30.Name = "selectColorControl30";
-            this.selectColorControl30.PicturName = "ShoulderRight";
+            this.selectColorControl30.PictureName = "ShoulderRight";
             this.selectColorControl30.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl30.TabIndex = 105;
             this.selectColorControl30.Tag = "ShoulderRight";
@@ -290,7 +290,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl31.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl31.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl31.Name = "selectColorControl31";
-            this.selectColorControl31.PicturName = "FootRight";
+            this.selectColorControl31.PictureName = "FootRight";
             this.selectColorControl31.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl31.TabIndex = 104;
             this.selectColorControl31.Tag = "FootRight";
@@ -303,7 +303,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl32.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl32.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl32.Name = "selectColorControl32";
-            this.selectColorControl32.PicturName = "KneeRight";
+            this.selectColorControl32.PictureName = "KneeRight";
             this.selectColorControl32.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl32.TabIndex = 103;
             this.selectColorControl32.Tag = "KneeRight";
@@ -316,7 +316,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl33.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl33.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl33.Name = "selectColorControl33";
-            this.selectColorControl33.PicturName = "ShinRight";
+            this.selectColorControl33.PictureName = "ShinRight";
             this.selectColorControl33.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl33.TabIndex = 102;
             this.selectColorControl33.Tag = "ShinRight";
@@ -329,7 +329,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl34.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl34.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl34.Name = "selectColorControl34";
-            this.selectColorControl34.PicturName = "ShortRight";
+            this.selectColorControl34.PictureName = "ShortRight";
             this.selectColorControl34.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl34.TabIndex = 101;
             this.selectColorControl34.Tag = "ShortRight";
@@ -342,7 +342,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl35.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl35.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl35.Name = "selectColorControl35";
-            this.selectColorControl35.PicturName = "BeltRight";
+            this.selectColorControl35.PictureName = "BeltRight";
             this.selectColorControl35.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl35.TabIndex = 100;
             this.selectColorControl35.Tag = "BeltRight";
@@ -355,7 +355,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl36.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl36.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl36.Name = "selectColorControl36";
-            this.selectColorControl36.PicturName = "BellyRight";
+            this.selectColorControl36.PictureName = "BellyRight";
             this.selectColorControl36.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl36.TabIndex = 99;
             this.selectColorControl36.Tag = "BellyRight";
@@ -368,7 +368,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl37.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl37.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl37.Name = "selectColorControl37";
-            this.selectColorControl37.PicturName = "CuirasRight";
+            this.selectColorControl37.PictureName = "CuirasRight";
             this.selectColorControl37.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl37.TabIndex = 98;
             this.selectColorControl37.Tag = "CuirasRight";
@@ -381,7 +381,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_MaskRight.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_MaskRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_MaskRight.Name = "sc_MaskRight";
-            this.sc_MaskRight.PicturName = "MaskRight";
+            this.sc_MaskRight.PictureName = "MaskRight";
             this.sc_MaskRight.Size = new System.Drawing.Size(103, 26);
             this.sc_MaskRight.TabIndex = 97;
             this.sc_MaskRight.Tag = "MaskRight";
@@ -394,7 +394,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_HelmetRight.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_HelmetRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_HelmetRight.Name = "sc_HelmetRight";
-            this.sc_HelmetRight.PicturName = "HelmetRight";
+            this.sc_HelmetRight.PictureName = "HelmetRight";
             this.sc_HelmetRight.Size = new System.Drawing.Size(103, 26);
             this.sc_HelmetRight.TabIndex = 96;
             this.sc_HelmetRight.Tag = "HelmetRight";
@@ -407,7 +407,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_PackRight.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_PackRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_PackRight.Name = "sc_PackRight";
-            this.sc_PackRight.PicturName = "PackRight";
+            this.sc_PackRight.PictureName = "PackRight";
             this.sc_PackRight.Size = new System.Drawing.Size(103, 26);
             this.sc_PackRight.TabIndex = 95;
             this.sc_PackRight.Tag = "PackRight";
@@ -420,7 +420,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_CoolerRight.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_CoolerRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_CoolerRight.Name = "sc_CoolerRight";
-            this.sc_CoolerRight.PicturName = "CoolerRight";
+            this.sc_CoolerRight.PictureName = "CoolerRight";
             this.sc_CoolerRight.Size = new System.Drawing.Size(103, 26);
             this.sc_CoolerRight.TabIndex = 94;
             this.sc_CoolerRight.Tag = "CoolerRight";
@@ -433,7 +433,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Honor.Name = "sc_Honor";
-            this.sc_Honor.PicturName = "Honor";
+            this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
             this.sc_Honor.TabIndex = 93;
             this.sc_Honor.Tag = "Honor";
@@ -446,7 +446,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Cloth.Name = "sc_Cloth";
-            this.sc_Cloth.PicturName = "Cloth";
+            this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
             this.sc_Cloth.TabIndex = 92;
             this.sc_Cloth.Tag = "Cloth";
@@ -459,7 +459,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_PackLeft.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_PackLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_PackLeft.Name = "sc_PackLeft";
-            this.sc_PackLeft.PicturName = "PackLeft";
+            this.sc_PackLeft.PictureName = "PackLeft";
             this.sc_PackLeft.Size = new System.Drawing.Size(103, 26);
             this.sc_PackLeft.TabIndex = 91;
             this.sc_PackLeft.Tag = "PackLeft";
@@ -472,7 +472,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_CoolerLeft.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_CoolerLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_CoolerLeft.Name = "sc_CoolerLeft";
-            this.sc_CoolerLeft.PicturName = "CoolerLeft";
+            this.sc_CoolerLeft.PictureName = "CoolerLeft";
             this.sc_CoolerLeft.Size = new System.Drawing.Size(103, 26);
             this.sc_CoolerLeft.TabIndex = 90;
             this.sc_CoolerLeft.Tag = "CoolerLeft";
@@ -485,7 +485,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Metalic.Name = "sc_Metalic";
-            this.sc_Metalic.PicturName = "Metalic";
+            this.sc_Metalic.PictureName = "Metalic";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
             this.sc_Metalic.TabIndex = 89;
             this.sc_Metalic.Tag = "Metalic";
@@ -498,7 +498,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl16.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl16.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl16.Name = "selectColorControl16";
-            this.selectColorControl16.PicturName = "HipLeft";
+            this.selectColorControl16.PictureName = "HipLeft";
             this.selectColorControl16.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl16.TabIndex = 88;
             this.selectColorControl16.Tag = "HipLeft";
@@ -511,7 +511,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl15.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl15.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl15.Name = "selectColorControl15";
-            this.selectColorControl15.PicturName = "FistLeft";
+            this.selectColorControl15.PictureName = "FistLeft";
             this.selectColorControl15.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl15.TabIndex = 87;
             this.selectColorControl15.Tag = "FistLeft";
@@ -524,7 +524,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl14.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl14.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl14.Name = "selectColorControl14";
-            this.selectColorControl14.PicturName = "WristLeft";
+            this.selectColorControl14.PictureName = "WristLeft";
             this.selectColorControl14.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl14.TabIndex = 86;
             this.selectColorControl14.Tag = "WristLeft";
@@ -537,7 +537,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl13.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl13.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl13.Name = "selectColorControl13";
-            this.selectColorControl13.PicturName = "ForearmLeft";
+            this.selectColorControl13.PictureName = "ForearmLeft";
             this.selectColorControl13.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl13.TabIndex = 85;
             this.selectColorControl13.Tag = "ForearmLeft";
@@ -550,7 +550,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl12.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl12.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl12.Name = "selectColorControl12";
-            this.selectColorControl12.PicturName = "BorderLeft";
+            this.selectColorControl12.PictureName = "BorderLeft";
             this.selectColorControl12.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl12.TabIndex = 84;
             this.selectColorControl12.Tag = "BorderLeft";
@@ -563,7 +563,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Eye.Name = "sc_Eye";
-            this.sc_Eye.PicturName = "Eye";
+            this.sc_Eye.PictureName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size(103, 26);
             this.sc_Eye.TabIndex = 83;
             this.sc_Eye.Tag = "Eye";
@@ -576,7 +576,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_TopLeft.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_TopLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_TopLeft.Name = "sc_TopLeft";
-            this.sc_TopLeft.PicturName = "TopLeft";
+            this.sc_TopLeft.PictureName = "TopLeft";
             this.sc_TopLeft.Size = new System.Drawing.Size(103, 26);
             this.sc_TopLeft.TabIndex = 82;
             this.sc_TopLeft.Tag = "TopLeft";
@@ -589,7 +589,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl9.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl9.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl9.Name = "selectColorControl9";
-            this.selectColorControl9.PicturName = "ShoulderLeft";
+            this.selectColorControl9.PictureName = "ShoulderLeft";
             this.selectColorControl9.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl9.TabIndex = 81;
             this.selectColorControl9.Tag = "ShoulderLeft";
@@ -602,7 +602,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl8.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl8.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl8.Name = "selectColorControl8";
-            this.selectColorControl8.PicturName = "FootLeft";
+            this.selectColorControl8.PictureName = "FootLeft";
             this.selectColorControl8.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl8.TabIndex = 80;
             this.selectColorControl8.Tag = "FootLeft";
@@ -615,7 +615,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl7.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl7.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl7.Name = "selectColorControl7";
-            this.selectColorControl7.PicturName = "KneeLeft";
+            this.selectColorControl7.PictureName = "KneeLeft";
             this.selectColorControl7.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl7.TabIndex = 79;
             this.selectColorControl7.Tag = "KneeLeft";
@@ -628,7 +628,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl6.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl6.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl6.Name = "selectColorControl6";
-            this.selectColorControl6.PicturName = "ShinLeft";
+            this.selectColorControl6.PictureName = "ShinLeft";
             this.selectColorControl6.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl6.TabIndex = 78;
             this.selectColorControl6.Tag = "ShinLeft";
@@ -641,7 +641,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl5.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl5.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl5.Name = "selectColorControl5";
-            this.selectColorControl5.PicturName = "ShortLeft";
+            this.selectColorControl5.PictureName = "ShortLeft";
             this.selectColorControl5.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl5.TabIndex = 77;
             this.selectColorControl5.Tag = "ShortLeft";
@@ -654,7 +654,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl4.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl4.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl4.Name = "selectColorControl4";
-            this.selectColorControl4.PicturName = "BeltLeft";
+            this.selectColorControl4.PictureName = "BeltLeft";
             this.selectColorControl4.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl4.TabIndex = 76;
             this.selectColorControl4.Tag = "BeltLeft";
@@ -667,7 +667,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl3.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl3.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl3.Name = "selectColorControl3";
-            this.selectColorControl3.PicturName = "BellyLeft";
+            this.selectColorControl3.PictureName = "BellyLeft";
             this.selectColorControl3.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl3.TabIndex = 75;
             this.selectColorControl3.Tag = "BellyLeft";
@@ -680,7 +680,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl2.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl2.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl2.Name = "selectColorControl2";
-            this.selectColorControl2.PicturName = "CuirasLeft";
+            this.selectColorControl2.PictureName = "CuirasLeft";
             this.selectColorControl2.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl2.TabIndex = 74;
             this.selectColorControl2.Tag = "CuirasLeft";
@@ -693,7 +693,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_MaskLeft.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_MaskLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_MaskLeft.Name = "sc_MaskLeft";
-            this.sc_MaskLeft.PicturName = "MaskLeft";
+            this.sc_MaskLeft.PictureName = "MaskLeft";
             this.sc_MaskLeft.Size = new System.Drawing.Size(103, 26);
             this.sc_MaskLeft.TabIndex = 73;
             this.sc_MaskLeft.Tag = "MaskLeft";
@@ -706,7 +706,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_HelmetLeft.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_HelmetLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_HelmetLeft.Name = "sc_HelmetLeft";
-            this.sc_HelmetLeft.PicturName = "HelmetLeft";
+            this.sc_HelmetLeft.PictureName = "HelmetLeft";
             this.sc_HelmetLeft.Size = new System.Drawing.Size(103, 26);
             this.sc_HelmetLeft.TabIndex = 72;
             this.sc_HelmetLeft.Tag = "HelmetLeft";

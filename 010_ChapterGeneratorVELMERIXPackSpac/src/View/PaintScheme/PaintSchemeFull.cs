@@ -45,7 +45,9 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             get { return MainPanel.Controls.OfType<SelectColorControl>().ToList(); }
         }
 
-        public IPaintSchemeControl<GenerateSettingsSpaceMarine> FullPaintScheme { get; set; }
+        public IPaintSchemeControl FullPaintScheme { get; set; }
+
+        public PictureBox PreviewPicture => MainPicture;
         public bool IsFull
         {
             get { return true; }
@@ -96,8 +98,8 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
                 // FullPaintScheme must be assigned before the user left-drags over LayerBox.
                 var dragData = Locator.GetService<LayerManager>().LayerBoxDrag(FullPaintScheme.Layers, _layers, e.X, e.Y);
                 // Only Color or Image payloads start a drag; anything else is ignored.
-                if (dragData.Key == Engine.Enum.ColorModeEnum.Color ||
-                    dragData.Key == Engine.Enum.ColorModeEnum.Image)
+                if (dragData.Key == Engine.Enums.ColorModeEnum.Color ||
+                    dragData.Key == Engine.Enums.ColorModeEnum.Image)
                 {
                     DoDragDrop(dragData, DragDropEffects.Copy);
                 }
@@ -106,7 +108,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
 
         private void LayerBox_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = (e.Data.GetData(typeof (KeyValuePair<Engine.Enum.ColorModeEnum, object>)) == null)
+            e.Effect = (e.Data.GetData(typeof (KeyValuePair<Engine.Enums.ColorModeEnum, object>)) == null)
                            ? DragDropEffects.None
                            : DragDropEffects.Copy;
             // DragEventArgs gives screen coordinates, unlike MouseEventArgs, so they are converted
@@ -126,7 +128,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             var point = LayerBox.PointToClient(new Point(e.X, e.Y));
             // DragDrop only follows a Copy effect from DragEnter, so the data holds this pair type
             // here.
-            var dragData = (KeyValuePair<Engine.Enum.ColorModeEnum, object>)e.Data.GetData(typeof(KeyValuePair<Engine.Enum.ColorModeEnum, object>));
+            var dragData = (KeyValuePair<Engine.Enums.ColorModeEnum, object>)e.Data.GetData(typeof(KeyValuePair<Engine.Enums.ColorModeEnum, object>));
             Locator.GetService<LayerManager>().LayerBoxDrop(dragData, LayerBox, _layers, point.X, point.Y);
         }
 

@@ -44,7 +44,9 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             get { return MainPanel.Controls.OfType<SelectColorControl>().ToList(); }
         }
 
-        public IPaintSchemeControl<GenerateSettingsSpaceMarine> FullPaintScheme { get; set; }
+        public IPaintSchemeControl FullPaintScheme { get; set; }
+
+        public PictureBox PreviewPicture => MainPicture;
 
         public bool IsFull {
             get { return false; }

@@ -82,7 +82,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterTopRight.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_QuarterTopRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_QuarterTopRight.Name = "sc_QuarterTopRight";
-            this.sc_QuarterTopRight.PicturName = "QuarterTopRight";
+            this.sc_QuarterTopRight.PictureName = "QuarterTopRight";
             this.sc_QuarterTopRight.Size = new System.Drawing.Size(103, 26);
             this.sc_QuarterTopRight.TabIndex = 94;
             this.sc_QuarterTopRight.Tag = "CoolerRight,PackRight,TopRight,HelmetRight,MaskRight,ShoulderRight,BorderRight,Fo" +
@@ -96,7 +96,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Honor.Name = "sc_Honor";
-            this.sc_Honor.PicturName = "Honor";
+            this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
             this.sc_Honor.TabIndex = 93;
             this.sc_Honor.Tag = "Honor";
@@ -109,7 +109,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Cloth.Name = "sc_Cloth";
-            this.sc_Cloth.PicturName = "Cloth";
+            this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
             this.sc_Cloth.TabIndex = 92;
             this.sc_Cloth.Tag = "Cloth";
@@ -122,7 +122,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterTopLeft.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_QuarterTopLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_QuarterTopLeft.Name = "sc_QuarterTopLeft";
-            this.sc_QuarterTopLeft.PicturName = "QuarterTopLeft";
+            this.sc_QuarterTopLeft.PictureName = "QuarterTopLeft";
             this.sc_QuarterTopLeft.Size = new System.Drawing.Size(103, 26);
             this.sc_QuarterTopLeft.TabIndex = 90;
             this.sc_QuarterTopLeft.Tag = "CoolerLeft,PackLeft,TopLeft,HelmetLeft,MaskLeft,ShoulderLeft,BorderLeft,ForearmLe" +
@@ -136,7 +136,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Metalic.Name = "sc_Metalic";
-            this.sc_Metalic.PicturName = "Metalic";
+            this.sc_Metalic.PictureName = "Metalic";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
             this.sc_Metalic.TabIndex = 89;
             this.sc_Metalic.Tag = "Metalic";
@@ -149,7 +149,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Eye.Name = "sc_Eye";
-            this.sc_Eye.PicturName = "Eye";
+            this.sc_Eye.PictureName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size(103, 26);
             this.sc_Eye.TabIndex = 83;
             this.sc_Eye.Tag = "Eye";
@@ -162,7 +162,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterBottomLeft.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_QuarterBottomLeft.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_QuarterBottomLeft.Name = "sc_QuarterBottomLeft";
-            this.sc_QuarterBottomLeft.PicturName = "QuarterBottomLeft";
+            this.sc_QuarterBottomLeft.PictureName = "QuarterBottomLeft";
             this.sc_QuarterBottomLeft.Size = new System.Drawing.Size(103, 26);
             this.sc_QuarterBottomLeft.TabIndex = 77;
             this.sc_QuarterBottomLeft.Tag = "ShortLeft,HipLeft,KneeLeft,ShinLeft,FootLeft";
@@ -205,7 +205,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl42.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl42.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl42.Name = "selectColorControl42";
-            this.selectColorControl42.PicturName = "SignRight";
+            this.selectColorControl42.PictureName = "SignRight";
             this.selectColorControl42.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl42.TabIndex = 116;
             this.selectColorControl42.Tag = "SignRight";
@@ -218,7 +218,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.selectColorControl41.Name = "selectColorControl41";
-            this.selectColorControl41.PicturName = "SignLeft";
+            this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl41.TabIndex = 115;
             this.selectColorControl41.Tag = "SignLeft";
@@ -231,7 +231,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_Default.Name = "sc_Default";
-            this.sc_Default.PicturName = "Default";
+            this.sc_Default.PictureName = "Default";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
             this.sc_Default.TabIndex = 113;
             this.sc_Default.Tag = "Default";
@@ -244,7 +244,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_QuarterBottomRight.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_QuarterBottomRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Color;
             this.sc_QuarterBottomRight.Name = "sc_QuarterBottomRight";
-            this.sc_QuarterBottomRight.PicturName = "QuarterBottomRight";
+            this.sc_QuarterBottomRight.PictureName = "QuarterBottomRight";
             this.sc_QuarterBottomRight.Size = new System.Drawing.Size(103, 26);
             this.sc_QuarterBottomRight.TabIndex = 101;
             this.sc_QuarterBottomRight.Tag = "ShortRight,HipRight,KneeRight,ShinRight,FootRight";
@@ -315,7 +315,9 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             get { return MainPanel.Controls.OfType<SelectColorControl>().ToList(); }
         }
 
-        public IPaintSchemeControl<GenerateSettingsSpaceMarine> FullPaintScheme { get; set; }
+        public IPaintSchemeControl FullPaintScheme { get; set; }
+
+        public PictureBox PreviewPicture => MainPicture;
         public bool IsFull { get { return false; } }
 
         public System.Collections.Generic.List<Layer> Layers { get { return _layers; } }

@@ -56,7 +56,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Honor.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Honor.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_Honor.Name = "sc_Honor";
-            this.sc_Honor.PicturName = "Honor";
+            this.sc_Honor.PictureName = "Honor";
             this.sc_Honor.Size = new System.Drawing.Size(103, 26);
             this.sc_Honor.TabIndex = 93;
             this.sc_Honor.Tag = "Honor";
@@ -69,7 +69,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Cloth.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Cloth.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_Cloth.Name = "sc_Cloth";
-            this.sc_Cloth.PicturName = "Cloth";
+            this.sc_Cloth.PictureName = "Cloth";
             this.sc_Cloth.Size = new System.Drawing.Size(103, 26);
             this.sc_Cloth.TabIndex = 92;
             this.sc_Cloth.Tag = "Cloth";
@@ -82,7 +82,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Metalic.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Metalic.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_Metalic.Name = "sc_Metalic";
-            this.sc_Metalic.PicturName = "Metalic";
+            this.sc_Metalic.PictureName = "Metalic";
             this.sc_Metalic.Size = new System.Drawing.Size(103, 26);
             this.sc_Metalic.TabIndex = 89;
             this.sc_Metalic.Tag = "Metalic";
@@ -95,7 +95,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl12.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl12.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.selectColorControl12.Name = "selectColorControl12";
-            this.selectColorControl12.PicturName = "BorderLeft";
+            this.selectColorControl12.PictureName = "BorderLeft";
             this.selectColorControl12.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl12.TabIndex = 84;
             this.selectColorControl12.Tag = "BorderLeft";
@@ -108,7 +108,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Eye.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Eye.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_Eye.Name = "sc_Eye";
-            this.sc_Eye.PicturName = "Eye";
+            this.sc_Eye.PictureName = "Eye";
             this.sc_Eye.Size = new System.Drawing.Size(103, 26);
             this.sc_Eye.TabIndex = 83;
             this.sc_Eye.Tag = "Eye";
@@ -151,7 +151,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_SignRight.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_SignRight.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_SignRight.Name = "sc_SignRight";
-            this.sc_SignRight.PicturName = "SignRight";
+            this.sc_SignRight.PictureName = "SignRight";
             this.sc_SignRight.Size = new System.Drawing.Size(103, 26);
             this.sc_SignRight.TabIndex = 116;
             this.sc_SignRight.Tag = "SignRight";
@@ -164,7 +164,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl41.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl41.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.selectColorControl41.Name = "selectColorControl41";
-            this.selectColorControl41.PicturName = "SignLeft";
+            this.selectColorControl41.PictureName = "SignLeft";
             this.selectColorControl41.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl41.TabIndex = 115;
             this.selectColorControl41.Tag = "SignLeft";
@@ -191,7 +191,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.sc_Default.MinimumSize = new System.Drawing.Size(98, 21);
             this.sc_Default.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.sc_Default.Name = "sc_Default";
-            this.sc_Default.PicturName = "DefaultStandard";
+            this.sc_Default.PictureName = "DefaultStandard";
             this.sc_Default.Size = new System.Drawing.Size(103, 26);
             this.sc_Default.TabIndex = 113;
             this.sc_Default.Tag = resources.GetString("sc_Default.Tag");
@@ -213,7 +213,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl28.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl28.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.selectColorControl28.Name = "selectColorControl28";
-            this.selectColorControl28.PicturName = "BorderRight";
+            this.selectColorControl28.PictureName = "BorderRight";
             this.selectColorControl28.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl28.TabIndex = 107;
             this.selectColorControl28.Tag = "BorderRight";
@@ -226,7 +226,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl30.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl30.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.selectColorControl30.Name = "selectColorControl30";
-            this.selectColorControl30.PicturName = "ShoulderRight";
+            this.selectColorControl30.PictureName = "ShoulderRight";
             this.selectColorControl30.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl30.TabIndex = 105;
             this.selectColorControl30.Tag = "ShoulderRight";
@@ -239,7 +239,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.View.PaintScheme
             this.selectColorControl9.MinimumSize = new System.Drawing.Size(98, 21);
             this.selectColorControl9.Mode = ChapterGenerator.Engine.Enums.ColorModeEnum.Single;
             this.selectColorControl9.Name = "selectColorControl9";
-            this.selectColorControl9.PicturName = "ShoulderLeft";
+            this.selectColorControl9.PictureName = "ShoulderLeft";
             this.selectColorControl9.Size = new System.Drawing.Size(103, 26);
             this.selectColorControl9.TabIndex = 81;
             this.selectColorControl9.Tag = "ShoulderLeft";

@@ -91,8 +91,10 @@ namespace ChapterGenerator.Tests.VelmerixSpaceMarine
         {
             var loaded = LoadStuffs().Select(s => s.GetType()).Distinct().ToList();
 
-            var classes = typeof(StuffBase).Assembly.GetTypes().Where(t => !t.IsAbstract && typeof(StuffBase).IsAssignableFrom(t));
+            // Preview parts are not selected by the generator; the paint rows' previews are PreviewMkVII.
+            var classes = typeof(StuffBase).Assembly.GetTypes().Where(t => !t.IsAbstract && typeof(StuffBase).IsAssignableFrom(t) && !typeof(IStuffPreview).IsAssignableFrom(t));
             Assert.All(classes, t => Assert.Contains(t, loaded));
+            Assert.Equal(Enum.GetNames(typeof(FragmentConst)), LoadStuffs().OfType<IStuffPreview>().Select(p => p.Fragment));
             var chapters = Locator.GetService<IChapterManager>();
             Assert.IsType<GenerateSettingsSpaceMarine>(chapters.GetChapterVariant(chapters.DefaultChapterVariantUid).Settings);
             Assert.IsType<GenerateSettingsSpaceMarine>(chapters.GetChapterVariant(chapters.EmptyChapterVariantUid).Settings);

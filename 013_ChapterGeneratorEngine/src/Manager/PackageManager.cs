@@ -19,6 +19,7 @@ namespace ChapterGenerator.Engine.Manager
             return new PackageBase
             {
                 Module = PackageName,
+                Settings = PackageFullId,
                 Name = PackageShortId,
                 DisplayName = DisplayName,
                 IsSubPackage = IsSet

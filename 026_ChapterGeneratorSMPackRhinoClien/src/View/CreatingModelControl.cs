@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using ChapterGenerator.Common.Client.View;
 using ChapterGenerator.Common.Constants;
+using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Client.View;
 using ChapterGenerator.Engine.Logging;
 using ChapterGenerator.Engine.Service;
@@ -33,6 +34,9 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.View
             pAreaColor.Controls.AddRange(new Control[] { scRivet, scDefault, cbModelSTC });
             cbModelSTC.Items.AddRange(ModelConstructSetConst.ModelSet.Keys.ToArray<object>());
             previewImage.PrepareControl(ImageConst.WidthPreview, ImageConst.HeightPreview, ImageConst.Width, ImageConst.Height);
+            // The user variants reach this screen through the registered editor.
+            Locator.GetService<MainPackServiceElementary>().RegisterCreatingModel(this);
+            userVariantList.Prepare();
             try
             {
                 var chapterSetting = Locator.GetService<GetSettingsManager>().LoadUserSettings(this);
@@ -63,6 +67,12 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.View
             btn_One.Enabled = btn_Save.Enabled = false;
             GenerateSettingsRhino settings = Locator.GetService<GetSettingsManager>().GetSettings(this);
             previewImage.ProgressBar(true);
+            // A user variant waits for its image, so it is saved with it.
+            if (control != null)
+            {
+                SetImage(settings, control);
+                return;
+            }
             var thread = new Thread(() => SetImage(settings, control));
             thread.Start();
         }

@@ -50,7 +50,7 @@ namespace ChapterGenerator.Tests.VelmerixSpaceMarine
         /// <summary>
         /// The pack's build writes its run-time data to bin/Resources; the runner's folder is bin/tests.
         /// </summary>
-        private static List<StuffBase> LoadStuffs()
+        internal static List<StuffBase> LoadStuffs()
         {
             if (!dataCopied)
             {

@@ -19,6 +19,11 @@ namespace ChapterGenerator.Engine.Client.VisualSettings
 
         protected abstract string Title { get; set; }
 
+        public void SetTitle(string title)
+        {
+            Title = title;
+        }
+
         protected override void CreateControl()
         {
             checkBox = new CheckBox();

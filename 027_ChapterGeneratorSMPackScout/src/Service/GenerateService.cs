@@ -284,12 +284,12 @@ namespace ChapterGenerator.SM.Pack.Scout.Service
                 shoulderBindings.ForEach(s =>
                     resultList.AddRange(s.Generate(stuffs, settings))
                 );
-                // Shoulders are added twice: the original and a clone, with the bindings cloned
-                // the same way, presumably one per side. Null clones are filtered out before being
+                // Shoulders are added twice: the original and a mirrored clone for the other side,
+                // with the bindings cloned the same way. Null clones are filtered out before being
                 // added and generated.
-                resultList.Add(shoulders.CloneStuff());
+                resultList.Add(shoulders.CloneStuff(true));
 
-                var clones = shoulderBindings.Select(s => s.CloneStuff()).ToList();
+                var clones = shoulderBindings.Select(s => s.CloneStuff(true)).ToList();
                 resultList.AddRange(clones.Where(s => s != null));
                 clones.ForEach(
                     s =>

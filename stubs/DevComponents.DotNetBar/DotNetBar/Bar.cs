@@ -100,10 +100,14 @@ namespace DevComponents.DotNetBar
                 : dockTabAlignment == eTabStripAlignment.Left ? DockStyle.Left
                 : dockTabAlignment == eTabStripAlignment.Right ? DockStyle.Right
                 : DockStyle.Top;
+            strip.TextDirection = dockTabAlignment == eTabStripAlignment.Left ? ToolStripTextDirection.Vertical270
+                : dockTabAlignment == eTabStripAlignment.Right ? ToolStripTextDirection.Vertical90
+                : ToolStripTextDirection.Horizontal;
             List<DockContainerItem> tabs = Items.OfType<DockContainerItem>().ToList();
             for (int i = 0; i < tabs.Count; i++)
             {
                 ((ToolStripButton)tabs[i].View).Checked = i == selectedDockTab;
+                tabs[i].View.TextDirection = strip.TextDirection;
                 Control control = tabs[i].Control;
                 if (control != null)
                 {

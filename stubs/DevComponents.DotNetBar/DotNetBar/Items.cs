@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -114,7 +115,41 @@ namespace DevComponents.DotNetBar
     {
         public Control Control { get; set; }
 
-        protected override ToolStripItem CreateView() => new ToolStripButton();
+        protected override ToolStripItem CreateView() => new TabButton();
+    }
+
+    /// <summary>
+    /// A tab's button. Windows Forms on Mono measures a button's text unturned once it is placed on a
+    /// strip and draws turned text out of place, so the button measures again there and draws
+    /// vertical text itself.
+    /// </summary>
+    internal class TabButton : ToolStripButton
+    {
+        protected override void OnParentChanged(ToolStrip oldParent, ToolStrip newParent)
+        {
+            base.OnParentChanged(oldParent, newParent);
+            AutoSize = AutoSize;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (TextDirection == ToolStripTextDirection.Horizontal || Owner == null)
+            {
+                base.OnPaint(e);
+                return;
+            }
+            Owner.Renderer.DrawButtonBackground(new ToolStripItemRenderEventArgs(e.Graphics, this));
+            GraphicsState state = e.Graphics.Save();
+            bool down = TextDirection == ToolStripTextDirection.Vertical90;
+            e.Graphics.TranslateTransform(down ? Width : 0, down ? 0 : Height);
+            e.Graphics.RotateTransform(down ? 90 : 270);
+            using (Brush brush = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+            using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            {
+                e.Graphics.DrawString(Text, Font, brush, new RectangleF(0, 0, Height, Width), format);
+            }
+            e.Graphics.Restore(state);
+        }
     }
 
     public class ComboBoxItem : BaseItem

@@ -41,6 +41,9 @@ namespace DevComponents.DotNetBar
                     : value == eTabStripAlignment.Left ? DockStyle.Left
                     : value == eTabStripAlignment.Right ? DockStyle.Right
                     : DockStyle.Top;
+                strip.TextDirection = value == eTabStripAlignment.Left ? ToolStripTextDirection.Vertical270
+                    : value == eTabStripAlignment.Right ? ToolStripTextDirection.Vertical90
+                    : ToolStripTextDirection.Horizontal;
             }
         }
 
@@ -73,6 +76,7 @@ namespace DevComponents.DotNetBar
             {
                 TabItem tab = Tabs[i];
                 tab.Button.Checked = i == selectedTabIndex;
+                tab.Button.TextDirection = strip.TextDirection;
                 tab.Button.Font = i == selectedTabIndex && SelectedTabFont != null ? SelectedTabFont : strip.Font;
                 if (tab.AttachedControl != null)
                 {
@@ -97,7 +101,7 @@ namespace DevComponents.DotNetBar
             container?.Add(this);
         }
 
-        internal ToolStripButton Button { get; } = new ToolStripButton();
+        internal ToolStripButton Button { get; } = new TabButton();
         internal TabControl Owner { get; set; }
 
         public string Name { get; set; }

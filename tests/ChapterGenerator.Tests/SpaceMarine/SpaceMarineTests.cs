@@ -182,5 +182,20 @@ namespace ChapterGenerator.Tests.SpaceMarine
         {
             Assert.Equal(heavy, Fixed(left, right).IsHeavy);
         }
+
+        [Fact]
+        public void TheModelTabHelmetViewChangesTheNextFigure()
+        {
+            var views = Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsPrepareService>();
+            Assert.IsType<ChapterGenerator.SM.Pack.SpaceMarine.Client.Service.VisualSettingsPrepareService>(views);
+            var helmet = views.GetAdditionalSettings().OfType<ChapterGenerator.SM.Base.Client.VisualSettings.HelmetVisualSettingsView>().Single();
+            var settings = Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsService>();
+
+            // Helmet off gives a bare head.
+            helmet.SetValue(false);
+            Assert.Contains(Generate((GenerateSettingsSpaceMarine)settings.GetSettings()), s => s is ChapterGenerator.SM.Pack.SpaceMarine.Models.Head.HelmetHead);
+            helmet.SetValue(true);
+            Assert.DoesNotContain(Generate((GenerateSettingsSpaceMarine)settings.GetSettings()), s => s is ChapterGenerator.SM.Pack.SpaceMarine.Models.Head.HelmetHead);
+        }
     }
 }

@@ -25,5 +25,13 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.Properties
 				return resourceMan;
 			}
 		}
+
+		/// <summary>
+		/// The shoulder pad that the Signs tab draws each sign group on.
+		/// </summary>
+		internal static global::System.Drawing.Bitmap Shoulder
+		{
+			get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("Shoulder"); }
+		}
 	}
 }

@@ -19,6 +19,12 @@ using ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head;
 using ChapterGenerator.SM.Pack.SpaceMarine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
+using ChapterGenerator.Common.Client.Service;
+using ChapterGenerator.Common.Model;
+using ChapterGenerator.Engine.Client.Service.Paint;
+using ChapterGenerator.Engine.Client.VisualSettings;
+using ChapterGenerator.Engine.Model.Colors;
+using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
 using Xunit;
 
 namespace ChapterGenerator.Tests.SpaceMarine
@@ -196,6 +202,39 @@ namespace ChapterGenerator.Tests.SpaceMarine
             Assert.Contains(Generate((GenerateSettingsSpaceMarine)settings.GetSettings()), s => s is ChapterGenerator.SM.Pack.SpaceMarine.Models.Head.HelmetHead);
             helmet.SetValue(true);
             Assert.DoesNotContain(Generate((GenerateSettingsSpaceMarine)settings.GetSettings()), s => s is ChapterGenerator.SM.Pack.SpaceMarine.Models.Head.HelmetHead);
+        }
+
+        [Fact]
+        public void APaintRowColourReachesTheRegionTheImageServiceReads()
+        {
+            var rows = Locator.GetService<IPaintPrepareService>().GetPaintSettings().Cast<ColorVisualSettingsView>().ToList();
+            rows.ForEach(row => row.AddToForm(control => Assert.NotNull(control)));
+            var settings = Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsService>();
+            settings.SetSettings(Fixed());
+
+            rows.ForEach(row => row.SetValue(new ColorContainer(ColorModeEnum.Color, "#102030")));
+
+            // Every row names a Mode and Color pair of the settings: none is left unset.
+            var painted = (GenerateSettingsSpaceMarine)settings.GetSettings();
+            var colors = typeof(GenerateSettingsSpaceMarine).GetProperties().Where(p => p.Name.EndsWith("Color") && p.PropertyType == typeof(string)).ToList();
+            Assert.Equal(colors.Count, rows.Count);
+            Assert.All(colors, p => Assert.Equal("#102030", p.GetValue(painted)));
+        }
+
+        [Fact]
+        public void AChosenSignGroupIsListedAndReachesTheFigure()
+        {
+            const string ultramarines = "SM_Chapter_Ultramarines";
+            CopyData();
+            Locator.GetService<StuffLoadService>().LoadStuffs();
+            var signs = Locator.GetService<IStuffManager>().GetStuffs<ISignChapter>().Cast<ISign>().ToList();
+            Assert.NotNull(Locator.GetService<ISignControlServiceCommon>().SelectSigns(signs, ultramarines, "Ультрамарины"));
+
+            var settings = Fixed();
+            settings.LeftSignGroupHtml = ultramarines;
+            Assert.Contains(Generate(settings), s => s is ShoulderChapterSignMk);
+            settings.LeftSignGroupHtml = string.Empty;
+            Assert.DoesNotContain(Generate(settings), s => s is ShoulderChapterSignMk);
         }
     }
 }

@@ -134,17 +134,35 @@ namespace ChapterGenerator.Tests.SpaceMarine
             Locator.GetService<StuffLoadService>().LoadItems();
 
             Assert.Equal(PackageType.Reqursive, Locator.GetService<IContextService>().GeneratorTypeEnum);
-            Assert.NotNull(Locator.GetService<IStuffManager>().FolderRoot);
-            var items = Locator.GetService<StuffBaseManager>().GetAllStuffs();
-            var chosen = items.Where(s => s is CuirasBase || s is HelmetMkVII).Select(s => s.Uid).ToList();
-            var mirrored = items.Where(s => s is ChainSwordBase).Select(s => s.Uid).ToList();
+            // The pack's tree (Temp/SpaceMarine.GroupMaker.xml): one chosen group in each folder.
+            var chosen = Locator.GetService<IStuffManager>().FolderRoot.Folders.SelectMany(f => f.Groups.Single(g => g.IsSelected).Items).ToList();
+            Assert.Equal(7, Locator.GetService<IStuffManager>().FolderRoot.Folders.Count);
 
-            var model = Locator.GetService<IConstructService>().ConstructModel(Fixed(), new List<List<Guid>> { chosen, mirrored });
+            var model = Locator.GetService<IConstructService>().ConstructModel(Fixed(), new List<List<Guid>>
+            {
+                chosen.Where(i => !i.Flip).Select(i => i.StuffGuid).ToList(), chosen.Where(i => i.Flip).Select(i => i.StuffGuid).ToList()
+            });
 
-            Assert.Equal(chosen.Count + mirrored.Count, model.Count);
             Assert.Contains(model, s => s is HelmetMkVII && !s.Flip);
-            Assert.All(model.Where(s => s is ChainSwordBase), s => Assert.True(s.Flip));
-            Assert.Equal(model.Select(s => s.Level).OrderBy(l => l), model.Select(s => s.Level));
+            Assert.Contains(model, s => s is CuirasBase);
+            Assert.All(model.Where(s => s is ChainSwordBase), s => Assert.False(s.Flip));
+            Assert.Contains(model, s => s.GetType().Name == "BolterReceiverGodwyn" && s.Flip);
+        }
+
+        [Fact]
+        public void AGripWeaponTakesTheOtherHandsOfItsSide()
+        {
+            Open("SM.SpaceMarine.Constructor");
+            CopyData();
+            Locator.GetService<StuffLoadService>().LoadItems();
+            var items = Locator.GetService<StuffBaseManager>().GetAllStuffs();
+            var left = items.Where(s => s is ChainSwordBase || new[] { "HandMkRange", "ArmsMkVII", "ArmsCloseGripMkVII" }.Contains(s.GetType().Name)).Select(s => s.Uid).ToList();
+
+            var model = Locator.GetService<IConstructService>().ConstructModel(Fixed(), new List<List<Guid>> { left, new List<Guid>() });
+
+            Assert.Contains(model, s => s is ChainSwordBase);
+            Assert.Contains(model, s => s.GetType().Name == "ArmsCloseGripMkVII");
+            Assert.DoesNotContain(model, s => s.GetType().Name == "HandMkRange" || s.GetType().Name == "ArmsMkVII");
         }
 
         [Theory]

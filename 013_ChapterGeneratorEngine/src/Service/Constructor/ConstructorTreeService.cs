@@ -1,4 +1,5 @@
 using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Constants;
 using ChapterGenerator.Engine.Model.ConstructorContainer;
 using ChapterGenerator.Engine.Service.Agregator;
 
@@ -32,7 +33,10 @@ namespace ChapterGenerator.Engine.Service.Constructor
 
         public FolderRoot LoadUserTreeState()
         {
-            return engineService.TempFileService.LoadBinOrNull<FolderRoot>(Key) ?? new FolderRoot { Name = engineService.PackageService.PackageName };
+            // Without a state of the user's own, the pack's tree as the maker left it (Temp\<pack>.GroupMaker.xml).
+            return engineService.TempFileService.LoadBinOrNull<FolderRoot>(Key)
+                ?? engineService.TempFileService.LoadXml<FolderRoot>(string.Format("{0}.{1}", engineService.PackageService.PackageName, FileNameConst.GroupMakerKey))
+                ?? new FolderRoot { Name = engineService.PackageService.PackageName };
         }
 
         public void DeleteUserTreeState()

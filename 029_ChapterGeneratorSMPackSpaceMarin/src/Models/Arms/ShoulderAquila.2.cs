@@ -9,7 +9,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
     /// <summary>
     /// Наплечник орла 
     /// </summary>
-    public abstract class ShoulderAquila : ShoulderMk
+    public abstract partial class ShoulderAquila : ShoulderMk
     {
         #region Properties
 

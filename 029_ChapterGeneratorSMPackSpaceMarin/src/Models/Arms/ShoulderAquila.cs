@@ -3,7 +3,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
     /// <summary>
     /// Grouping type with no members of its own.
     /// </summary>
-    public abstract class ShoulderAquila : ShoulderMk
+    public abstract partial class ShoulderAquila : ShoulderMk
     {
     }
 }

@@ -9,7 +9,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
     /// <summary>
     /// Наплечник Mk
     /// </summary>
-    public abstract class ShoulderMk : ShoulderBase
+    public abstract partial class ShoulderMk : ShoulderBase
     {
         #region Fields
 

@@ -9,7 +9,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Arms
     /// <summary>
     /// Shoulder type that can roll extra armour plates.
     /// </summary>
-    public abstract class ShoulderMk : ShoulderBase
+    public abstract partial class ShoulderMk : ShoulderBase
     {
         public List<StuffBase> GetArmor(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
         {

@@ -7,6 +7,8 @@ using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using System.Resources;
+// The generate manager of this pack is its GenerateService (GenerateModel, GeneratePreviewModel).
+using GenerateManager = ChapterGenerator.SM.Pack.SpaceMarine.Service.GenerateService;
 
 namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.Manager
 {
@@ -14,15 +16,15 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.Manager
     /// Менеджер по работе с холстом формирующим выходное изображение.
     /// </summary>
     [Service]
-    public class PaintSchemeManager : PaintSchemeManagerElementary<StuffBase, GenerateSettingsSpaceMarine, GeneratePreviewImageManager>
+    public class PaintSchemeManager : PaintSchemeManagerElementary<StuffBase, GenerateSettingsSpaceMarine, GenerateManager, GeneratePreviewImageManager>
     {
         /// <summary>
-        /// см. <see cref="PaintSchemeManagerElementary{T,TS,TI}.ImageWidth"/>
+        /// см. <see cref="PaintSchemeManagerElementary{TChapterItem,TSettings,TGenerateManager,TGeneratePreviewImageManager}.ImageWidth"/>
         /// </summary>
         public override int ImageWidth => 201;
 
         /// <summary>
-        /// см. <see cref="PaintSchemeManagerElementary{T,TS,TI}.ImageHeight"/>
+        /// см. <see cref="PaintSchemeManagerElementary{TChapterItem,TSettings,TGenerateManager,TGeneratePreviewImageManager}.ImageHeight"/>
         /// </summary>
         public override int ImageHeight => 281;
 

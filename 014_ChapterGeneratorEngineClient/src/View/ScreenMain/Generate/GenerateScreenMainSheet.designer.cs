@@ -95,6 +95,7 @@ namespace ChapterGenerator.Engine.Client.View.ScreenMain.Generate
       // 
       // pPaint
       // 
+      this.pPaint.AutoScroll = true;
       this.pPaint.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(239)))));
       this.pPaint.ColumnCount = 1;
       this.pPaint.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));

@@ -9,10 +9,9 @@ namespace ChapterGenerator.Engine.Service
 {
     /// <summary>
     /// Generate service of the older models, typed by the pack's part T and settings TS; it serves
-    /// the engine's IGenerateService too (settings normalized, then GenerateModel), and stands as the
-    /// generate manager of the packs' paint schemes.
+    /// the engine's IGenerateService too (settings normalized, then GenerateModel).
     /// </summary>
-    public abstract class GenerateServiceElementary<T, TS> : GenerateServiceEngine, IGenerateServiceElementary<T, TS>, IGenerateManagerElementary<T, TS>
+    public abstract class GenerateServiceElementary<T, TS> : GenerateServiceEngine, IGenerateServiceElementary<T, TS>
         where T : IStuffElementary
         where TS : IGenerateSettingsElementary
     {

@@ -1,18 +1,15 @@
-using System.Collections.Generic;
+using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Settings;
 
 namespace ChapterGenerator.Engine.Service
 {
     /// <summary>
-    /// Builds the parts of one figure of the older models: the full model or a preview one.
+    /// The service name of IGenerateManagerElementary: the full model or a preview one of the older models.
     /// </summary>
-    public interface IGenerateServiceElementary<T, TS>
+    public interface IGenerateServiceElementary<T, TS> : IGenerateManagerElementary<T, TS>
         where T : IStuffElementary
         where TS : IGenerateSettingsElementary
     {
-        List<T> GenerateModel(TS settings);
-
-        List<T> GeneratePreviewModel(TS settings);
     }
 }

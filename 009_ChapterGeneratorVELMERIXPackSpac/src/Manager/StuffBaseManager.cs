@@ -37,7 +37,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// NotForPlague. If that draw is skipped or comes back empty, it falls back to every part
         /// matching the mark and model.
         /// </summary>
-        internal List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false,
+        internal List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false,
             int? customEpic = null, int? customRare = null)
             where T : class
         {
@@ -89,7 +89,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// Same preference order as SelectStuffs, but for a single part. A null from a preferred
         /// pool means fall through to the general pool.
         /// </summary>
-        internal StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false,
+        internal StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false,
             int? customEpic = null, int? customRare = null)
             where T : class
         {
@@ -132,7 +132,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// <summary>
         /// Same preference order as SelectStuffOrNull, using the base SelectStuff for each pool.
         /// </summary>
-        internal StuffBase SelectStuff<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false,
+        internal StuffBase SelectStuff<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false,
             int? customEpic = null, int? customRare = null)
             where T : class
         {
@@ -176,7 +176,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// Only SignBase entries are kept. With flip set, the group must match RightSignGroup;
         /// without it, LeftSignGroup. Mark and model are not filtered here.
         /// </summary>
-        public List<StuffBase> SelectSigns<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false)
+        public List<StuffBase> SelectSigns<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false)
             where T : SignBase
         {
             return base.SelectStuffs<T>(stuffs.Where(s => (s as SignBase) != null && ((flip && ((SignBase)s).SignGroup == settings.RightSignGroup) || (!flip && ((SignBase)s).SignGroup == settings.LeftSignGroup))).ToList(),
@@ -187,7 +187,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// Only chapter signs of the shoulder's sign group are kept: RightSignGroup with flip set,
         /// LeftSignGroup without.
         /// </summary>
-        public StuffBase SelectChapter<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false)
+        public StuffBase SelectChapter<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false)
             where T : ChapterSignBase
         {
             var signGroup = flip ? settings.RightSignGroup : settings.LeftSignGroup;

@@ -69,7 +69,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
 
         // Набор снаряжения
         public List<StuffBase> SelectStuffs<TS>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings,
-            bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null) where TS : class
+            bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null) where TS : class
         {
             // Для Нойз или Рапторов
             if ((settings.ModelType == ModelEnum.Noise) || (settings.ModelType == ModelEnum.Raptor))
@@ -122,7 +122,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         }
 
         // Набор элемента снаряжения
-        public StuffBase SelectStuff<TS>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false,
+        public StuffBase SelectStuff<TS>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false,
             int? customEpic = null, int? customRare = null) where TS : class
         {
             // Для Нойз или Рапторов

@@ -62,7 +62,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
         /// pick is empty, the general pass runs, so a type with no own parts still gets generic
         /// ones.
         /// </summary>
-        public List<StuffBase> SelectStuffs<TS>(List<StuffBase> stuffs, GenerateSettingsTerminator settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null,
+        public List<StuffBase> SelectStuffs<TS>(List<StuffBase> stuffs, GenerateSettingsTerminator settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null,
             bool baseOnly = false, bool noIgnoreMax = false, bool locationHorisontal = false, bool needParent = false, int? levelMin = null, int? epicMin = null, int? epic = null) where TS : class
         {
             // baseOnly/noIgnoreMax ask for the exact type, locationHorisontal is the side, and
@@ -97,7 +97,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Manager
         /// Single-part form of SelectStuffs with the same coin flip and fallback; a null from the
         /// narrow pass falls through to the general pass.
         /// </summary>
-        public StuffBase SelectStuff<TS>(List<StuffBase> stuffs, GenerateSettingsTerminator settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null,
+        public StuffBase SelectStuff<TS>(List<StuffBase> stuffs, GenerateSettingsTerminator settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null,
             bool baseOnly = false, bool noIgnoreMax = false, bool locationHorisontal = false, int? epicMax = null, int? rareMax = null) where TS : class
         {
             // epicMax/rareMax pick as at that epic level and rarity (any variant of a weapon).

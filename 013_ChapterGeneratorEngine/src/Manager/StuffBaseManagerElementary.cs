@@ -499,8 +499,9 @@ namespace ChapterGenerator.Engine.Manager
         private IEnumerable<T> Step1<TS>(IEnumerable<T> stuffs, bool absolute) where TS : class
         {
             // When absolute is true only the exact type TS matches; otherwise subclasses and
-            // implementers of TS match too.
-            var selected = stuffs.Where(s => absolute ? s.GetType() == typeof (TS) : s as TS != null);
+            // implementers of TS match too. No stuff is exactly of an abstract TS, so there it
+            // matches the concrete parts.
+            var selected = stuffs.Where(s => absolute && !typeof(TS).IsAbstract ? s.GetType() == typeof (TS) : s as TS != null);
             if (!selected.Any())
             {
                 // A fresh empty list is returned, never null, so callers can call Any() on the

@@ -172,8 +172,9 @@ namespace ChapterGenerator.Engine.Manager
         private static IEnumerable<IStuff> Step1<TS>(IEnumerable<IStuff> stuffs, bool absolute) where TS : class
         {
             // With absolute set, only the exact type TS matches; otherwise subclasses and
-            // implementers of TS match too.
-            if (absolute)
+            // implementers of TS match too. No stuff is exactly of an abstract TS, so there it
+            // matches the concrete parts.
+            if (absolute && !typeof(TS).IsAbstract)
             {
                 var type = typeof(TS);
                 return stuffs.Where(s => s.GetType() == type);

@@ -24,19 +24,19 @@ namespace ChapterGenerator.SM.Pack.Scout.Manager
             return stuffs.Where(s => s.Model == null || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(modelType)).ToList();
         }
 
-        // The pack's callers name abstract bases (ChainSwordBase, HipMk, FootBase…) without the
-        // absolute flag, so here a type is matched with its subclasses unless absolute is passed.
-        public override List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null)
+        // absolute (by default) keeps the named type itself; an abstract one (ChainSwordBase, HipMk,
+        // FootBase…) finds its concrete parts.
+        public override List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)
         {
             return base.SelectStuffs<T>(FilterModel(stuffs, settings), settings, absolute, flip, customEpic, customRare);
         }
 
-        public override StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null)
+        public override StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)
         {
             return base.SelectStuffOrNull<T>(FilterModel(stuffs, settings), settings, absolute, flip, customEpic, customRare);
         }
 
-        public override StuffBase SelectStuff<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null)
+        public override StuffBase SelectStuff<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)
         {
             return base.SelectStuff<T>(FilterModel(stuffs, settings), settings, absolute, flip, customEpic, customRare);
         }

@@ -21,9 +21,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
         /// <summary>
         /// The models name the same choices in several ways: maxEpic/maxRare are the custom epic and
         /// rare, isMaximum asks for the highest of both, defaultDetails carries the side, master asks
-        /// for the named type itself and mirrow: false leaves mirrored parts out. The pack's callers
-        /// name abstract bases, so a type matches with its subclasses unless absolute or master is
-        /// passed. No level is checked here, so noCheckLevel changes nothing.
+        /// for the named type itself and mirrow: false leaves mirrored parts out. No level is checked
+        /// here, so noCheckLevel changes nothing.
         /// </summary>
         private static List<StuffBase> CallForm(List<StuffBase> stuffs, ref bool absolute, ref bool flip, ref int? customEpic, ref int? customRare,
             int? maxEpic, int? maxRare, bool isMaximum, bool? defaultDetails, bool mirrow, bool master)
@@ -39,7 +38,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
         /// Model filtering happens here, before the base selection runs, so the base only ever sees
         /// stuff allowed for settings.ModelType; items tagged Any always pass.
         /// </summary>
-        internal List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null,
+        internal List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null,
             int? maxEpic = null, int? maxRare = null, bool isMaximum = false, bool noCheckLevel = false, bool? defaultDetails = null, bool mirrow = true, bool master = false)
             where T : class
         {
@@ -83,7 +82,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
         /// Same filtering and fallback order as SelectStuffs, but a null result from the base marks
         /// a failed pass and moves on to the next one.
         /// </summary>
-        internal StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null,
+        internal StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null,
             int? maxEpic = null, int? maxRare = null, bool isMaximum = false, bool noCheckLevel = false, bool? defaultDetails = null, bool mirrow = true, bool master = false)
             where T : class
         {
@@ -121,7 +120,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
         /// Same filtering and fallback chain as SelectStuffOrNull, with the base SelectStuff in
         /// place of SelectStuffOrNull.
         /// </summary>
-        internal StuffBase SelectStuff<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null,
+        internal StuffBase SelectStuff<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null,
             int? maxEpic = null, int? maxRare = null, bool isMaximum = false, bool noCheckLevel = false, bool? defaultDetails = null, bool mirrow = true, bool master = false)
             where T : class
         {

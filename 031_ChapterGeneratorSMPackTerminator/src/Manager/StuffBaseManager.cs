@@ -26,19 +26,19 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
                                      modelType == ModelEnum.Sanguinary && s.Model.Contains(ModelEnum.Brother)).ToList();
         }
 
-        // The pack's callers name abstract bases (CuirasBase, HelmetHead, FootBackBase…) without the
-        // absolute flag, so here a type is matched with its subclasses unless absolute is passed.
-        public override List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null)
+        // absolute (by default) keeps the named type itself; an abstract one (CuirasBase, HelmetHead,
+        // FootBackBase…) finds its concrete parts.
+        public override List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)
         {
             return base.SelectStuffs<T>(FilterModel(stuffs, settings), settings, absolute, flip, customEpic, customRare);
         }
 
-        public override StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null)
+        public override StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)
         {
             return base.SelectStuffOrNull<T>(FilterModel(stuffs, settings), settings, absolute, flip, customEpic, customRare);
         }
 
-        public override StuffBase SelectStuff<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = false, bool flip = false, int? customEpic = null, int? customRare = null)
+        public override StuffBase SelectStuff<T>(List<StuffBase> stuffs, IGenerateSettingsElementary settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)
         {
             return base.SelectStuff<T>(FilterModel(stuffs, settings), settings, absolute, flip, customEpic, customRare);
         }

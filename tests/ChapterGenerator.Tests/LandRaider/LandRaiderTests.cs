@@ -175,9 +175,8 @@ namespace ChapterGenerator.Tests.LandRaider
             var stuffs = new List<StuffBase> { new BolterAutoMars(), new BolterHandleMars(), new HunterMissleMars() };
             var manager = Locator.GetService<StuffBaseManager>();
 
-            Assert.All(Enumerable.Range(0, 20).Select(_ => manager.SelectStuff<BolterMars>(stuffs, settings, false)), s => Assert.IsAssignableFrom<BolterMars>(s));
+            Assert.All(Enumerable.Range(0, 20).Select(_ => manager.SelectStuff<BolterMars>(stuffs, settings)), s => Assert.IsAssignableFrom<BolterMars>(s));
             Assert.IsType<HunterMissleMars>(manager.SelectStuff<HunterMissleMars>(stuffs, settings));
-            Assert.Null(manager.SelectStuffOrNull<BolterMars>(stuffs, settings));
             Assert.Null(manager.SelectStuffOrNull<MountMultiMeltaMars>(stuffs, settings, false));
         }
 

@@ -178,9 +178,9 @@ namespace ChapterGenerator.Tests.Scout
             var brotherOnly = new List<StuffBase> { new HelmetHeadVII { Model = new List<ModelEnum> { ModelEnum.Brother } } };
             var manager = Locator.GetService<StuffBaseManager>();
 
-            // An abstract base matches its subclasses unless absolute is asked for.
+            // An abstract base, which no stuff is exactly, matches its concrete parts.
             Assert.NotNull(manager.SelectStuff<HelmetHead>(brotherOnly, settings));
-            Assert.Null(manager.SelectStuff<HelmetHead>(brotherOnly, settings, true));
+            Assert.NotNull(manager.SelectStuff<HelmetHead>(brotherOnly, settings, true));
             settings.ModelType = ModelEnum.Any;
             Assert.Null(manager.SelectStuff<HelmetHead>(brotherOnly, settings));
             Assert.NotNull(manager.SelectStuff<HelmetHead>(new List<StuffBase> { new HelmetHeadVII() }, settings));

@@ -169,7 +169,10 @@ namespace ChapterGenerator.Tests.Terminator
             var manager = Locator.GetService<StuffBaseManager>();
             Assert.All(Enumerable.Range(0, 30).Select(_ => manager.SelectStuff<ChapterGenerator.SM.Pack.Terminator.Models.Head.HelmetBase>(stuffs, settings, false)),
                 s => Assert.False(s.Model != null && s.Model.Contains(ModelEnum.Librarian)));
-            Assert.Null(manager.SelectStuff<ChapterGenerator.SM.Pack.Terminator.Models.Head.HelmetBase>(stuffs, settings, true));
+            // An abstract type finds its concrete parts; a concrete one stays exact (no subclass).
+            Assert.NotNull(manager.SelectStuff<ChapterGenerator.SM.Pack.Terminator.Models.Head.HelmetBase>(stuffs, settings, true));
+            Assert.All(Enumerable.Range(0, 30).Select(_ => manager.SelectStuff<BeardMkRegular>(new List<StuffBase> { new BeardMkFull(), new BeardMkRegular() }, settings)),
+                s => Assert.IsType<BeardMkRegular>(s));
         }
 
         [Fact]

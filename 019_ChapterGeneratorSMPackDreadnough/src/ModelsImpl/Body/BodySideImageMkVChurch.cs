@@ -20,7 +20,7 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Body
         {
             List<StuffBase> result = base.Generate(stuffs, settings);
 
-            List<StuffBase> resultBodySideLeft = Locator.GetService<StuffBaseManager>().SelectStuffs<BodySideImageMkVLeftWing>(stuffs, settings, add: false);
+            List<StuffBase> resultBodySideLeft = Locator.GetService<StuffBaseManager>().SelectStuffs<BodySideImageMkVLeftWing>(stuffs, settings, absolute: false);
             result.AddRange(resultBodySideLeft);
 
             // The right side is built from clones of the left set, so both sides always show the
@@ -41,7 +41,7 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Body
         {
             List<StuffBase> result = base.Generate(stuffs, settings);
 
-            List<StuffBase> resultBodySideLeft = Locator.GetService<StuffBaseManager>().SelectStuffs<BodySideImageMkVLeftChurch>(stuffs, settings, add: false);
+            List<StuffBase> resultBodySideLeft = Locator.GetService<StuffBaseManager>().SelectStuffs<BodySideImageMkVLeftChurch>(stuffs, settings, absolute: false);
             result.AddRange(resultBodySideLeft);
 
             IEnumerable<StuffBase> resultBodySideLeftClone = resultBodySideLeft.Select(s => s.CloneStuff(flip: true));
@@ -61,19 +61,19 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Body
         {
             List<StuffBase> result = base.Generate(stuffs, settings);
 
-            List<StuffBase> resultBodySideRelief = Locator.GetService<StuffBaseManager>().SelectStuffs<BodySideReliefMkV>(stuffs, settings, add: false);
+            List<StuffBase> resultBodySideRelief = Locator.GetService<StuffBaseManager>().SelectStuffs<BodySideReliefMkV>(stuffs, settings, absolute: false);
             List<StuffBase> stuffReliefRight = new List<StuffBase>();
             // Each relief clone is flipped so the right relief matches the left one.
             resultBodySideRelief.ForEach(s => stuffReliefRight.Add(s.CloneStuff(flip:true)));
             result.AddRange(resultBodySideRelief);
             result.AddRange(stuffReliefRight);
 
-            List<StuffBase> resultBodySideLeft = Locator.GetService<StuffBaseManager>().SelectStuffs<BodySideImageMkVLeft>(stuffs, settings, add: false);
+            List<StuffBase> resultBodySideLeft = Locator.GetService<StuffBaseManager>().SelectStuffs<BodySideImageMkVLeft>(stuffs, settings, absolute: false);
             result.AddRange(resultBodySideLeft);
 
             // This is a second selection with flip set, not a clone, so the right image may differ
             // from the left.
-            List<StuffBase> resultBodySideRight = Locator.GetService<StuffBaseManager>().SelectStuffs<BodySideImageMkVLeft>(stuffs, settings, add: false, flip:true);
+            List<StuffBase> resultBodySideRight = Locator.GetService<StuffBaseManager>().SelectStuffs<BodySideImageMkVLeft>(stuffs, settings, absolute: false, flip:true);
             result.AddRange(resultBodySideRight);
 
             return result;

@@ -21,17 +21,17 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Body
 
             // The selected item is added before its children, so it comes ahead of them in the
             // result.
-            StuffBase resultBodySideLeft = Locator.GetService<StuffBaseManager>().SelectStuff<BodySideImageMkV>(stuffs, settings, add: false);
+            StuffBase resultBodySideLeft = Locator.GetService<StuffBaseManager>().SelectStuff<BodySideImageMkV>(stuffs, settings, absolute: false);
             result.Add(resultBodySideLeft);
             result.AddRange(resultBodySideLeft.Generate(stuffs, settings));
 
-            StuffBase bodySideImageLeft = Locator.GetService<StuffBaseManager>().SelectStuff<BodySideMkVLeft>(stuffs, settings, add: false);
+            StuffBase bodySideImageLeft = Locator.GetService<StuffBaseManager>().SelectStuff<BodySideMkVLeft>(stuffs, settings, absolute: false);
             result.Add(bodySideImageLeft);
             result.AddRange(bodySideImageLeft.Generate(stuffs, settings));
 
             // The right side is a separate type selected with flip set, not a clone of the left,
             // so both sides may differ.
-            StuffBase bodySideImageRight = Locator.GetService<StuffBaseManager>().SelectStuff<BodySideMkVRight>(stuffs, settings, add: false, flip: true);
+            StuffBase bodySideImageRight = Locator.GetService<StuffBaseManager>().SelectStuff<BodySideMkVRight>(stuffs, settings, absolute: false, flip: true);
             result.Add(bodySideImageRight);
             result.AddRange(bodySideImageRight.Generate(stuffs, settings));
 

@@ -18,7 +18,7 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Legs
         {
             List<StuffBase> result = base.BindingGenerate(stuffs, settings);
 
-            List<StuffBase> resultKneePanel = Locator.GetService<StuffBaseManager>().SelectStuffs<KneePanelMkV>(stuffs, settings, add: false);
+            List<StuffBase> resultKneePanel = Locator.GetService<StuffBaseManager>().SelectStuffs<KneePanelMkV>(stuffs, settings, absolute: false);
             result.AddRange(resultKneePanel);
 
             return result;

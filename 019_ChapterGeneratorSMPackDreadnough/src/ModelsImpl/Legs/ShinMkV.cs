@@ -22,7 +22,7 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Legs
             // sharing uses the same settings object.
             StuffBase resultShinPanel = null;
             if (settings.ShinPanel == null)
-                resultShinPanel = settings.ShinPanel = Locator.GetService<StuffBaseManager>().SelectStuff<ShinPanelMkV>(stuffs, settings, add: false, flip: Flip);
+                resultShinPanel = settings.ShinPanel = Locator.GetService<StuffBaseManager>().SelectStuff<ShinPanelMkV>(stuffs, settings, absolute: false, flip: Flip);
             else
                 resultShinPanel = settings.ShinPanel.CloneStuff(Flip);
             result.Add(resultShinPanel);
@@ -39,7 +39,7 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Legs
         {
             List<StuffBase> result = base.BindingGenerate(stuffs, settings);
 
-            StuffBase resultShinCable = Locator.GetService<StuffBaseManager>().SelectStuff<ShinCableMkV>(stuffs, settings, add: false);
+            StuffBase resultShinCable = Locator.GetService<StuffBaseManager>().SelectStuff<ShinCableMkV>(stuffs, settings, absolute: false);
             result.Add(resultShinCable);
 
             return result;

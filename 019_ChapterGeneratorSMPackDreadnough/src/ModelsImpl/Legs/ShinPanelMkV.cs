@@ -23,13 +23,13 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Legs
             // panel's Dy, e.g. Dy 10 gives 15.
             if (Locator.GetService<IRandomService>().OneFromTwo)
             {
-                List<StuffBase> resultImage = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinPanelImageMkVStandard>(stuffs, settings, add: false, flip: Flip);
+                List<StuffBase> resultImage = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinPanelImageMkVStandard>(stuffs, settings, absolute: false, flip: Flip);
                 resultImage.ForEach(s => s.Dy = Dy + 5);
                 result.AddRange(resultImage);
             }
             else
             {
-                List<StuffBase> resultImage = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinPanelImageMkVChurch>(stuffs, settings, add: false, flip: Flip);
+                List<StuffBase> resultImage = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinPanelImageMkVChurch>(stuffs, settings, absolute: false, flip: Flip);
                 result.AddRange(resultImage);
             }
 
@@ -37,7 +37,7 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Legs
             // reuse that choice as clones flipped to their own side.
             if (settings.ShinPanelRelief == null)
             {
-                settings.ShinPanelRelief = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinPanelReliefMkVChurch>(stuffs, settings, add: false, flip: Flip);
+                settings.ShinPanelRelief = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinPanelReliefMkVChurch>(stuffs, settings, absolute: false, flip: Flip);
                 result.AddRange(settings.ShinPanelRelief);
             }
             else
@@ -61,14 +61,14 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Legs
         {
             List<StuffBase> result = BindingGenerate(stuffs, settings);
 
-            List<StuffBase> resultShinPanelImage = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinPanelImageMkVStandard>(stuffs, settings, add: false, flip: Flip);
+            List<StuffBase> resultShinPanelImage = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinPanelImageMkVStandard>(stuffs, settings, absolute: false, flip: Flip);
             result.AddRange(resultShinPanelImage);
 
             // A null ShinPanelRelief means no leg has chosen yet; once it is set, later calls only
             // clone it.
             if (settings.ShinPanelRelief == null)
             {
-                settings.ShinPanelRelief = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinPanelReliefMkVStandard>(stuffs, settings, add: false, flip: Flip);
+                settings.ShinPanelRelief = Locator.GetService<StuffBaseManager>().SelectStuffs<ShinPanelReliefMkVStandard>(stuffs, settings, absolute: false, flip: Flip);
                 result.AddRange(settings.ShinPanelRelief);
             }
             else

@@ -17,7 +17,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Cuiras
 			// Only parts with this apron's Uid are candidates, so the reliefs fit this apron's
 			// shape.
 			List<StuffBase> aprons =
-				Locator.GetService<StuffManager>().SelectStuffs<ApronReliefBase>(stuffs.Where(s => s.Uid == Uid).ToList(), settings, false);
+				Locator.GetService<StuffManager>().SelectStuffs<ApronReliefBase>(stuffs.Where(s => s.Uid == Uid).ToList(), settings);
 
 			collection.AddRange(aprons);
 			return collection;

@@ -53,7 +53,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Cuiras {
 						min = 30;
 					}
 
-					var stuffsChain = Locator.GetService<StuffManager>().SelectStuffs<BeltChainBase>(stuffs, settings, false,
+					var stuffsChain = Locator.GetService<StuffManager>().SelectStuffs<BeltChainBase>(stuffs, settings,
 						customEpic: min);
 
 					if (stuffsChain.Count > 0)

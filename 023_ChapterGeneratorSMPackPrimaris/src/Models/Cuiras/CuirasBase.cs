@@ -77,7 +77,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Cuiras
             else if (canCloak)
             {
                 List<StuffBase> cloaks =
-                    Locator.GetService<StuffManager>().SelectStuffs<CloakMk>(stuffs, settings, false);
+                    Locator.GetService<StuffManager>().SelectStuffs<CloakMk>(stuffs, settings);
 
                 collection.AddRange(cloaks);
             }
@@ -105,7 +105,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Cuiras
                     if (!RandomHelper.OneFromTen())
                     {
                         aprons =
-                            Locator.GetService<StuffManager>().SelectStuffs<ApronMk>(stuffs, settings, false);
+                            Locator.GetService<StuffManager>().SelectStuffs<ApronMk>(stuffs, settings);
                     }
 
                     break;

@@ -36,7 +36,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Head {
         {
             List<StuffBase> collection = new List<StuffBase>();
 
-            StuffBase earLeft = Locator.GetService<StuffManager>().SelectStuff<HelmetEarMk>(stuffs, settings, false);
+            StuffBase earLeft = Locator.GetService<StuffManager>().SelectStuff<HelmetEarMk>(stuffs, settings);
             
             // The right ear is a copy of the left so both sides show the same ear, offset by 3
             // each way.
@@ -68,7 +68,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Head {
 
             collection.Add(eye);
 
-            collection.AddRange(Locator.GetService<StuffManager>().SelectStuffs<HeadFaceBase>(stuffs, settings, false));
+            collection.AddRange(Locator.GetService<StuffManager>().SelectStuffs<HeadFaceBase>(stuffs, settings));
 
             // With no helmet setting the mask shows half the time; with any helmet setting it
             // shows one time in ten.
@@ -113,7 +113,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Head {
             // half the time.
             if (RandomHelper.OneFromTen() || Locator.GetService<IPackageService>().Equal("ws"))
             {
-                StuffBase scar = Locator.GetService<StuffManager>().SelectStuff<ScarBase>(stuffs, settings, false);
+                StuffBase scar = Locator.GetService<StuffManager>().SelectStuff<ScarBase>(stuffs, settings);
 
                 if (RandomHelper.OneFromTwo())
                 {
@@ -125,7 +125,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Head {
             
             if (RandomHelper.OneFromThree())
             {
-                StuffBase relief = Locator.GetService<StuffManager>().SelectStuff<HelmetReliefHead>(stuffs, settings, false);
+                StuffBase relief = Locator.GetService<StuffManager>().SelectStuff<HelmetReliefHead>(stuffs, settings);
 
                 if (RandomHelper.OneFromTwo())
                 {

@@ -17,7 +17,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Head {
             List<StuffBase> collection = new List<StuffBase>();
 
             StuffBase earLeft =
-                Locator.GetService<StuffManager>().SelectStuff<HelmetEarMk>(stuffs, settings, false);
+                Locator.GetService<StuffManager>().SelectStuff<HelmetEarMk>(stuffs, settings);
 
             collection.Add(earLeft);
             

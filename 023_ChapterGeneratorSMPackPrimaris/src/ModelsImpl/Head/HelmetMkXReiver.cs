@@ -34,7 +34,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head
                 stuffsR.AddRange(stuffTop);
             }
             
-            var stuffRelied = Locator.GetService<StuffManager>().SelectStuff<HelmetReliefMk>(stuffs, settings, false);
+            var stuffRelied = Locator.GetService<StuffManager>().SelectStuff<HelmetReliefMk>(stuffs, settings);
             stuffsR.Add(stuffRelied);
 
             var stuffEye = Locator.GetService<StuffManager>().SelectStuff<EyeMkX>(stuffs, settings);

@@ -46,12 +46,12 @@ namespace ChapterGenerator.SM.Pack.Rhino.ModelsImpl.Body
                 case ModelConstructEnum.Predator:
                     // SelectStuff returns one part, and that part's own Generate adds the weapon's
                     // sub-parts. A null result would throw at this point.
-                    StuffBase subResult3 = Locator.GetService<StuffBaseManager>().SelectStuff<PredatorSponsoneWeaponMarsBase>(stuffs, settings, false);
+                    StuffBase subResult3 = Locator.GetService<StuffBaseManager>().SelectStuff<PredatorSponsoneWeaponMarsBase>(stuffs, settings);
                     List<StuffBase> list3 = subResult3.Generate(stuffs, settings);
                     result.AddRange(list3);
                     break;
                 case ModelConstructEnum.Baal:
-                    StuffBase subResult4 = Locator.GetService<StuffBaseManager>().SelectStuff<BaalSponsoneWeaponMarsBase>(stuffs, settings, false);
+                    StuffBase subResult4 = Locator.GetService<StuffBaseManager>().SelectStuff<BaalSponsoneWeaponMarsBase>(stuffs, settings);
                     List<StuffBase> list4 = subResult4.Generate(stuffs, settings);
                     result.AddRange(list4);
                     break;

@@ -53,7 +53,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.ModelsImpl.Roof
             {
                 case ModelConstructEnum.Predator:
                     StuffBase stuffWeaponBaseMain = Locator
-                        .GetService<StuffBaseManager>().SelectStuff<PredatorMainWeaponMarsBase>(stuffs, settings, false);
+                        .GetService<StuffBaseManager>().SelectStuff<PredatorMainWeaponMarsBase>(stuffs, settings);
 
                     domList.Add(stuffWeaponBaseMain);
                     domList.AddRange(stuffWeaponBaseMain.Generate(stuffs, settings));
@@ -62,7 +62,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.ModelsImpl.Roof
 
                 case ModelConstructEnum.Baal:
                     StuffBase stuffWeaponBaseMain1 = Locator
-                      .GetService<StuffBaseManager>().SelectStuff<BaalMainWeaponMarsBase>(stuffs, settings, false);
+                      .GetService<StuffBaseManager>().SelectStuff<BaalMainWeaponMarsBase>(stuffs, settings);
 
                     domList.Add(stuffWeaponBaseMain1);
                     domList.AddRange(stuffWeaponBaseMain1.Generate(stuffs, settings));

@@ -34,7 +34,7 @@ public class TurretHightMars : TurretMars
         // Selecting by the abstract door type can return either the high or low hatch variant.
         var levels4 = Locator
           .GetService<StuffBaseManager>()
-          .SelectStuffs<TurretDoorMars>( stuffs, settings, false );
+          .SelectStuffs<TurretDoorMars>( stuffs, settings );
 
         resultStuffs.AddRange( levels4 );
 

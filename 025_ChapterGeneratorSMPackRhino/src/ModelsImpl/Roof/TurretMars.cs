@@ -21,7 +21,7 @@ public class TurretMars : TurretBase
         {
             var levels1 = Locator
               .GetService<StuffBaseManager>()
-              .SelectStuff<BolterMars>( stuffs, settings, false );
+              .SelectStuff<BolterMars>( stuffs, settings );
 
             // The bolter's own sub-parts follow it in the result list.
             List<StuffBase> levels2 = levels1.Generate( stuffs, settings);

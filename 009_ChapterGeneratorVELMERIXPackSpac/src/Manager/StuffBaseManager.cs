@@ -38,9 +38,13 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// matching the mark and model.
         /// </summary>
         internal List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false,
-            int? customEpic = null, int? customRare = null)
+            int? customEpic = null, int? customRare = null, bool? closeFlip = null, bool selectProtoData = false)
             where T : class
         {
+            // closeFlip is the side of a weapon's parts (the weapon's Flip); selectProtoData asks
+            // for the named type itself.
+            flip = closeFlip ?? flip;
+            absolute = absolute || selectProtoData;
             // The preferred pool requires a non-null Model containing the current type, so generic
             // parts with a null Model or only Any are left out here.
             if (settings.ModelType == ModelEnum.Noise || settings.ModelType == ModelEnum.Raptor)
@@ -133,9 +137,10 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// Same preference order as SelectStuffOrNull, using the base SelectStuff for each pool.
         /// </summary>
         internal StuffBase SelectStuff<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false,
-            int? customEpic = null, int? customRare = null)
+            int? customEpic = null, int? customRare = null, bool? closeFlip = null)
             where T : class
         {
+            flip = closeFlip ?? flip;
             if (settings.ModelType == ModelEnum.Noise || settings.ModelType == ModelEnum.Raptor)
             {
                 if (Locator.GetService<RandomManager>().OneFromTwo)

@@ -53,22 +53,26 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
             // The variable names don't match the selected types; go by the type arguments.
             var autoCannonBl = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<AutoCannonPanelBase>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(autoCannonBl);
 
             var autoCannonBarrel = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<AutoCannonReceiverBase>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(autoCannonBarrel);
 
             var autoCannonReceiver = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<AutoCannonLockBase>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(autoCannonReceiver);
 
             var autoCannonMagazine = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<AutoCannonMagazineBase>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(autoCannonMagazine);
 
 

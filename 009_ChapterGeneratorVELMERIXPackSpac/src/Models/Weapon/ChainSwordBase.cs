@@ -28,18 +28,21 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
             var grip = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon.PowerSwordGripMk>(stuffs,
                     settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(grip);
 
             var sword = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<ChainSwordEngineBase>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(sword);
 
             // Selects a single pommel and adds it with Add.
             var bs = Locator.GetService<StuffBaseManager>()
                 .SelectStuff<PowerSwordPommelBase>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.Add(bs);
 
             return tmp;

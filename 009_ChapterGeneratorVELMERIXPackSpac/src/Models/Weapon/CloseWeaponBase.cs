@@ -48,7 +48,8 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
 
             var chainGlaiveChain = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<ChainGlaiveChainBase>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
 
             tmp.AddRange(chainGlaiveChain);
             // Needs at least one chain; an empty selection throws here.
@@ -57,17 +58,20 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon
             // Only one engine is selected, so Add is used.
             var chainGlaiveEngine = Locator.GetService<StuffBaseManager>()
                 .SelectStuff<ChainGlaiveEngineBase>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.Add(chainGlaiveEngine);
 
             var stickGrip = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<StickGripBase>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(stickGrip );
 
             var stickGond = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<StickHandleBase>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(stickGond);
 
             return tmp;

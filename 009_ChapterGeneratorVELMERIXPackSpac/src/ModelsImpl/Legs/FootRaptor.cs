@@ -23,7 +23,8 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Legs
             // Toes are never mirrored, and they come from prototype data.
             var footFingers = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<FootFingersRaptor>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    selectProtoData: true);
 
             tmp.AddRange(footFingers);
             return tmp;

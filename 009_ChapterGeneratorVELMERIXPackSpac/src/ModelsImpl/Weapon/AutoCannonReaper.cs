@@ -21,7 +21,8 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon
 
             var ab = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<AutoCannonBarrelReaper>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(ab);
 
             return tmp;

@@ -22,41 +22,50 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon
 
            var bolterBarrel = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<BolterBarrelGodwyn>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
            tmp.AddRange(bolterBarrel);
 
            var bolterReceiver = Locator.GetService<StuffBaseManager>()
                .SelectStuffs<BolterReceiverInferno>(stuffs, settings,
-                   flip: false);
+                   flip: false,
+                   closeFlip: Flip);
            tmp.AddRange(bolterReceiver);
 
            // SelectStuff returns one part, so Add is used instead of AddRange.
            var bolterSight = Locator.GetService<StuffBaseManager>()
                .SelectStuff<BolterSightInferno>(stuffs, settings,
-                   flip: false);
+                   flip: false,
+                   closeFlip: Flip);
            tmp.Add(bolterSight);
 
            // Fore-end and magazine read prototype data, unlike the other parts.
            var foreEnd = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<BolterForeEndGodwyn>(stuffs, settings,
-                    flip: false);
+                    selectProtoData: true,
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(foreEnd);
 
 
             var bolterMagazine = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<BolterMagazineGodwyn>(stuffs, settings,
-                    flip: false);
+                    selectProtoData: true,
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(bolterMagazine);
 
 
             var bolterPanel = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<BolterPanelInferno>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(bolterPanel);
 
             var bolterImage = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<BolterImageInferno>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(bolterImage);
 
             return tmp;

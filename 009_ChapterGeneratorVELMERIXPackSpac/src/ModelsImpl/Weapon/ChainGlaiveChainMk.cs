@@ -23,13 +23,15 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon
             // themselves.
             var panel = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<ChainGlaivePanelMk>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(panel);
             
             // The image at 4570 draws above the panel at 4565.
             var panelImage = Locator.GetService<StuffBaseManager>()
                 .SelectStuffs<ChainGlaivePanelImageMk>(stuffs, settings,
-                    flip: false);
+                    flip: false,
+                    closeFlip: Flip);
             tmp.AddRange(panelImage);
 
             return tmp;

@@ -20,10 +20,12 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Constants;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Enum;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Arms;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.BackPack;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Cuiras;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Arms;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Head;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service;
@@ -230,6 +232,40 @@ namespace ChapterGenerator.Tests.VelmerixSpaceMarine
 
             Assert.Contains(model, s => s.GetType().Name.StartsWith(part));
             Assert.DoesNotContain(model, s => s.GetType().Name.StartsWith(weapon == WeaponEnum.ChainSword ? "PowerFist" : "ChainSword"));
+        }
+
+        /// <summary>
+        /// With a chapter sign chosen for the left shoulder, the Chaos shoulder takes the chapter sign
+        /// of that group, and the Mk VII one its ammunition tape beside it.
+        /// </summary>
+        [Fact]
+        public void TheChaosShoulderTakesTheChapterSignOfItsGroup()
+        {
+            var settings = Fixed();
+            settings.PowerArmor = PowerArmorEnum.Random;
+            settings.SignLeft = ChapterGenerator.Common.Enum.SignEnum.Chapter;
+            settings.LeftSignGroupHtml = "VELMERIX_Chapter_WordBearers";
+
+            var figures = Enumerable.Range(0, 80).Select(_ => Generate(settings)).Where(m => m.Any(s => s is ShoulderChaosVII)).ToList();
+
+            Assert.Contains(figures, m => m.OfType<ShoulderChapterSignChaos>().Any(s => s.ChapterSignGroup.Uid == "VELMERIX_Chapter_WordBearers"));
+            Assert.Contains(figures, m => m.Any(s => s is ShoulderItemMk));
+        }
+
+        /// <summary>
+        /// A weapon's parts take the side of the hand that holds it: mirrored in the right hand only.
+        /// </summary>
+        [Fact]
+        public void AWeaponsPartsAreMirroredInTheRightHand()
+        {
+            bool GlaivePart(IStuff s) => s is ChainGlaiveChainBase || s is ChainGlaiveEngineBase || s is StickGripBase || s is StickHandleBase;
+            var right = Generate(Fixed(WeaponEnum.None, WeaponEnum.ChainGlaive)).Where(GlaivePart).ToList();
+            var left = Generate(Fixed(WeaponEnum.ChainGlaive, WeaponEnum.None)).Where(GlaivePart).ToList();
+
+            Assert.Equal(4, right.Count);
+            Assert.All(right, s => Assert.True(s.Flip));
+            Assert.Equal(4, left.Count);
+            Assert.All(left, s => Assert.False(s.Flip));
         }
     }
 }

@@ -192,5 +192,84 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Constants
                            };
             }
         }
+
+        /// <summary>
+        /// Blood Angels ("ba"): the usual figures and the Sanguinary Guard.
+        /// </summary>
+        public static Dictionary<string, ModelEnum> ModelSetBloodAngels => new Dictionary<string, ModelEnum>
+        {
+            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
+            { LocalizationText.ModelSetSanguinaryGuard, ModelEnum.Sanguinary },
+            { LocalizationText.ModelSetApothecary, ModelEnum.Apothecary },
+            { LocalizationText.ModelSetLibrarian, ModelEnum.Librarian },
+            { LocalizationText.ModelSetChaplain, ModelEnum.Chaplain },
+            { LocalizationText.ModelSetTechmarine, ModelEnum.Techmarine },
+        };
+
+        /// <summary>
+        /// Black Templars ("bt"): no librarian.
+        /// </summary>
+        public static Dictionary<string, ModelEnum> ModelSetBlackTemplars => new Dictionary<string, ModelEnum>
+        {
+            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
+            { LocalizationText.ModelSetApothecary, ModelEnum.Apothecary },
+            { LocalizationText.ModelSetChaplain, ModelEnum.Chaplain },
+            { LocalizationText.ModelSetTechmarine, ModelEnum.Techmarine },
+        };
+
+        /// <summary>
+        /// Iron Hands ("ih"): no chaplain; the iron father is a techmarine.
+        /// </summary>
+        public static Dictionary<string, ModelEnum> ModelSetIronHands => new Dictionary<string, ModelEnum>
+        {
+            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
+            { LocalizationText.ModelSetApothecary, ModelEnum.Apothecary },
+            { LocalizationText.ModelSetLibrarian, ModelEnum.Librarian },
+            { LocalizationText.ModelSetIronFather, ModelEnum.Techmarine },
+        };
+
+        /// <summary>
+        /// Ultramarines ("um"): the usual figures and the honour guard.
+        /// </summary>
+        public static Dictionary<string, ModelEnum> ModelSetUltramarines => new Dictionary<string, ModelEnum>
+        {
+            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
+            { LocalizationText.ModelSetHonorGuard, ModelEnum.HonorGuard },
+            { LocalizationText.ModelSetApothecary, ModelEnum.Apothecary },
+            { LocalizationText.ModelSetLibrarian, ModelEnum.Librarian },
+            { LocalizationText.ModelSetChaplain, ModelEnum.Chaplain },
+            { LocalizationText.ModelSetTechmarine, ModelEnum.Techmarine },
+        };
+
+        /// <summary>
+        /// Space Wolves ("sw"): their own librarian, chaplain and techmarine labels, no apothecary.
+        /// </summary>
+        public static Dictionary<string, ModelEnum> ModelSetSpaceWolves => new Dictionary<string, ModelEnum>
+        {
+            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
+            { LocalizationText.ModelSetLibrarianSW, ModelEnum.Librarian },
+            { LocalizationText.ModelSetChaplainSW, ModelEnum.Chaplain },
+            { LocalizationText.ModelSetTechmarineSW, ModelEnum.Techmarine },
+        };
+
+        /// <summary>
+        /// White Scars ("ws"): their own librarian label.
+        /// </summary>
+        public static Dictionary<string, ModelEnum> ModelSetWhiteScars => new Dictionary<string, ModelEnum>
+        {
+            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
+            { LocalizationText.ModelSetApothecary, ModelEnum.Apothecary },
+            { LocalizationText.ModelSetLibrarianWS, ModelEnum.Librarian },
+            { LocalizationText.ModelSetChaplain, ModelEnum.Chaplain },
+            { LocalizationText.ModelSetTechmarine, ModelEnum.Techmarine },
+        };
+
+        /// <summary>
+        /// Legion of the Damned ("ld"): brothers only (the settings make every figure a brother).
+        /// </summary>
+        public static Dictionary<string, ModelEnum> ModelSetLegionDamned => new Dictionary<string, ModelEnum>
+        {
+            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
+        };
     }
 }

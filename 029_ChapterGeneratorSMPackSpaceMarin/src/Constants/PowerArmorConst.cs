@@ -114,5 +114,22 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Constants
                                                                                           "MkIV", PowerArmorEnum.MkIV
                                                                                           },
                                                                                   };
+
+        /// <summary>
+        /// Armour set of the chapters in modern armour ("dw", "bt").
+        /// </summary>
+        public static readonly Dictionary<string, PowerArmorEnum> ArmorSetModern = new Dictionary<string, PowerArmorEnum>
+        {
+            { "MkVIII", PowerArmorEnum.MkVIII },
+            { "MkVII", PowerArmorEnum.MkVII }
+        };
+
+        /// <summary>
+        /// Armour set of the Aegis chapter ("gk"), the only one that keeps Aegis armour.
+        /// </summary>
+        public static readonly Dictionary<string, PowerArmorEnum> ArmorSetAegis = new Dictionary<string, PowerArmorEnum>
+        {
+            { "Aegis", PowerArmorEnum.Aegis }
+        };
     }
 }

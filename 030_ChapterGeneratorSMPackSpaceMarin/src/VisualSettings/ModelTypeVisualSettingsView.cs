@@ -5,10 +5,12 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.VisualSettings
 	using ChapterGenerator.Engine.Client.VisualSettings;
 	using ChapterGenerator.Engine.Settings;
 	using ChapterGenerator.SM.Pack.SpaceMarine.Enums;
-	using ChapterGenerator.SM.Pack.SpaceMarine.Constants;
+	using ChapterGenerator.SM.Pack.SpaceMarine.Client.Properties;
+	using ChapterGenerator.SM.Pack.SpaceMarine.Service;
 	using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 	using ChapterGenerator.Engine.Service;
 
+	using System.Drawing;
 	using System.Linq;
 
 	[Factory]
@@ -23,9 +25,10 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.VisualSettings
 
 		protected override void Prepare()
 		{
-			foreach (var v in ModelSetConst.ModelSet)
+			foreach (var v in Locator.GetService<EquipmentService>().GetModelSet())
 			{
-				this.AddItem((int)v.Value, v.Key, null);
+				// The picture is the resource "Model_" plus the enum name.
+				this.AddItem((int)v.Value, v.Key, (Bitmap)Resources.ResourceManager.GetObject($"Model_{v.Value}"));
 			}
 		}
 

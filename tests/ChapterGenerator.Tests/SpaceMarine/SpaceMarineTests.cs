@@ -25,6 +25,9 @@ using ChapterGenerator.Engine.Client.Service.Paint;
 using ChapterGenerator.Engine.Client.VisualSettings;
 using ChapterGenerator.Engine.Model.Colors;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
+using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras;
+using ChapterGenerator.Engine.Client.View.Controls;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ChapterGenerator.Tests.SpaceMarine
@@ -253,6 +256,69 @@ namespace ChapterGenerator.Tests.SpaceMarine
             Assert.Contains(Generate(settings), s => s is ShoulderChapterSignMk);
             settings.LeftSignGroupHtml = string.Empty;
             Assert.DoesNotContain(Generate(settings), s => s is ShoulderChapterSignMk);
+        }
+
+        /// <summary>
+        /// A selection takes the exact type it names unless that type is an abstract part type, which
+        /// finds its concrete parts: the full hair's regular beard is never the full beard (its
+        /// subclass), and the apothecary's reductor brings its cable, needle, saw and drill.
+        /// </summary>
+        [Fact]
+        public void ASelectionIsExactUnlessItNamesAnAbstractPartType()
+        {
+            var bare = Fixed();
+            bare.Helmet = false;
+            var fullHair = Enumerable.Range(0, 100).Select(_ => Generate(bare)).Where(m => m.Any(s => s is HairMkFull)).ToList();
+
+            Assert.NotEmpty(fullHair);
+            Assert.All(fullHair, m => Assert.Contains(m, s => s.GetType() == typeof(BeardMkRegular)));
+            Assert.All(fullHair, m => Assert.DoesNotContain(m, s => s is BeardMkFull));
+            var apothecary = Generate(Fixed(model: ModelEnum.Apothecary));
+            Assert.Contains(apothecary, s => s is ReductorCableMk);
+            Assert.Contains(apothecary, s => s is ReductorNeedleMk);
+            Assert.Contains(apothecary, s => s is ReductorSawMk);
+            Assert.Contains(apothecary, s => s is ReductorDrillMk);
+        }
+
+        /// <summary>
+        /// A Mk VII figure takes the sub-parts of its collar (relief, back collar), belly (items) and
+        /// helmet grid (a left and a right filter), the big knight shield its plank and relief, and
+        /// the wild hair of a bare head its wild beard.
+        /// </summary>
+        [Fact]
+        public void TheMkVIIPartsBringTheirSubParts()
+        {
+            var settings = Fixed(right: WeaponEnum2.BigShield);
+            var model = Generate(settings);
+
+            Assert.Contains(model, s => s is CollarFrontReliefMkVII);
+            Assert.Contains(model, s => s is CollarBackMkVII);
+            Assert.Contains(model, s => s is ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras.BellyItemMk);
+            Assert.Contains(model, s => s is HelmetFilterMkVII && s.Flip);
+            Assert.Contains(model, s => s is HelmetFilterMkVII && !s.Flip);
+            Assert.Contains(model, s => s is StormShieldPlankBig);
+            Assert.Contains(model, s => s is StormShieldReliefBig);
+            settings.Helmet = false;
+            var wild = Enumerable.Range(0, 40).Select(_ => Generate(settings)).Where(m => m.Any(s => s is HairMkWild)).ToList();
+            Assert.NotEmpty(wild);
+            Assert.All(wild, m => Assert.Contains(m, s => s is BeardMkWild));
+        }
+
+        /// <summary>
+        /// The Model tab lists the chapter's model set of the equipment service, each with its picture.
+        /// </summary>
+        [Fact]
+        public void TheModelTabListsTheEquipmentModelSetWithPictures()
+        {
+            var view = Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsPrepareService>().GetModelSettings()
+                .OfType<ChapterGenerator.SM.Pack.SpaceMarine.Client.VisualSettings.ModelTypeVisualSettingsView>().Single();
+            Control control = null;
+            view.AddToForm(c => control = c);
+            IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+            var items = All(control).OfType<ListBoxItem>().ToList();
+
+            Assert.Equal(Locator.GetService<EquipmentService>().GetModelSet().Values.OrderBy(v => v), items.Select(i => (ModelEnum)i.Value).OrderBy(v => v));
+            Assert.All(items, i => Assert.NotNull(i.Controls.OfType<PictureBox>().Single().Image));
         }
     }
 }

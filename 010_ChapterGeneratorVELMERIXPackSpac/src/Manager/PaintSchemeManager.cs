@@ -7,6 +7,8 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Manager {
     using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
     using ChapterGenerator.Engine.Attributes;
     using ChapterGenerator.Engine.Client.Manager;
+    // The generate manager of this pack is its GenerateService (GenerateModel, GeneratePreviewModel).
+    using GenerateManager = ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service.GenerateService;
 
     [Service]
     public class PaintSchemeManager

@@ -1,6 +1,8 @@
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.Terminator.Enum;
 using ChapterGenerator.SM.Pack.Terminator.Service;
+// The pack's configuration is read by ConfigurationManager.
+using ConfigurationService = ChapterGenerator.SM.Pack.Terminator.Manager.ConfigurationManager;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Constants
 {

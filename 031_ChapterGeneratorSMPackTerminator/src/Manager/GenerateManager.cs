@@ -17,10 +17,18 @@ using ChapterGenerator.SM.Pack.Terminator.Models.Preview;
 using ChapterGenerator.SM.Pack.Terminator.Models.Weapon;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Head;
-using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Soft;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Weapon;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
+// The parts this generator names stand in the pack under these classes: the MkIII close-grip,
+// close-handle and heavy arms, the MkIII hip (it carries HipMk's relief) and its bionic hip, and
+// the Cyclone launchers.
+using ArmsCloseGripMkIII = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms.ArmsCloseGrip;
+using ArmsCloseHandleMkIII = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms.ArmsCloseHandle;
+using ArmsHeavyMkIII = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms.ArmsHeavy;
+using HipMk = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs.HipMkIII;
+using HipBionicMk = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs.HipBionicMkIII;
+using CycloneLauncherMk = ChapterGenerator.SM.Pack.Terminator.Models.Weapon.CycloneLauncherBase;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Manager
 {
@@ -200,17 +208,17 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 
 		private ChapterGenerator.SM.Pack.Terminator.Models.StuffBase GetCloseGripArm(List<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> stuffs, ChapterGenerator.SM.Pack.Terminator.Settings.GenerateSettingsTerminator settings, Boolean flip = false)
 		{
-			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsCloseGrip>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
+			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsCloseGripMkIII>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 		}
 
 		private ChapterGenerator.SM.Pack.Terminator.Models.StuffBase GetCloseHandleArm(List<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> stuffs, ChapterGenerator.SM.Pack.Terminator.Settings.GenerateSettingsTerminator settings, Boolean flip = false)
 		{
-			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsCloseHandle>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
+			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsCloseHandleMkIII>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 		}
 
 		private ChapterGenerator.SM.Pack.Terminator.Models.StuffBase GetHeavyArm(List<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> stuffs, ChapterGenerator.SM.Pack.Terminator.Settings.GenerateSettingsTerminator settings, Boolean flip = false)
 		{
-			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsHeavy>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
+			return Locator.GetService<StuffBaseManager>().SelectStuff<ArmsHeavyMkIII>(stuffs, settings, false, flip, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 		}
 
 		private IEnumerable<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> GenerateArms(List<ChapterGenerator.SM.Pack.Terminator.Models.StuffBase> stuffs,
@@ -473,7 +481,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 
 			if (settings.CycloneLauncher)
 			{
-				ChapterGenerator.SM.Pack.Terminator.Models.StuffBase cycloneLauncher = Locator.GetService<StuffBaseManager>().SelectStuff<CycloneLauncherBase>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
+				ChapterGenerator.SM.Pack.Terminator.Models.StuffBase cycloneLauncher = Locator.GetService<StuffBaseManager>().SelectStuff<CycloneLauncherMk>(stuffs, settings, false, false, StuffElementaryConst.EpicMax, StuffElementaryConst.RareMax);
 				resultList.AddRange(cycloneLauncher.Generate(stuffs, settings));
 			}
 
@@ -535,7 +543,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 			isBionicHip = Locator.GetService<RandomManager>().Next(RandomConst.BionicLeg(settings.ModelType)) == 0;
 			isBionicFeet = Locator.GetService<RandomManager>().Next(RandomConst.BionicLeg(settings.ModelType)) == 0;
 
-			stuffHip = isBionicHip ? Locator.GetService<StuffBaseManager>().SelectStuffs<HipBionicMkIII>(stuffs, settings) : Locator.GetService<StuffBaseManager>().SelectStuffs<HipBase>(stuffs, settings);
+			stuffHip = isBionicHip ? Locator.GetService<StuffBaseManager>().SelectStuffs<HipBionicMk>(stuffs, settings) : Locator.GetService<StuffBaseManager>().SelectStuffs<HipMk>(stuffs, settings);
 			// Bionic hips have no bindings, so their binding list stays empty.
 			stuffHipBinding = isBionicHip ? new List<StuffBase>() : stuffHip[0].BindingGenerate(stuffs, settings);
 			stuffHipGenerate = stuffHip[0].Generate(stuffs, settings);
@@ -557,13 +565,13 @@ namespace ChapterGenerator.SM.Pack.Terminator.Manager
 			{
 				if (isBionicFeet)
 				{
-					stuffHipR = Locator.GetService<StuffBaseManager>().SelectStuffs<HipBionicMkIII>(stuffs, settings, false, true);
+					stuffHipR = Locator.GetService<StuffBaseManager>().SelectStuffs<HipBionicMk>(stuffs, settings, false, true);
 					stuffHipRGenerate = stuffHipR[0].Generate(stuffs, settings);
 				}
 			}
 			if (isBionicHip && !isBionicFeet)
 			{
-				stuffHipR = Locator.GetService<StuffBaseManager>().SelectStuffs<HipBase>(stuffs, settings, false, true);
+				stuffHipR = Locator.GetService<StuffBaseManager>().SelectStuffs<HipMk>(stuffs, settings, false, true);
 				stuffHipRBinding = stuffHipR[0].BindingGenerate(stuffs, settings);
 				stuffHipRBinding.ForEach((s) => { s.Flip = stuffHipR[0].Flip; });
 				stuffHipRGenerate = stuffHipR[0].Generate(stuffs, settings);

@@ -13,6 +13,8 @@ namespace ChapterGenerator.SM.Pack.Terminator.Service
 	using System;
 	using System.Collections.Generic;
 	using System.Drawing;
+	// The pack's configuration is read by ConfigurationManager.
+	using ConfigurationService = Manager.ConfigurationManager;
 
 	/// <summary>
 	/// The generate image service representation.

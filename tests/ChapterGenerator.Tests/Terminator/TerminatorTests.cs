@@ -16,6 +16,9 @@ using ChapterGenerator.SM.Pack.Terminator.Enum;
 using ChapterGenerator.SM.Pack.Terminator.Manager;
 using ChapterGenerator.SM.Pack.Terminator.Models;
 using ChapterGenerator.SM.Pack.Terminator.Models.Cuiras;
+using ChapterGenerator.SM.Pack.Terminator.Models.Head;
+using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms;
+using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs;
 using ChapterGenerator.SM.Pack.Terminator.Models.Weapon;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Head;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Weapon;
@@ -173,6 +176,46 @@ namespace ChapterGenerator.Tests.Terminator
             Assert.NotNull(manager.SelectStuff<ChapterGenerator.SM.Pack.Terminator.Models.Head.HelmetBase>(stuffs, settings, true));
             Assert.All(Enumerable.Range(0, 30).Select(_ => manager.SelectStuff<BeardMkRegular>(new List<StuffBase> { new BeardMkFull(), new BeardMkRegular() }, settings)),
                 s => Assert.IsType<BeardMkRegular>(s));
+        }
+
+        /// <summary>
+        /// The apothecary's reductor brings its cable, needle, saw, drill, panel and retort, and the
+        /// generator's helmet fallback (HelmetMk) finds its helmet, with its mask, sub-collar and ears.
+        /// </summary>
+        [Fact]
+        public void TheReductorAndTheHelmetFallbackFindTheirParts()
+        {
+            var apothecary = Generate(Fixed(WeaponEnum.StormBolter, WeaponEnum.StormBolter, ModelEnum.Apothecary));
+            Assert.Contains(apothecary, s => s is ReductorCableMk);
+            Assert.Contains(apothecary, s => s is ReductorNeedleMk);
+            Assert.Contains(apothecary, s => s is ReductorSawMk);
+            Assert.Contains(apothecary, s => s is ReductorDrillMk);
+            Assert.Contains(apothecary, s => s is ReductorPanelMk);
+            Assert.Contains(apothecary, s => s is ReductorRetortMk);
+
+            var stuffs = Locator.GetService<StuffBaseManager>().GetAllStuffs();
+            var helmet = Assert.Single(Locator.GetService<StuffBaseManager>().SelectStuffs<HelmetMk>(stuffs, Fixed()));
+            var parts = helmet.Generate(stuffs, Fixed());
+            Assert.Contains(parts, s => s is HelmetMaskTheaterIII);
+            Assert.Contains(parts, s => s is SubCollarMkIII);
+            Assert.Equal(new[] { false, true }, parts.OfType<HelmetEarMkVII>().Select(s => s.Flip).OrderBy(f => f));
+        }
+
+        /// <summary>
+        /// The generator's own part names reach the pack's parts: the MkIII close-grip arm of a sword,
+        /// the Cyclone launcher, and the MkIII hip or its bionic hip (never the Cataphractii one).
+        /// </summary>
+        [Fact]
+        public void TheGeneratorsPartNamesReachThePacksParts()
+        {
+            var settings = Fixed(WeaponEnum.PowerSword, WeaponEnum.StormBolter);
+            settings.CycloneLauncher = true;
+            var figures = Enumerable.Range(0, 20).Select(_ => Generate(settings)).ToList();
+
+            Assert.All(figures, m => Assert.Contains(m, s => s is ArmsCloseGrip));
+            Assert.All(figures, m => Assert.Contains(m, s => s.GetType().Name.StartsWith("CycloneLauncher")));
+            Assert.All(figures, m => Assert.Contains(m, s => s is HipMkIII || s is HipBionicMkIII));
+            Assert.All(figures, m => Assert.DoesNotContain(m, s => s is HipMkC));
         }
 
         [Fact]

@@ -8,6 +8,8 @@ using ChapterGenerator.SM.Pack.Terminator.Manager;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Cuiras;
 using ChapterGenerator.SM.Pack.Terminator.Service;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
+// The pack's configuration is read by ConfigurationManager.
+using ConfigurationService = ChapterGenerator.SM.Pack.Terminator.Manager.ConfigurationManager;
 
 namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras
 {

@@ -11,7 +11,7 @@ namespace ChapterGenerator.Common.Model
     /// <summary>
     /// Filled in by derived types; nothing here assigns it.
     /// </summary>
-    protected Settings.ChapterCommon Chapter;
+    protected new Settings.ChapterCommon Chapter;
 
     public IChapterVariantCommon ChapterVariant { get; set; }
   }

@@ -26,6 +26,6 @@ namespace ChapterGenerator.Common.Settings
 
     public interface IChapterVariantCommon<T> : IChapterVariantCommon
     {
-        T Settings { get; set; }
+        new T Settings { get; set; }
     }
 }

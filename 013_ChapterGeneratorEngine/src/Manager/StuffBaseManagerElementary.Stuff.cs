@@ -72,9 +72,12 @@ namespace ChapterGenerator.Engine.Manager
             return base.GetStuffsByUid(uids).Cast<T>().ToList();
         }
 
+        /// <summary>
+        /// The stuffs loaded (a pack's GetAllStuffs() override passes its resources here).
+        /// </summary>
         public virtual List<T> GetAllStuffs(ResourceManager resourceManager)
         {
-            return GetAllStuffs();
+            return GetStuffs<T>().ToList();
         }
 
         public virtual List<T> SelectStuffs<TS>(List<T> stuffs, IGenerateSettingsElementary settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)

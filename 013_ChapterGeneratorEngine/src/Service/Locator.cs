@@ -33,17 +33,21 @@ namespace ChapterGenerator.Engine.Service
             lock (locker)
             {
                 var builder = new ContainerBuilder();
-                foreach (var assembly in GetAssemblies().Where(a => !IsPack(a) && PackOf(a) == null))
-                {
-                    Register(builder, assembly);
-                }
-
+                RegisterBase(builder);
                 container = builder.Build();
             }
         }
 
+        private static void RegisterBase(ContainerBuilder builder)
+        {
+            foreach (var assembly in GetAssemblies().Where(a => !IsPack(a) && PackOf(a) == null))
+            {
+                Register(builder, assembly);
+            }
+        }
+
         /// <summary>
-        /// Registers the chosen pack (033) over the services already registered.
+        /// Registers the chosen pack (033) over the base services.
         /// </summary>
         public static void RegisterServices(PackAssemblyAttribute pack)
         {
@@ -51,7 +55,7 @@ namespace ChapterGenerator.Engine.Service
         }
 
         /// <summary>
-        /// Registers the chosen pack (001) over the services already registered.
+        /// Registers the chosen pack (001) over the base services.
         /// </summary>
         public static void RegisterPackServices(PackageAssemblyAttribute pack)
         {
@@ -60,7 +64,8 @@ namespace ChapterGenerator.Engine.Service
 
         /// <summary>
         /// The pack assembly and the assemblies that reference it (its client parts) are
-        /// registered, in that order.
+        /// registered, in that order. A built container is not changed: the container is built
+        /// anew, with the base services first and the pack's over them.
         /// </summary>
         private static void RegisterPack(Assembly packAssembly)
         {
@@ -68,6 +73,7 @@ namespace ChapterGenerator.Engine.Service
             {
                 var packName = packAssembly.GetName().Name;
                 var builder = new ContainerBuilder();
+                RegisterBase(builder);
 
                 // The pack's own base parts (those of its engine references that no other of them
                 // references, e.g. the SM base of an SM pack) are registered again first, so their
@@ -84,13 +90,13 @@ namespace ChapterGenerator.Engine.Service
                     Register(builder, assembly);
                 }
 
-                builder.Update(container);
+                container = builder.Build();
             }
         }
 
         /// <summary>
-        /// Without extensions, only the assembly's services are registered (extensions and
-        /// aggregates are registered once, at startup).
+        /// Without extensions, only the assembly's services are registered (its extensions and
+        /// aggregates are registered once, with the base parts).
         /// </summary>
         private static void Register(ContainerBuilder builder, Assembly assembly, bool extensions = true)
         {

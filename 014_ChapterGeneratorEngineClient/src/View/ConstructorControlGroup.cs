@@ -81,7 +81,7 @@ namespace ChapterGenerator.Engine.Client.View
 
         #region Элемент группы
 
-        public void Select()
+        public new void Select()
         {
         }
 

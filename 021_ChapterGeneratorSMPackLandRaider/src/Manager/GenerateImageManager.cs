@@ -151,7 +151,7 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Manager
 			return count;
 		}
 
-		public Bitmap GetDefaultSignIcon()
+		public override Bitmap GetDefaultSignIcon()
 		{
 			return new Bitmap("");
 		}

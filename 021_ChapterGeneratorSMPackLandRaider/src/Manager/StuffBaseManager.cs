@@ -25,21 +25,18 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Manager
         public override string ModulePrefix { get { return Assembly.GetExecutingAssembly().FullName; } }
         public override string ModuleTrimPrefix { get { return ((AssemblyProductAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyProductAttribute))).Product; } }
 
-        public void LoadStuffs()
+        public override void LoadStuffs()
         {
             base.LoadStuffs(Resources.ResourceManager);
         }
 
-        public void LoadItems()
+        public override void LoadItems()
         {
             base.LoadItems(Resources.ResourceManager);
         }
 
 
-        /// <summary>
-        /// Returned as object, so callers cast it. GenerateManager expects a List of StuffBase.
-        /// </summary>
-        public object GetAllStuffs()
+        public override List<StuffBase> GetAllStuffs()
         {
             return base.GetAllStuffs(Resources.ResourceManager);
         }

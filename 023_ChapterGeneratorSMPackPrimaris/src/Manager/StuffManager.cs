@@ -17,11 +17,8 @@ namespace ChapterGenerator.SM.Pack.Primaris.Manager
     [ServiceAttribute]
     public class StuffManager: StuffManagerEngine
     {
-        private readonly IEngineService engineService;
-
         public StuffManager(IEngineService engineService): base(engineService)
         {
-            this.engineService = engineService;
         }
 
         /// <summary>

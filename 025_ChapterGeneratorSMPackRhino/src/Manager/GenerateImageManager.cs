@@ -58,7 +58,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.Manager
         public override string GetModuleName() => ProjectName;
         
         /// <inheritdoc />
-        public Bitmap GetDefaultSignIcon()
+        public override Bitmap GetDefaultSignIcon()
         {
             return new Bitmap("");
         }

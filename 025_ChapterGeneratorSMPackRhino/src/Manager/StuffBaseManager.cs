@@ -35,19 +35,19 @@ namespace ChapterGenerator.SM.Pack.Rhino.Manager
         }
 
         /// <inheritdoc />
-        public void LoadStuffs()
+        public override void LoadStuffs()
         {
             base.LoadStuffs(Resources.ResourceManager);
         }
 
         /// <inheritdoc />
-        public void LoadItems()
+        public override void LoadItems()
         {
             base.LoadItems(Resources.ResourceManager);
         }
 
         /// <inheritdoc />
-        public List<StuffBase> GetAllStuffs()
+        public override List<StuffBase> GetAllStuffs()
         {
             return base.GetAllStuffs(Resources.ResourceManager);
         }

@@ -20,13 +20,10 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
     [Service(true)]
     public class StuffManager : StuffManagerEngine
     {
-        private readonly IEngineService engineService;
-
         #region Constructors
 
         public StuffManager(IEngineService engineService) : base(engineService)
         {
-            this.engineService = engineService;
         }
 
         #endregion

@@ -10,9 +10,13 @@ namespace ChapterGenerator.Tests.Client
     [Collection("Locator")]
     public class PackWithoutClientTests
     {
+        /// <summary>
+        /// Assault Bike has no client part: the engine client's own services give its screens.
+        /// </summary>
         public PackWithoutClientTests()
         {
             Locator.RegisterServices();
+            Locator.RegisterPackServices(Locator.GetPackages().First(p => p.FullId == "SM.AssaultBike"));
         }
 
         [Fact]

@@ -22,6 +22,7 @@ using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Agregator;
 using ChapterGenerator.Engine.Settings;
+using ChapterGenerator.Tests.Engine;
 using Xunit;
 
 namespace ChapterGenerator.Tests.Common
@@ -34,7 +35,6 @@ namespace ChapterGenerator.Tests.Common
     /// A pack's resources: one chapter, its default and reset variants, and a variant of another
     /// edition.
     /// </summary>
-    [Service]
     public class CommonTestResourcesService : ResoucesService
     {
         public override string ChapterResource =>
@@ -57,7 +57,6 @@ namespace ChapterGenerator.Tests.Common
         }
     }
 
-    [Service]
     public class CommonTestChapterManager : ChapterManagerCommon<CommonTestSettings>
     {
         public CommonTestChapterManager(IEngineService engineService) : base(engineService)
@@ -65,7 +64,6 @@ namespace ChapterGenerator.Tests.Common
         }
     }
 
-    [Service]
     public class CommonTestUserSettingsService : UserSettingsServiceCommon<CommonTestSettings>
     {
         public CommonTestUserSettingsService(IEngineService engineService) : base(engineService)
@@ -82,7 +80,6 @@ namespace ChapterGenerator.Tests.Common
         public override CommonTestSettings GetSettings() => new CommonTestSettings();
     }
 
-    [Service(true)]
     public class CommonTestSignManager : InfrantrySignManagerElementary
     {
         public CommonTestSignManager(IEngineService engineService) : base(engineService)
@@ -109,7 +106,6 @@ namespace ChapterGenerator.Tests.Common
     {
     }
 
-    [Service]
     public class CommonTestSignControlService : SignControlServiceCommon
     {
         protected override Bitmap ShoulderImage => new Bitmap(60, 60);
@@ -139,7 +135,8 @@ namespace ChapterGenerator.Tests.Common
 
         public CommonTests()
         {
-            Locator.RegisterServices();
+            TestRegistrations.RegisterServicesWith(typeof(CommonTestResourcesService), typeof(CommonTestChapterManager), typeof(CommonTestUserSettingsService),
+                typeof(CommonTestSignManager), typeof(CommonTestSignControlService));
             Locator.GetService<PackageService>().InitializePackage(new PackageAssemblyAttribute { Module = "CommonTest", FullId = FullId });
             foreach (var name in new[] { ".User.xml", ".UserVariants.xml" })
             {

@@ -1,35 +1,42 @@
-using ChapterGenerator.Engine.Attributes;
+using System;
+using System.Reflection;
+using Autofac;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Agregator;
-
-// The locator registers the services and extensions of the assemblies beside the program that
-// carry this attribute; the tests below stand in for a pack's parts with the classes of this file.
-[assembly: EngineAssembly]
 
 namespace ChapterGenerator.Tests.Engine
 {
     /// <summary>
-    /// A kind of extension the engine tests list.
+    /// The test assembly is no engine assembly, so the locator's scan never registers a test class.
+    /// A test that needs a fake registers it here: the program's base services, as
+    /// Locator.RegisterServices() registers them, then the fakes over them, each served as itself,
+    /// its interfaces and its base classes (as the locator serves a [Service]).
     /// </summary>
-    public interface IEngineTestSheet
+    public static class TestRegistrations
     {
-    }
+        public static void RegisterServicesWith(params Type[] fakes)
+        {
+            var builder = new ContainerBuilder();
+            CallLocator("RegisterBase", builder);
+            foreach (var fake in fakes)
+            {
+                builder.RegisterType(fake).AsSelf().As((Type[])CallLocator("GetServiceTypes", fake)).SingleInstance();
+            }
 
-    [Extension(200)]
-    public class EngineTestSheetSecond : IEngineTestSheet
-    {
-    }
+            typeof(Locator).GetField("container", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, builder.Build());
+        }
 
-    [Extension(100)]
-    public class EngineTestSheetFirst : IEngineTestSheet
-    {
+        private static object CallLocator(string method, object argument)
+        {
+            return typeof(Locator).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new[] { argument });
+        }
     }
 
     /// <summary>
     /// A pack's stuff manager, as StuffLoadService fills it.
     /// </summary>
-    [Service]
     public class EngineTestStuffManager : StuffManagerEngine
     {
         public EngineTestStuffManager(IEngineService engineService)

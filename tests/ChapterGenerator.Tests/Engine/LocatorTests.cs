@@ -1,5 +1,6 @@
 using System.Linq;
 using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Client.View.ScreenWelcom.ScreenWelcomSheet;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Constructor;
@@ -34,10 +35,9 @@ namespace ChapterGenerator.Tests.Engine
         [Fact]
         public void ListsExtensionsInOrderOfTheirIds()
         {
-            var sheets = Locator.GetExtensions<IEngineTestSheet>().ToList();
+            var sheets = Locator.GetExtensions<IScreenWelcomSheet>().Select(s => s.GetType());
 
-            Assert.IsType<EngineTestSheetFirst>(sheets[0]);
-            Assert.IsType<EngineTestSheetSecond>(sheets[1]);
+            Assert.Equal(new[] { typeof(GeneratorScreenWelcomSheet), typeof(ConstructorScreenWelcomSheet) }, sheets);
         }
 
         [Fact]

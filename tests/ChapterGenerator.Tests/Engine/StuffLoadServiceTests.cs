@@ -17,7 +17,7 @@ namespace ChapterGenerator.Tests.Engine
 
         public StuffLoadServiceTests()
         {
-            Locator.RegisterServices();
+            TestRegistrations.RegisterServicesWith(typeof(EngineTestStuffManager));
         }
 
         /// <summary>

@@ -7,10 +7,6 @@ namespace ChapterGenerator.Common.Model.Sign
     /// </summary>
     public interface ISignModel : Engine.Model.Sign.ISignModel
     {
-        string Uid { get; set; }
-
-        string DisplayName { get; set; }
-
         bool AsIs { get; set; }
 
         string PackString { get; set; }

@@ -44,7 +44,7 @@ namespace ChapterGenerator.Engine.Client.View.Controls
         /// </summary>
         public object Value { get; }
 
-        private FlatColor FlatColor
+        private new FlatColor FlatColor
         {
             get
             {

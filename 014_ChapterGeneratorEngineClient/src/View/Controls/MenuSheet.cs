@@ -8,7 +8,7 @@ namespace ChapterGenerator.Engine.Client.View.Controls
         /// Hides Control.Enabled. This getter-only value is seen only through MenuSheet or
         /// IMenuSheet references.
         /// </summary>
-        public virtual bool Enabled { get; } = true;
+        public new virtual bool Enabled { get; } = true;
 
         /// <summary>
         /// Text of the menu button that opens the sheet.

@@ -43,7 +43,7 @@ namespace ChapterGenerator.Engine.Client.View.Controls
         /// <summary>
         /// Colours the panel and the caption only. The slider keeps its own colour.
         /// </summary>
-        public ChapterGenerator.Engine.Client.Enums.Flat.FlatColor FlatColor
+        public override ChapterGenerator.Engine.Client.Enums.Flat.FlatColor FlatColor
         {
             get => pBase.FlatColor;
             set

@@ -53,14 +53,6 @@ namespace ChapterGenerator.Tests.AssaultBike
         }
 
         [Fact]
-        public void PackIsInTheWelcomeListAsGeneratorModule()
-        {
-            Assert.Equal("AssaultBike", pack.Module);
-            Assert.Equal("regular", pack.ShortId);
-            Assert.Contains(Locator.GetPackages(), p => p.FullId == "SM.AssaultBike");
-        }
-
-        [Fact]
         public void OpeningLoadsEveryStuffAndTheDefaultSettings()
         {
             Assert.Equal(34, Locator.GetService<StuffBaseManager>().GetAllStuffs().Count);

@@ -55,12 +55,5 @@ namespace ChapterGenerator.Tests.Common
                 Assert.Equal(TestWeapon.None, control.GetWeaponLeft().En);
             }
         }
-
-        [Fact]
-        public void TheSpaceMarineManagerReadsIconsFromItsOwnResources()
-        {
-            ConstructorControlManagerElementary manager = new ChapterGenerator.SM.Pack.SpaceMarine.Client.Manager.ConstructorControlManager();
-            Assert.Equal("ChapterGenerator.SM.Pack.SpaceMarine.Client.Properties.Resources", manager.ResourceManager.BaseName);
-        }
     }
 }

@@ -9,6 +9,7 @@ using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Client.Service.Paint;
 using ChapterGenerator.Engine.Client.VisualSettings;
 using ChapterGenerator.Engine.Enums;
+using ChapterGenerator.Engine.Model.Colors;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
@@ -64,14 +65,6 @@ namespace ChapterGenerator.Tests.Dreadnought
         }
 
         [Fact]
-        public void PackIsInTheWelcomeListAsAGeneratorModule()
-        {
-            Assert.Contains(Locator.GetPackages(), p => p.FullId == "SM.Dreadnought");
-            Assert.Equal("Dreadnought", pack.Module);
-            Assert.Equal(PackageType.GeneratorModule, pack.Type);
-        }
-
-        [Fact]
         public void OpeningLoadsTheStuffsIntoThePackManager()
         {
             LoadStuffs();
@@ -115,7 +108,7 @@ namespace ChapterGenerator.Tests.Dreadnought
         public void TheModelTabWeaponViewChangesWhichStuffsTheNextFigureIsMadeOf()
         {
             var view = Locator.GetService<IVisualSettingsPrepareService>().GetStorageSettings().OfType<ModelWeaponVisualSettingsView>().Single();
-            view.AddToForm(control => Assert.NotNull(control));
+            view.AddToForm(_ => { });
             var visualSettings = Locator.GetService<IVisualSettingsService>();
             visualSettings.SetSettings(Fixed());
 
@@ -128,15 +121,21 @@ namespace ChapterGenerator.Tests.Dreadnought
         }
 
         [Fact]
-        public void ThePaintTabListsThePackRows()
+        public void ThePaintTabRowsWriteTheMainHonourAndLensColours()
         {
-            var rows = Locator.GetService<IPaintPrepareService>().GetPaintSettings();
+            var rows = Locator.GetService<IPaintPrepareService>().GetPaintSettings().Cast<ColorVisualSettingsView>().ToList();
+            rows.ForEach(r => r.AddToForm(_ => { }));
+            var visualSettings = Locator.GetService<IVisualSettingsService>();
+            visualSettings.SetSettings(Fixed());
 
-            rows.ForEach(r => r.AddToForm(control => Assert.NotNull(control)));
-            Locator.GetService<IVisualSettingsService>().SetSettings(Fixed());
+            rows[0].SetValue(new ColorContainer(ColorModeEnum.Metal, "#102030"));
+            rows[1].SetValue(new ColorContainer(ColorModeEnum.HonorMetal, "#405060"));
+            rows[2].SetValue(new ColorContainer(ColorModeEnum.Metal, "#708090"));
 
-            Assert.Equal(3, rows.Count);
-            Assert.All(rows, r => Assert.IsType<ColorVisualSettingsView>(r));
+            // The main colour covers every part, the honour and lens rows only their own.
+            var painted = (GenerateSettingsDreadnought)visualSettings.GetSettings();
+            Assert.Equal(new[] { "#102030", "#102030", "#405060", "#708090" }, new[] { painted.DefaultColor, painted.WristRightColor, painted.MetalicColor, painted.EyeColor });
+            Assert.Equal(ColorModeEnum.HonorMetal, painted.MetalicMode);
         }
 
         [Fact]

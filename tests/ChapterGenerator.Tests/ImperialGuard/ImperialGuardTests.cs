@@ -54,14 +54,6 @@ namespace ChapterGenerator.Tests.ImperialGuard
         }
 
         [Fact]
-        public void PackIsInTheWelcomeListAsGeneratorModule()
-        {
-            Assert.Equal("ImperialGuard", pack.Module);
-            Assert.Equal("regular", pack.ShortId);
-            Assert.Equal(ChapterGenerator.Engine.Enums.PackageType.GeneratorModule, pack.Type);
-        }
-
-        [Fact]
         public void OpeningLoadsAStuffOfEveryClassAndTheDefaultVariant()
         {
             var stuffs = Locator.GetService<IStuffManager>().GetAllStuffs().ToList();

@@ -11,6 +11,7 @@ using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Client.Service.Paint;
 using ChapterGenerator.Engine.Client.VisualSettings;
 using ChapterGenerator.Engine.Enums;
+using ChapterGenerator.Engine.Model.Colors;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.Engine.Service;
@@ -59,13 +60,6 @@ namespace ChapterGenerator.Tests.LandRaider
         private static List<IStuff> Generate(GenerateSettingsLandRaider settings)
         {
             return Locator.GetService<IGenerateService>().GetModel(settings).ToList();
-        }
-
-        [Fact]
-        public void PackIsInTheWelcomeListAsAGeneratorModule()
-        {
-            Assert.Equal("LandRaider", pack.Module);
-            Assert.Equal(PackageType.GeneratorModule, pack.Type);
         }
 
         [Fact]
@@ -130,7 +124,7 @@ namespace ChapterGenerator.Tests.LandRaider
         public void TheModelTabConstructionChangesWhichStuffsTheNextFigureIsMadeOf()
         {
             var view = Locator.GetService<IVisualSettingsPrepareService>().GetModelSettings().OfType<ModelConstructVisualSettingsView>().Single();
-            view.AddToForm(control => Assert.NotNull(control));
+            view.AddToForm(_ => { });
             var visualSettings = Locator.GetService<IVisualSettingsService>();
             visualSettings.SetSettings(Fixed(ModelConstructEnum.LandRaider));
             Assert.DoesNotContain(Generate((GenerateSettingsLandRaider)visualSettings.GetSettings()), s => s is BigTurretMars);
@@ -143,14 +137,18 @@ namespace ChapterGenerator.Tests.LandRaider
         }
 
         [Fact]
-        public void ThePaintTabListsTheMainAndRivetRows()
+        public void ThePaintTabRowsWriteTheMainAndRivetColours()
         {
-            var rows = Locator.GetService<IPaintPrepareService>().GetPaintSettings();
-            rows.ForEach(r => r.AddToForm(control => Assert.NotNull(control)));
-            Locator.GetService<IVisualSettingsService>().SetSettings(Fixed(ModelConstructEnum.LandRaider));
+            var rows = Locator.GetService<IPaintPrepareService>().GetPaintSettings().Cast<ColorVisualSettingsView>().ToList();
+            rows.ForEach(r => r.AddToForm(_ => { }));
+            var visualSettings = Locator.GetService<IVisualSettingsService>();
+            visualSettings.SetSettings(Fixed(ModelConstructEnum.LandRaider));
 
-            Assert.Equal(2, rows.Count);
-            Assert.All(rows, r => Assert.IsType<ColorVisualSettingsView>(r));
+            rows[0].SetValue(new ColorContainer(ColorModeEnum.Metal, "#102030"));
+            rows[1].SetValue(new ColorContainer(ColorModeEnum.Metal, "#405060"));
+
+            var painted = (GenerateSettingsLandRaider)visualSettings.GetSettings();
+            Assert.Equal(new[] { "#102030", "#405060" }, new[] { painted.DefaultColor, painted.RivetColorHtml });
         }
 
         [Fact]

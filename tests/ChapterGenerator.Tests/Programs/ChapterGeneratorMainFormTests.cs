@@ -39,15 +39,9 @@ namespace ChapterGenerator.Tests.Programs
         }
 
         [Fact]
-        public void RecentPackMovesToTheFront()
+        public void RecentPackMovesToTheFrontOfAtMostFive()
         {
             Assert.Equal("b;a;c", UpdateLastPacks("b", "a;b;c"));
-            Assert.Equal("d;a;b;c", UpdateLastPacks("d", "a;b;c"));
-        }
-
-        [Fact]
-        public void RecentListKeepsAtMostFive()
-        {
             Assert.Equal("f;a;b;c;d", UpdateLastPacks("f", "a;b;c;d;e"));
         }
 

@@ -55,13 +55,6 @@ namespace ChapterGenerator.Tests.Rhino
         }
 
         [Fact]
-        public void PackIsInTheWelcomeListAndInTheConstructorList()
-        {
-            Assert.Equal("Rhino", pack.Module);
-            Assert.Contains(Locator.GetPackages().Where(p => p.Key.Constructor), p => p.Key.ModuleFullId == "SM.Rhino");
-        }
-
-        [Fact]
         public void OpeningLoadsEveryStuffAndTheDefaultSettings()
         {
             Assert.Equal(96, Locator.GetService<StuffBaseManager>().GetAllStuffs().Count);

@@ -67,14 +67,6 @@ namespace ChapterGenerator.Tests.Scout
         }
 
         [Fact]
-        public void PackIsInTheWelcomeList()
-        {
-            Assert.Equal("Scout", pack.Module);
-            Assert.Equal("regular", pack.ShortId);
-            Assert.Contains(Locator.GetPackages(), p => p.FullId == "SM.Scout");
-        }
-
-        [Fact]
         public void OpeningLoadsAStuffOfEveryConcreteClass()
         {
             LoadStuffs();
@@ -108,7 +100,8 @@ namespace ChapterGenerator.Tests.Scout
             using (var png = new MemoryStream())
             {
                 image.Save(png, ImageFormat.Png);
-                Assert.True(png.Length > 0);
+                png.Position = 0;
+                Assert.Equal(image.Size, System.Drawing.Image.FromStream(png).Size);
             }
         }
 

@@ -111,7 +111,8 @@ namespace ChapterGenerator.Tests.SpaceMarine
             using (var png = new MemoryStream())
             {
                 image.Save(png, ImageFormat.Png);
-                Assert.True(png.Length > 0);
+                png.Position = 0;
+                Assert.Equal(image.Size, System.Drawing.Image.FromStream(png).Size);
             }
         }
 
@@ -226,7 +227,7 @@ namespace ChapterGenerator.Tests.SpaceMarine
         public void APaintRowColourReachesTheRegionTheImageServiceReads()
         {
             var rows = Locator.GetService<IPaintPrepareService>().GetPaintSettings().Cast<ColorVisualSettingsView>().ToList();
-            rows.ForEach(row => row.AddToForm(control => Assert.NotNull(control)));
+            rows.ForEach(row => row.AddToForm(_ => { }));
             var settings = Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsService>();
             settings.SetSettings(Fixed());
 

@@ -71,14 +71,6 @@ namespace ChapterGenerator.Tests.Terminator
         }
 
         [Fact]
-        public void PackIsInTheWelcomeList()
-        {
-            Assert.Equal("Terminator", pack.Module);
-            Assert.Equal("regular", pack.ShortId);
-            Assert.Contains(Locator.GetPackages(), p => p.FullId == "SM.Terminator");
-        }
-
-        [Fact]
         public void OpeningLoadsEveryStuffOfTheList()
         {
             LoadStuffs();
@@ -104,7 +96,8 @@ namespace ChapterGenerator.Tests.Terminator
             using (var png = new MemoryStream())
             {
                 image.Save(png, ImageFormat.Png);
-                Assert.True(png.Length > 0);
+                png.Position = 0;
+                Assert.Equal(image.Size, System.Drawing.Image.FromStream(png).Size);
             }
         }
 

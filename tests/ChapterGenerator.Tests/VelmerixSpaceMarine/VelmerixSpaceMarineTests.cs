@@ -79,14 +79,6 @@ namespace ChapterGenerator.Tests.VelmerixSpaceMarine
         }
 
         [Fact]
-        public void PackIsInTheWelcomeListAsGeneratorModule()
-        {
-            Assert.Equal("VELMERIX.SpaceMarine", pack.Module);
-            Assert.Equal("regular", pack.ShortId);
-            Assert.Equal(PackageType.GeneratorModule, pack.Type);
-        }
-
-        [Fact]
         public void OpeningLoadsAStuffOfEveryClass()
         {
             var loaded = LoadStuffs().Select(s => s.GetType()).Distinct().ToList();

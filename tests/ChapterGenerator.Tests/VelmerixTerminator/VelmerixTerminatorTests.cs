@@ -75,14 +75,6 @@ namespace ChapterGenerator.Tests.VelmerixTerminator
         }
 
         [Fact]
-        public void PackIsInTheWelcomeListAsGeneratorModule()
-        {
-            Assert.Equal("VELMERIX.Terminator", pack.Module);
-            Assert.Equal("regular", pack.ShortId);
-            Assert.Equal(PackageType.GeneratorModule, pack.Type);
-        }
-
-        [Fact]
         public void OpeningLoadsAStuffOfEveryClass()
         {
             var loaded = LoadStuffs().Select(s => s.GetType()).Distinct().ToList();

@@ -55,12 +55,15 @@ namespace ChapterGenerator.Tests.Engine
                 {
                     new PackAssemblyAttribute { Module = "M", ModuleShortId = "set", PackageType = PackageType.ConstructorSet, Constructor = true },
                     new PackAssemblyAttribute { Module = "M", ModuleShortId = "regular", PackageType = PackageType.ConstructorModule, Constructor = true },
+                    new PackAssemblyAttribute { Module = "O", ModuleShortId = "other", PackageType = PackageType.ConstructorModule, Constructor = true },
                 });
 
+            // Generator packages are listed flat, in their order; each constructor module with the sets of its module.
             Assert.Equal(new[] { "a", "b" }, packages.Select(p => p.FullId));
-            var pack = packages.Where(p => p.Key.Constructor).Single();
-            Assert.Equal("regular", pack.Key.ModuleShortId);
-            Assert.Equal("set", pack.Value.Single().ModuleShortId);
+            var packs = packages.Where(p => p.Key.Constructor).ToList();
+            Assert.Equal(new[] { "regular", "other" }, packs.Select(p => p.Key.ModuleShortId));
+            Assert.Equal("set", packs[0].Value.Single().ModuleShortId);
+            Assert.Empty(packs[1].Value);
         }
 
         public interface IUnregisteredEngineTestService

@@ -53,20 +53,6 @@ namespace ChapterGenerator.Tests.Programs
         }
 
         [Fact]
-        public void SubPackSitsUnderItsModule()
-        {
-            var module = new PackAssemblyAttribute { Module = "M", DisplayName = "Module", PackageType = PackageType.ConstructorModule, Constructor = true };
-            var set = new PackAssemblyAttribute { Module = "M", DisplayName = "Set", PackageType = PackageType.ConstructorSet, Constructor = true };
-            var other = new PackAssemblyAttribute { Module = "O", DisplayName = "Other", PackageType = PackageType.ConstructorModule, Constructor = true };
-            var packages = new PackageCollection(new PackageAssemblyAttribute[0], new[] { set, module, other });
-
-            var listed = packages.Where(p => p.Key.Constructor).ToList();
-            Assert.Equal(new[] { module, other }, listed.Select(p => p.Key));
-            Assert.Equal(new[] { set }, listed[0].Value);
-            Assert.Empty(listed[1].Value);
-        }
-
-        [Fact]
         public void LoadingRhinoShowsItsSpriteAndItemCounts()
         {
             // The runner's folder is bin/tests; the pack's build writes its data to bin/Resources.

@@ -62,7 +62,7 @@ namespace ChapterGenerator.Engine.Client.View.ScreenMain
       this.pBack.ColumnCount = 2;
       this.pBack.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
       this.pBack.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 66.66666F));
-      this.pBack.Controls.Add(this.pMain, 0, 0);
+      this.pBack.Controls.Add(this.pMain, 1, 0);
       this.pBack.Controls.Add(this.pGenerate, 0, 0);
       this.pBack.Dock = System.Windows.Forms.DockStyle.Fill;
       this.pBack.FlatColor = ChapterGenerator.Engine.Client.Enums.Flat.FlatColor.BackDark;

@@ -225,10 +225,18 @@ namespace ChapterGenerator.Engine.Client.View.ColorSelector
 
         /// <summary>
         /// Dispatches on the runtime type of colorObj; types a mode does not accept are silently
-        /// ignored. In honor mode an unparsable string or unknown type still applies White.
+        /// ignored. In honor mode an unparsable string or unknown type still applies White. Mode
+        /// None shows no colour, as before any was set, and tells no one.
         /// </summary>
         public void SetColor(ColorModeEnum mode, object colorObj)
         {
+            if (mode == ColorModeEnum.None)
+            {
+                Mode = ColorModeEnum.None;
+                SetFlatColor(FlatColor.BackLight);
+                Text = string.Empty;
+            }
+
             if (mode == ColorModeEnum.Metalic && colorObj != null)
             {
                 if (colorObj is Color) SetMetalicColor((Color)colorObj);

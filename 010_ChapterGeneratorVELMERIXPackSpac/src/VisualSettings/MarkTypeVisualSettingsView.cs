@@ -60,13 +60,12 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.VisualSettings {
 		}
 
 		public override void UpdateView(IGenerateSettings settings) {
-			// An empty result means the list did not change, so the stored mark is left alone.
-			var l = this.Prepare((int)(settings as GenerateSettingsSpaceMarine).ModelType);
+			this.Prepare((int)(settings as GenerateSettingsSpaceMarine).ModelType);
 
-			// After a reload, a mark missing from the new list is replaced by the first listed
-			// mark, so the selection always matches an item.
-			if (l.Any() && !l.Contains((int)(settings as GenerateSettingsSpaceMarine).MarkType)) {
-				(settings as GenerateSettingsSpaceMarine).MarkType = (MarkEnum)l.First();
+			// A mark missing from the list (Any included) is replaced by the first listed mark,
+			// Undivided, as the pack's normalizer maps Any, so the selection always matches an item.
+			if (!this.currentMarkSet.ContainsValue((settings as GenerateSettingsSpaceMarine).MarkType)) {
+				(settings as GenerateSettingsSpaceMarine).MarkType = this.currentMarkSet.Values.First();
 			}
 
 			base.UpdateView((s) => (s as GenerateSettingsSpaceMarine).MarkType, settings);

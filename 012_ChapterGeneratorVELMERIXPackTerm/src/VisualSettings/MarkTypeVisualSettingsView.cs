@@ -65,12 +65,11 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.VisualSettings
 		/// <param name="settings">Параметры генерации</param>
 		public override void UpdateView(IGenerateSettings settings)
 		{
-			// An empty result means the list did not change, so the current mark is kept.
-			// Otherwise a mark that is not in the new list is replaced by the list's first entry
-			// before the view is refreshed.
-			var data = Prepare((int) ((GenerateSettingsTerminator) settings).ModelType);
-			if (data.Any() && !data.Contains((int) ((GenerateSettingsTerminator) settings).MarkType))
-				((GenerateSettingsTerminator) settings).MarkType = (MarkEnum) data.First();
+			// A mark that is not in the list (Any included) is replaced by the list's first entry,
+			// Undivided, as the pack's normalizer maps Any, before the view is refreshed.
+			Prepare((int) ((GenerateSettingsTerminator) settings).ModelType);
+			if (!this.currentMarkSet.ContainsValue(((GenerateSettingsTerminator) settings).MarkType))
+				((GenerateSettingsTerminator) settings).MarkType = this.currentMarkSet.Values.First();
 			this.UpdateView(s => ((GenerateSettingsTerminator) s).MarkType, settings);
 		}
 

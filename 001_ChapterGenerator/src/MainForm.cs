@@ -135,9 +135,11 @@ namespace ChapterGenerator
             pMenu.PrepareSheets(screenWelcom.pSheets);
 
             var packs = Locator.GetPackages();
-            // Only the generator list reaches the welcome screen. An empty string splits into one
-            // empty entry.
-            screenWelcom.SetPackages(screenWelcomSheets, packs, lastGeneratorPacksString.Split(';').ToList(), ItemClick);
+            // Both recent lists reach the welcome screen; each sheet keeps the packs of its own
+            // types. An empty string splits into one empty entry.
+            screenWelcom.SetPackages(screenWelcomSheets, packs, lastGeneratorPacksString.Split(';').Concat(lastConstructorPacksString.Split(';')).ToList(), ItemClick);
+            // The sheets were added after the form was translated.
+            UpdateControlLocalizableText(screenWelcom);
 
             CenterForm(this);
         }

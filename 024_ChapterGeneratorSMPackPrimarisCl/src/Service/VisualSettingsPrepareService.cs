@@ -55,8 +55,6 @@ namespace ChapterGenerator.SM.Pack.Primaris.Client.Service
 
 			var camoCloak = Locator.CreateObject<CamoCloakVisualSettingsView>();
 			list.Add(camoCloak);
-			
-			list.Add(Locator.CreateObject<SealVisualSettingsView>());
 
 			// Выключить видимимость стастических модулей
 			foreach (var item in list.OfType<EquipmentVisualSettingsView>())

@@ -1,7 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
+using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Windows.Forms;
+using ChapterGenerator.Engine.Attributes;
+using ChapterGenerator.Engine.Client.View.Controls;
+using ChapterGenerator.Engine.Client.View.ScreenWelcom;
+using ChapterGenerator.Engine.Client.View.ScreenWelcom.ScreenWelcomSheet;
 using ChapterGenerator.Engine.Service;
 using Xunit;
 
@@ -95,6 +103,63 @@ namespace ChapterGenerator.Tests.Programs
                 Invoke(form, "bLang_Click");
                 Assert.Equal("ru-RU", Locator.GetService<LocalizationService>().GetCulture().ToString());
                 Assert.Equal("ru-RU", Settings["CultureInfo"]);
+            }
+        }
+
+        private static List<ScreenWelcomSheet> WelcomeSheets(MainForm form)
+        {
+            var welcome = (ScreenWelcom)typeof(MainForm).GetField("screenWelcom", Private).GetValue(form);
+            return welcome.pSheets.Controls.OfType<ScreenWelcomSheet>().ToList();
+        }
+
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
+        private static List<string> RecentPacks(ScreenWelcomSheet sheet)
+        {
+            var recent = (Control)typeof(ScreenWelcomSheet).GetField("lbLastList", Private).GetValue(sheet);
+            return Descendants(recent).OfType<ListBoxItem>().Select(i => ((PackageAssemblyAttribute)i.Value).FullId).ToList();
+        }
+
+        [Fact]
+        public void EachWelcomeSheetListsItsOwnRecentPacks()
+        {
+            Settings["Version"] = typeof(MainForm).Assembly.GetName().Version.ToString();
+            Settings["CultureInfo"] = "ru-RU";
+            Settings["GeneratorPacks"] = "SM.Dreadnought";
+            Settings["ConstructorPacks"] = "SM.SpaceMarine.Constructor";
+            using (var form = new MainForm())
+            {
+                Invoke(form, "FlatForm_Load");
+                var sheets = WelcomeSheets(form);
+
+                Assert.Equal(new[] { "SM.Dreadnought" }, RecentPacks(sheets.OfType<GeneratorScreenWelcomSheet>().Single()));
+                Assert.Equal(new[] { "SM.SpaceMarine.Constructor" }, RecentPacks(sheets.OfType<ConstructorScreenWelcomSheet>().Single()));
+            }
+        }
+
+        [Fact]
+        public void StartedInEnglishTheWelcomeSheetsAreInEnglish()
+        {
+            Settings["Version"] = typeof(MainForm).Assembly.GetName().Version.ToString();
+            Settings["CultureInfo"] = "en-US";
+            try
+            {
+                using (var form = new MainForm())
+                {
+                    Invoke(form, "FlatForm_Load");
+                    var sheets = WelcomeSheets(form);
+
+                    Assert.Equal(2, sheets.Count);
+                    Assert.All(sheets, s => Assert.Equal("Recent", ((ChapterGenerator.Engine.Client.View.Controls.Label)typeof(ScreenWelcomSheet).GetField("lLastGenerator", Private).GetValue(s)).FlatText));
+                }
+            }
+            finally
+            {
+                Locator.GetService<LocalizationService>().SetCulture(new CultureInfo("ru-RU"));
+                Settings["CultureInfo"] = "ru-RU";
             }
         }
     }

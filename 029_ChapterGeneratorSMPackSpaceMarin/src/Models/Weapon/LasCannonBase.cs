@@ -50,15 +50,12 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
             barrelSelect.ForEach(s => s.ColorStyle = stuffReceiver[0].ColorStyle);
             lst.AddRange(barrelSelect);
 
-            // Hands are chosen from the parts assembled so far rather than from stuffs, and drawn
-            // mirrored against the weapon's Flip.
-            var handSelected = Locator.GetService<StuffBaseManager>().SelectStuff<LasCannonHandMk>(lst.ToList(),
+            // Hands are drawn mirrored against the weapon's Flip.
+            var handSelected = Locator.GetService<StuffBaseManager>().SelectStuff<LasCannonHandMk>(stuffs.ToList(),
                 settings, noCheckLevel: false, flip: !this.Flip);
             lst.Add(handSelected);
 
-            // The sub hand is picked from a fresh copy of the list, so it also sees the hand just
-            // added.
-            var subHandSelected = Locator.GetService<StuffBaseManager>().SelectStuff<LasCannonSubHandMk>(lst.ToList(),
+            var subHandSelected = Locator.GetService<StuffBaseManager>().SelectStuff<LasCannonSubHandMk>(stuffs.ToList(),
                 settings, noCheckLevel: false, flip: !this.Flip);
             lst.Add(subHandSelected);
 

@@ -137,10 +137,11 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// Same preference order as SelectStuffOrNull, using the base SelectStuff for each pool.
         /// </summary>
         internal StuffBase SelectStuff<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false,
-            int? customEpic = null, int? customRare = null, bool? closeFlip = null)
+            int? customEpic = null, int? customRare = null, bool? closeFlip = null, bool selectProtoData = false)
             where T : class
         {
             flip = closeFlip ?? flip;
+            absolute = absolute || selectProtoData;
             if (settings.ModelType == ModelEnum.Noise || settings.ModelType == ModelEnum.Raptor)
             {
                 if (Locator.GetService<RandomManager>().OneFromTwo)

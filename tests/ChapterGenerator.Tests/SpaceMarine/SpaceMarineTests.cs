@@ -26,6 +26,9 @@ using ChapterGenerator.Engine.Client.VisualSettings;
 using ChapterGenerator.Engine.Model.Colors;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Arms;
 using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Cuiras;
+using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Legs;
+using ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Weapon;
+using ChapterGenerator.SM.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.Engine.Client.View.Controls;
 using System.Windows.Forms;
 using Xunit;
@@ -320,6 +323,65 @@ namespace ChapterGenerator.Tests.SpaceMarine
 
             Assert.Equal(Locator.GetService<EquipmentService>().GetModelSet().Values.OrderBy(v => v), items.Select(i => (ModelEnum)i.Value).OrderBy(v => v));
             Assert.All(items, i => Assert.NotNull(i.Controls.OfType<PictureBox>().Single().Image));
+        }
+
+        /// <summary>
+        /// Figures of a Random armour take any Mk cuirass and helmet: the tech cuirass brings its tech
+        /// front collar and the tech helmet its tech grille.
+        /// </summary>
+        [Fact]
+        public void TheTechCuirassAndHelmetBringTheirCollarAndGrille()
+        {
+            CopyData();
+            Locator.GetService<StuffLoadService>().LoadStuffs();
+            var figures = Enumerable.Range(0, 200).Select(_ =>
+            {
+                var settings = Fixed(model: ModelEnum.Techmarine);
+                settings.PowerArmor = PowerArmorEnum.Random;
+                return Locator.GetService<IGenerateService>().GetModel(settings).ToList();
+            }).ToList();
+
+            var tech = figures.Where(m => m.Any(s => s is CuirasTech)).ToList();
+            Assert.NotEmpty(tech);
+            Assert.All(tech, m => Assert.Contains(m, s => s is CollarFrontTechVII));
+            var helmets = figures.Where(m => m.Any(s => s is HelmetTech)).ToList();
+            Assert.NotEmpty(helmets);
+            Assert.All(helmets, m => Assert.Contains(m, s => s is GridTechMkVII));
+        }
+
+        /// <summary>
+        /// The las cannon takes its hand and sub hand from the stuff list.
+        /// </summary>
+        [Fact]
+        public void TheLasCannonTakesItsHands()
+        {
+            var model = Generate(Fixed(left: WeaponEnum2.LasCannon, right: WeaponEnum2.None));
+
+            Assert.Contains(model, s => s is LasCannonHandMk);
+            Assert.Contains(model, s => s is LasCannonSubHandMk);
+        }
+
+        /// <summary>
+        /// The Mk VII shin brings its shin image, the medium cross shield its plank, relief and
+        /// emblem, the Mk IV belly its item and the old hair of a bare head its old beard.
+        /// </summary>
+        [Fact]
+        public void TheShinShieldBellyAndOldHairBringTheirSubParts()
+        {
+            var model = Generate(Fixed(right: WeaponEnum2.MediumShield));
+            Assert.Contains(model, s => s is ShinImageSingleMkVII);
+            Assert.Contains(model, s => s is StormShieldPlankMedCrossMkVII);
+            Assert.Contains(model, s => s is StormShieldReliefMedCrossMkVII);
+            Assert.Contains(model, s => s is StormShieldImageMedCrossMk);
+            var mkIV = Fixed();
+            mkIV.PowerArmor = PowerArmorEnum.MkIV;
+            Assert.Contains(Generate(mkIV), s => s is BellyItemMkIV);
+
+            var bare = Fixed();
+            bare.Helmet = false;
+            var old = Enumerable.Range(0, 60).Select(_ => Generate(bare)).Where(m => m.Any(s => s is HairMkOld)).ToList();
+            Assert.NotEmpty(old);
+            Assert.All(old, m => Assert.Contains(m, s => s is BeardMkOld));
         }
     }
 }

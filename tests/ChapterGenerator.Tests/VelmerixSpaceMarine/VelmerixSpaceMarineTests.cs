@@ -27,6 +27,7 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Arms;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Head;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Legs;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Service;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Settings;
@@ -258,6 +259,19 @@ namespace ChapterGenerator.Tests.VelmerixSpaceMarine
             Assert.All(right, s => Assert.True(s.Flip));
             Assert.Equal(4, left.Count);
             Assert.All(left, s => Assert.False(s.Flip));
+        }
+
+        /// <summary>
+        /// The Mk II shin selects its knee with the first commit's fifth argument, which asks for no
+        /// prototype data and keeps the shin's side: a flipped shin takes a flipped knee.
+        /// </summary>
+        [Fact]
+        public void TheMkIIShinsKneeKeepsTheShinsSide()
+        {
+            var stuffs = LoadStuffs();
+            var shin = stuffs.OfType<ShinMkII>().First().CloneStuff(true);
+
+            Assert.Contains(shin.Generate(stuffs, Fixed()), s => s is KneeMkII && s.Flip);
         }
     }
 }

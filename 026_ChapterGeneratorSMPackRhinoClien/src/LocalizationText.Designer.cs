@@ -55,5 +55,23 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client {
                 return ResourceManager.GetString("MenuResetSettings", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Main colour.
+        /// </summary>
+        internal static string ColorDefault {
+            get {
+                return ResourceManager.GetString("ColorDefault", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Rivets.
+        /// </summary>
+        internal static string ColorRivet {
+            get {
+                return ResourceManager.GetString("ColorRivet", resourceCulture);
+            }
+        }
     }
 }

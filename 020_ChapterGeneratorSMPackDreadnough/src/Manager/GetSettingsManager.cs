@@ -58,32 +58,32 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.Client.Manager
             var model = ModelSetConst.ModelSet[modelControl.GetModelType()];
             settings.ModelType = model;
             var modelWeaponLeft = modelControl.GetWeaponLeft().En;
-            // A weapon selection with no value (En is null) is stored as WeaponEnum.None rather
+            // A weapon selection with no value (En is null) is stored as WeaponEnum2.None rather
             // than left unset.
-            settings.ModelWeaponLeft = modelWeaponLeft == null ? ChapterGenerator.SM.Pack.Dreadnought.Enum.WeaponEnum.None : (ChapterGenerator.SM.Pack.Dreadnought.Enum.WeaponEnum)modelWeaponLeft;
+            settings.ModelWeaponLeft = modelWeaponLeft == null ? ChapterGenerator.SM.Pack.Dreadnought.Enum.WeaponEnum2.None : (ChapterGenerator.SM.Pack.Dreadnought.Enum.WeaponEnum2)modelWeaponLeft;
             var modelWeaponRight = modelControl.GetWeaponRight().En;
-            settings.ModelWeaponRigth = modelWeaponRight == null ? ChapterGenerator.SM.Pack.Dreadnought.Enum.WeaponEnum.None : (ChapterGenerator.SM.Pack.Dreadnought.Enum.WeaponEnum)modelWeaponRight;
+            settings.ModelWeaponRigth = modelWeaponRight == null ? ChapterGenerator.SM.Pack.Dreadnought.Enum.WeaponEnum2.None : (ChapterGenerator.SM.Pack.Dreadnought.Enum.WeaponEnum2)modelWeaponRight;
 
             settings.Epic = modelControl.GetEpic();
             settings.Zoom = modelControl.GetZoom();
 
-            settings.DefaultColor = modelControl.scDefault.GetColor();
+            settings.DefaultColor = modelControl.scDefault.Color;
             settings.DefaultMode = modelControl.scDefault.Mode;
             // Every body-part colour takes the default colour, so a scheme built here never keeps
             // per-part colours, even if the settings object had them.
             settings.ClothColor = settings.CoolerLeftColor = settings.CoolerRightColor = settings.FistLeftColor = settings.FistRightColor = settings.FootLeftColor = settings.FootRightColor = settings.ForearmLeftColor = settings.ForearmRightColor
                                                    = settings.HelmetLeftColor = settings.HelmetRightColor = settings.HipLeftColor = settings.HipRightColor = settings.KneeLeftColor = settings.KneeRightColor
                                                    = settings.MaskLeftColor = settings.MaskRightColor = settings.MetalicColor = settings.PackLeftColor = settings.PackRightColor = settings.ShinLeftColor = settings.ShinRightColor
-                                                   = settings.ShortLeftColor = settings.ShortRightColor = settings.TopLeftColor = settings.TopRightColor = settings.WristLeftColor = settings.WristRightColor = modelControl.scDefault.GetColor();
+                                                   = settings.ShortLeftColor = settings.ShortRightColor = settings.TopLeftColor = settings.TopRightColor = settings.WristLeftColor = settings.WristRightColor = modelControl.scDefault.Color;
             // EyeMode and HonorMode are set to the default mode here too, but lines 73 and 75
             // overwrite them, so this assignment must stay before the lens and honour reads.
             settings.ClothMode = settings.CoolerLeftMode = settings.CoolerRightMode = settings.EyeMode = settings.FistLeftMode = settings.FistRightMode = settings.FootLeftMode = settings.FootRightMode = settings.ForearmLeftMode = settings.ForearmRightMode
                                                    = settings.HelmetLeftMode = settings.HelmetRightMode = settings.HipLeftMode = settings.HipRightMode = settings.HonorMode = settings.KneeLeftMode = settings.KneeRightMode
                                                    = settings.MaskLeftMode = settings.MaskRightMode = settings.MetalicMode = settings.PackLeftMode = settings.PackRightMode = settings.ShinLeftMode = settings.ShinRightMode
                                                    = settings.ShortLeftMode = settings.ShortRightMode = settings.TopLeftMode = settings.TopRightMode = settings.WristLeftMode = settings.WristRightMode = modelControl.scDefault.Mode;
-            settings.HonorColor = modelControl.scHonor.GetColor();
+            settings.HonorColor = modelControl.scHonor.Color;
             settings.HonorMode = modelControl.scHonor.Mode;
-            settings.EyeColor = modelControl.scLens.GetColor();
+            settings.EyeColor = modelControl.scLens.Color;
             settings.EyeMode = modelControl.scLens.Mode;
             return settings;
         }

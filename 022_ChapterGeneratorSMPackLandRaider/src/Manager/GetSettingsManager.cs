@@ -30,6 +30,9 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Client.Manager
             if (modelControl == null)
                 return;
             modelControl.cbModelSTC.SelectedIndex = ModelConstructSetConst.ModelSet.Values.ToList().IndexOf(settings.ModelConstruct);
+            // A chapter variant carries no zoom (0): the gauge keeps its own.
+            if (settings.Zoom > 0)
+                modelControl.SetZoom(settings.Zoom);
             modelControl.scDefault.SetColor(settings.DefaultMode, ColorTranslator.FromHtml(settings.DefaultColor ?? string.Empty));
             modelControl.scRivet.SetColor(settings.RivetMode, settings.RivetColor);
         }

@@ -127,7 +127,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.Service
                         sMode = settings.DefaultMode;
                         break;
                     case ColorFillEnum.Rivet:
-                        sColor = ColorService.GetColor(settings.RivetMode, settings.RivetColor, settings, i, j);
+                        sColor = ColorService.GetColor(settings.RivetMode, settings.RivetColorHtml, settings, i, j);
                         sMode = settings.RivetMode;
                         break;
                     // Other fill kinds keep the base color and mode unchanged.

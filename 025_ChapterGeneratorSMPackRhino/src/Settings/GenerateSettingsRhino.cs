@@ -16,12 +16,30 @@ namespace ChapterGenerator.SM.Pack.Rhino.Settings
         public ModelConstructEnum ModelConstruct;
 
         /// <summary>
-        /// The rivet colour as the paint rows and the image service read it: a mode and a colour
-        /// value (e.g. "#RRGGBB"), like DefaultMode and DefaultColor.
+        /// XmlIgnore keeps Color out of the XML, so the rivet colour is saved only through
+        /// RivetColorHtml.
         /// </summary>
-        public ColorModeEnum RivetMode { get; set; }
+        [XmlIgnore]
+        public Color RivetColor;
 
-        public string RivetColor { get; set; }
+        public ColorModeEnum RivetMode;
+
+        /// <summary>
+        /// Named colours are written by name, for example Red becomes "Red"; other colours become
+        /// "#RRGGBB". Alpha is dropped, so an ARGB of (128, 255, 0, 0) comes back fully opaque.
+        /// </summary>
+        public string RivetColorHtml
+        {
+            get
+            {
+                return ColorTranslator.ToHtml(RivetColor);
+            }
+            set
+            {
+                // A value that FromHtml cannot parse throws while the settings are being read.
+                RivetColor = ColorTranslator.FromHtml(value);
+            }
+        }
 
         public int Bolter;
     }

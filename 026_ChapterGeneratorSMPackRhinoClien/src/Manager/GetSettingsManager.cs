@@ -11,7 +11,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.Manager
 {
     /// <summary>
     /// Reads the settings from the pack's editor screen and puts them back: the construction, epic,
-    /// rare, zoom and the main and rivet colours.
+    /// rare, zoom, dust and the main and rivet colours.
     /// </summary>
     [ServiceAttribute]
     public class GetSettingsManager : GetSettingsManagerElementary<GenerateSettingsRhino, ChapterVariantBase>
@@ -32,8 +32,12 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.Manager
             modelControl.cbModelSTC.SelectedIndex = ModelConstructSetConst.ModelSet.Values.ToList().IndexOf(settings.ModelConstruct);
             modelControl.SetEpic(settings.Epic);
             modelControl.SetRare(settings.Rare);
+            // A chapter variant carries no zoom (0): the gauge keeps its own.
+            if (settings.Zoom > 0)
+                modelControl.SetZoom(settings.Zoom);
+            modelControl.cb_Dust.Checked = settings.Dust;
             modelControl.scDefault.SetColor(settings.DefaultMode, ColorTranslator.FromHtml(settings.DefaultColor ?? string.Empty));
-            modelControl.scRivet.SetColor(settings.RivetMode, ColorTranslator.FromHtml(settings.RivetColor ?? string.Empty));
+            modelControl.scRivet.SetColor(settings.RivetMode, settings.RivetColor);
         }
 
         /// <summary>
@@ -50,9 +54,10 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.Manager
             settings.Epic = modelControl.GetEpic();
             settings.Rare = modelControl.GetRare();
             settings.Zoom = modelControl.GetZoom();
+            settings.Dust = modelControl.cb_Dust.Checked;
             settings.DefaultColor = ColorTranslator.ToHtml(modelControl.scDefault.Color);
             settings.DefaultMode = modelControl.scDefault.Mode;
-            settings.RivetColor = ColorTranslator.ToHtml(modelControl.scRivet.Color);
+            settings.RivetColor = modelControl.scRivet.Color;
             settings.RivetMode = modelControl.scRivet.Mode;
             return settings;
         }

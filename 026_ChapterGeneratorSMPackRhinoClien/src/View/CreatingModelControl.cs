@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using ChapterGenerator.Common.Client.View;
 using ChapterGenerator.Common.Constants;
+using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Client.View;
 using ChapterGenerator.Engine.Logging;
@@ -14,6 +15,7 @@ using ChapterGenerator.SM.Pack.Rhino.Constants;
 using ChapterGenerator.SM.Pack.Rhino.Manager;
 using ChapterGenerator.SM.Pack.Rhino.Models;
 using ChapterGenerator.SM.Pack.Rhino.Settings;
+using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
 namespace ChapterGenerator.SM.Pack.Rhino.Client.View
@@ -30,13 +32,20 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.View
 
         public CreatingModelControl()
         {
-            // Docked controls stack in reverse order of adding: the construction comes first.
-            pAreaColor.Controls.AddRange(new Control[] { scRivet, scDefault, cbModelSTC });
+            // Docked controls stack in reverse order of adding: the construction comes first, each
+            // colour under its title.
+            pAreaColor.Controls.AddRange(new Control[]
+            {
+                scRivet, new LabelX { Dock = DockStyle.Top, Text = LocalizationText.ColorRivet },
+                scDefault, new LabelX { Dock = DockStyle.Top, Text = LocalizationText.ColorDefault }, cbModelSTC
+            });
             cbModelSTC.Items.AddRange(ModelConstructSetConst.ModelSet.Keys.ToArray<object>());
-            previewImage.PrepareControl(ImageConst.WidthPreview, ImageConst.HeightPreview, ImageConst.Width, ImageConst.Height);
+            // Rhino has no signs.
+            dcSign.Visible = false;
             // The user variants reach this screen through the registered editor.
             Locator.GetService<MainPackServiceElementary>().RegisterCreatingModel(this);
-            userVariantList.Prepare();
+            Prepare();
+            previewImage.PrepareControl(ImageConst.WidthPreview, ImageConst.HeightPreview, ImageConst.Width, ImageConst.Height);
             try
             {
                 var chapterSetting = Locator.GetService<GetSettingsManager>().LoadUserSettings(this);
@@ -47,7 +56,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.View
                 // No saved user settings: the default chapter variant is applied.
                 Logger.Log.Error(ex.Message);
                 var variantUid = PackageConstCommon.DefaultChapterVariantUid.ToString();
-                var chapterSetting = Locator.GetService<ChapterManager>().GetChaptersVariants()
+                var chapterSetting = Locator.GetService<IChapterManagerCommon<GenerateSettingsRhino>>().GetChaptersVariantsWithSettings()
                     .FirstOrDefault(v => string.Equals(v.Uid, variantUid, StringComparison.OrdinalIgnoreCase));
                 if (chapterSetting != null && chapterSetting.Settings != null)
                     Locator.GetService<GetSettingsManager>().SetSettings(this, chapterSetting.Settings);

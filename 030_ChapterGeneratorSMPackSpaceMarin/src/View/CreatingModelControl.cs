@@ -1,6 +1,6 @@
 using ChapterGenerator.Common.Client.View;
 using ChapterGenerator.Engine.Client.View;
-using ChapterGenerator.Engine.Client.Manager;
+using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Model.ConstructorContainer;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
@@ -157,11 +157,12 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View
     public ConstructorViewerControlElementary ConstructorViewerControl => constructorViewerControl;
 
     /// <summary>
-    /// Draws the figure of the control's settings into the preview, or into the given variant.
+    /// Draws the figure of the program's current settings into the preview, or into the given
+    /// variant (this control lays out no settings of its own).
     /// </summary>
     public void GenerateImage(ISetImage control)
     {
-      var settings = Locator.GetService<GetSettingsManagerElementary<GenerateSettingsSpaceMarine, ChapterVariantBase>>().GetSettings(this);
+      var settings = (GenerateSettingsSpaceMarine)Locator.GetService<IVisualSettingsService>().GetSettings();
       var models = Locator.GetService<IGenerateServiceElementary<StuffBase, GenerateSettingsSpaceMarine>>().GenerateModel(settings);
       var image = Locator.GetService<GenerateImageManager>().GenerateImage(models, settings);
       if (control == null)

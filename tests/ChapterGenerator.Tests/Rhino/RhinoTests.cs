@@ -135,7 +135,7 @@ namespace ChapterGenerator.Tests.Rhino
             var settings = Fixed(ModelConstructEnum.Rhino);
             settings.DefaultMode = settings.RivetMode = ColorModeEnum.Metal;
             settings.DefaultColor = "#00FF00";
-            settings.RivetColor = "#FF0000";
+            settings.RivetColorHtml = "#FF0000";
             var stuff = new WheelMars { ColorStyle = ColorStyleEnum.Single, ColorFill = fill };
             var color = Color.Empty;
             var mode = ColorModeEnum.None;

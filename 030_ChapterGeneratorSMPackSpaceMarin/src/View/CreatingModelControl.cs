@@ -3,7 +3,6 @@ using ChapterGenerator.Engine.Client.View;
 using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Model.ConstructorContainer;
 using ChapterGenerator.Engine.Service;
-using ChapterGenerator.SM.Pack.SpaceMarine.Manager;
 using ChapterGenerator.SM.Pack.SpaceMarine.Models;
 using ChapterGenerator.SM.Pack.SpaceMarine.Settings;
 using DevComponents.DotNetBar;
@@ -158,13 +157,13 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View
 
     /// <summary>
     /// Draws the figure of the program's current settings into the preview, or into the given
-    /// variant (this control lays out no settings of its own).
+    /// variant (this control lays out no settings of its own), as the program's generator does.
     /// </summary>
     public void GenerateImage(ISetImage control)
     {
       var settings = (GenerateSettingsSpaceMarine)Locator.GetService<IVisualSettingsService>().GetSettings();
       var models = Locator.GetService<IGenerateServiceElementary<StuffBase, GenerateSettingsSpaceMarine>>().GenerateModel(settings);
-      var image = Locator.GetService<GenerateImageManager>().GenerateImage(models, settings);
+      var image = Locator.GetService<IGenerateImageService>().GenerateImage(models, settings);
       if (control == null)
         previewImage.SetImage(image, settings.Zoom);
       else

@@ -1,53 +1,142 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.Service;
+using ChapterGenerator.Engine.Client.View;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Service;
+using ChapterGenerator.SM.Pack.LandRaider.Client.Manager;
+using ChapterGenerator.SM.Pack.LandRaider.Enum;
+using ChapterGenerator.SM.Pack.LandRaider.Settings;
+using DevComponents.DotNetBar;
+using DevComponents.Instrumentation;
 using Xunit;
+using LandRaiderEditor = ChapterGenerator.SM.Pack.LandRaider.Client.View.CreatingModelControl;
+using RhinoEditor = ChapterGenerator.SM.Pack.Rhino.Client.View.CreatingModelControl;
 
 namespace ChapterGenerator.Tests.Programs
 {
     /// <summary>
-    /// 033's pack list (constructor packs, each followed by its indented sub-packs) and the status
-    /// line after a pack loads, through the form's own listing and loading code.
+    /// 033's pack list and what a click on it opens: the chosen pack's panel and editor, through the
+    /// form's own listing, click handler and loading worker.
     /// </summary>
     [Collection("Locator")]
     public class ChapterConstructorPacksTests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        private static T Field<T>(ChapterConstructor.MainForm form, string name)
+        /// <summary>What the packs' panels write on closing, kept as the user had them.</summary>
+        private static readonly string[] TempFiles =
         {
-            return (T)typeof(ChapterConstructor.MainForm).GetField(name, Private).GetValue(form);
+            Path.Combine("Temp", "SM.LandRaider.User.dat"), Path.Combine("Temp", "SM.Rhino.User.dat"), Path.Combine("Temp", "MyColors.dat.xml")
+        };
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
         }
 
-        private static void Load(ChapterConstructor.MainForm form)
+        private static void Handle(ChapterConstructor.MainForm form, string handler)
         {
-            typeof(ChapterConstructor.MainForm).GetMethod("MainForm_Load", Private).Invoke(form, new object[] { form, EventArgs.Empty });
+            typeof(ChapterConstructor.MainForm).GetMethod(handler, Private).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        private static ChapterConstructor.MainForm Listed()
+        {
+            var form = new ChapterConstructor.MainForm();
+            Handle(form, "MainForm_Load");
+            return form;
+        }
+
+        /// <summary>
+        /// A click on the named pack, as on screen, in English: the click handler, then the loading
+        /// worker and its completion on the form's thread.
+        /// </summary>
+        private static ChapterConstructor.MainForm Open(string pack)
+        {
+            // The runner's folder is bin/tests; the packs' builds write their data to bin/Resources.
+            var data = Path.Combine(Path.GetDirectoryName(typeof(ChapterConstructorPacksTests).Assembly.Location), "..", "Resources");
+            Directory.CreateDirectory("Resources");
+            foreach (var file in Directory.GetFiles(data, "*.resources").Where(f => (f.Contains("Rhino.") || f.Contains("LandRaider.")) && !File.Exists(Path.Combine("Resources", Path.GetFileName(f)))))
+            {
+                File.Copy(file, Path.Combine("Resources", Path.GetFileName(file)));
+            }
+
+            var form = Listed();
+            var list = Field<ListView>(form, "listPacks");
+            // The list keeps a selection only while shown, as it is on screen.
+            form.Show();
+            list.Items.Cast<ListViewItem>().First(i => i.Text == pack).Selected = true;
+            var context = SynchronizationContext.Current;
+            var culture = Locator.GetService<LocalizationManager>().GetCulture();
+            var formThread = new FormThread();
+            var autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
+            // Controls made meanwhile leave it in place (Mono's own goes to the first thread that
+            // made a control, which may be another test's).
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(formThread);
+            Locator.GetService<LocalizationManager>().SetCulture(new CultureInfo("en-US"));
+            try
+            {
+                Handle(form, "listPacks_DoubleClick");
+                // The worker's completion disposes the list.
+                for (var until = DateTime.Now.AddMinutes(1); !list.IsDisposed && DateTime.Now < until;)
+                {
+                    Application.DoEvents();
+                    formThread.Run();
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+                WindowsFormsSynchronizationContext.AutoInstall = autoInstall;
+                Locator.GetService<LocalizationManager>().SetCulture(culture);
+            }
+
+            return form;
+        }
+
+        private static string Status(ChapterConstructor.MainForm form)
+        {
+            return Field<LabelItem>(form, "lStatistic").Text;
+        }
+
+        /// <summary>
+        /// Runs a test with the closing files out of the way, and puts the user's back after.
+        /// </summary>
+        private static void WithoutUserFiles(Action test)
+        {
+            var kept = TempFiles.Where(File.Exists).ToDictionary(f => f, File.ReadAllBytes);
+            TempFiles.Where(File.Exists).ToList().ForEach(File.Delete);
+            try
+            {
+                test();
+            }
+            finally
+            {
+                TempFiles.Where(File.Exists).ToList().ForEach(File.Delete);
+                kept.ToList().ForEach(f => File.WriteAllBytes(f.Key, f.Value));
+            }
         }
 
         [Fact]
-        public void ListShowsTheConstructorPacksWithTheirSubPacksIndented()
+        public void ListShowsTheConstructorPacks()
         {
-            using (var form = new ChapterConstructor.MainForm())
+            using (var form = Listed())
             {
-                Load(form);
-                var expected = new List<string>();
-                foreach (var pack in Locator.GetPackages().Where(p => p.Key.Constructor))
-                {
-                    expected.Add(pack.Key.DisplayName);
-                    expected.AddRange(pack.Value.Where(p => p.Constructor).Select(p => "    " + p.DisplayName));
-                }
-
                 var items = Field<ListView>(form, "listPacks").Items.Cast<ListViewItem>().ToList();
-                Assert.Equal(expected, items.Select(i => i.Text));
-                Assert.Contains(items, i => i.Text == "Rhino" && ((PackAssemblyAttribute)i.Tag).ModuleFullId == "SM.Rhino");
+
+                Assert.Equal(new[] { "Land Raider", "Rhino" }, items.Select(i => i.Text).OrderBy(t => t));
+                Assert.Equal("SM.LandRaider", ((PackAssemblyAttribute)items.Single(i => i.Text == "Land Raider").Tag).ModuleFullId);
+                Assert.Equal("SM.Rhino", ((PackAssemblyAttribute)items.Single(i => i.Text == "Rhino").Tag).ModuleFullId);
                 Assert.Equal(items.Select(i => i.Tag), Field<List<PackAssemblyAttribute>>(form, "_packages"));
             }
         }
@@ -67,37 +156,146 @@ namespace ChapterGenerator.Tests.Programs
         }
 
         [Fact]
-        public void LoadingRhinoShowsItsSpriteAndItemCounts()
+        public void ClickingRhinoShowsItsSpriteAndItemCounts()
         {
-            // The runner's folder is bin/tests; the pack's build writes its data to bin/Resources.
-            var data = Path.Combine(Path.GetDirectoryName(typeof(ChapterConstructorPacksTests).Assembly.Location), "..", "Resources");
-            Directory.CreateDirectory("Resources");
-            foreach (var file in Directory.GetFiles(data, "Rhino.*.resources").Where(f => !File.Exists(Path.Combine("Resources", Path.GetFileName(f)))))
+            WithoutUserFiles(() =>
             {
-                File.Copy(file, Path.Combine("Resources", Path.GetFileName(file)));
+                using (var form = Open("Rhino"))
+                {
+                    Assert.Equal("Sprites: 1   Items: 96", Status(form));
+                    Assert.Single(((Control)Locator.GetService<MainPackServiceElementary>().MainPack).Controls.OfType<RhinoEditor>());
+                }
+            });
+        }
+
+        /// <summary>
+        /// Land Raider's first-commit editor opens in the pack's panel, draws its 1400 by 706 figure
+        /// with the pack's managers, and the chapter menu applies a chapter's variant.
+        /// </summary>
+        [Fact]
+        public void ClickingLandRaiderShowsItsEditorThatDrawsAndTakesAChapterVariant()
+        {
+            WithoutUserFiles(() =>
+            {
+                using (var form = Open("Land Raider"))
+                {
+                    Assert.Equal("Sprites: 1   Items: 93", Status(form));
+                    var panel = Locator.GetService<MainPackServiceElementary>().MainPack;
+                    var editor = ((Control)panel).Controls.OfType<LandRaiderEditor>().Single();
+                    Assert.True(Field<Control>(form, "pMain").Contains(editor));
+                    Assert.Equal(ModelConstructEnum.LandRaider, ((GenerateSettingsLandRaider)panel.GetSettings()).ModelConstruct);
+
+                    var figure = new Figure();
+                    var generate = Field<ButtonX>(editor, "btn_One");
+                    editor.GenerateVariantPreview(figure);
+                    // The button is off until the editor's worker has handed over the figure.
+                    for (var until = DateTime.Now.AddMinutes(1); !generate.Enabled && DateTime.Now < until;)
+                    {
+                        Application.DoEvents();
+                    }
+                    Assert.Equal(new Size(1400, 706), figure.Image.Size);
+
+                    panel.SetSettings(new GenerateSettingsLandRaider { ModelConstruct = ModelConstructEnum.Helios });
+                    var chapter = Field<ButtonItem>(panel, "colorLoaderToolStripMenuItem").SubItems.Cast<ButtonItem>().Single();
+                    var variant = chapter.SubItems.Cast<ButtonItem>().Single(i => i.Text == "Ультрамарины");
+                    typeof(BaseItem).GetMethod("OnClick", Private).Invoke(variant, new object[] { EventArgs.Empty });
+                    Assert.Equal(ModelConstructEnum.LandRaider, ((GenerateSettingsLandRaider)panel.GetSettings()).ModelConstruct);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Closing keeps the editor's settings as the user's variant; the editor of the next start
+        /// applies it.
+        /// </summary>
+        [Fact]
+        public void LandRaiderKeepsTheUserVariantAfterARestart()
+        {
+            WithoutUserFiles(() =>
+            {
+                using (var form = Open("Land Raider"))
+                {
+                    var panel = Locator.GetService<MainPackServiceElementary>().MainPack;
+                    panel.SetSettings(new GenerateSettingsLandRaider
+                    {
+                        ModelConstruct = ModelConstructEnum.Helios, Zoom = 60, DefaultMode = ColorModeEnum.Color, DefaultColor = "#FF0000",
+                        RivetMode = ColorModeEnum.Color, RivetColor = Color.Gold
+                    });
+
+                    panel.ClosingControl();
+                    var read = Locator.GetService<GetSettingsManager>().GetSettings(new LandRaiderEditor());
+
+                    Assert.Equal(ModelConstructEnum.Helios, read.ModelConstruct);
+                    Assert.Equal(60, read.Zoom);
+                    Assert.Equal(ColorModeEnum.Color, read.DefaultMode);
+                    Assert.Equal(Color.Red.ToArgb(), ColorTranslator.FromHtml(read.DefaultColor).ToArgb());
+                    Assert.Equal(Color.Gold.ToArgb(), read.RivetColor.ToArgb());
+                }
+            });
+        }
+
+        /// <summary>
+        /// Rhino's editor shows no Signs panel (Rhino has no sign data), titles its two colours,
+        /// shows the zoom from the start and keeps Dust and Zoom over a restart.
+        /// </summary>
+        [Fact]
+        public void RhinoEditorShowsOnlyItsPanelsAndKeepsDustAndZoomAfterARestart()
+        {
+            WithoutUserFiles(() =>
+            {
+                using (var form = Open("Rhino"))
+                {
+                    var panel = Locator.GetService<MainPackServiceElementary>().MainPack;
+                    var editor = ((Control)panel).Controls.OfType<RhinoEditor>().Single();
+                    Assert.False(editor.dcSign.Visible);
+                    Assert.True(editor.dcModel.Visible && editor.dcWargear.Visible);
+                    Assert.Equal("100", ((GaugeText)editor.Bar_Zoom.GaugeItems[0]).Text);
+                    var colours = editor.pAreaColor.Controls;
+                    Assert.Equal("Main colour", colours[colours.IndexOf(editor.scDefault) + 1].Text);
+                    Assert.Equal("Rivets", colours[colours.IndexOf(editor.scRivet) + 1].Text);
+
+                    editor.cb_Dust.Checked = true;
+                    editor.SetZoom(40);
+                    panel.ClosingControl();
+                    var next = new RhinoEditor();
+
+                    Assert.True(next.cb_Dust.Checked);
+                    Assert.Equal(40, next.GetZoom());
+                    Assert.Equal("40", ((GaugeText)next.Bar_Zoom.GaugeItems[0]).Text);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The form's thread as the worker sees it: what the worker posts (its completion) runs
+        /// where the test pumps the form's messages.
+        /// </summary>
+        private class FormThread : SynchronizationContext
+        {
+            private readonly System.Collections.Concurrent.ConcurrentQueue<Action> posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                posted.Enqueue(() => d(state));
             }
 
-            using (var form = new ChapterConstructor.MainForm())
+            public void Run()
             {
-                Load(form);
-                var list = Field<ListView>(form, "listPacks");
-                // The list keeps a selection only while shown, as it is on screen.
-                form.Show();
-                list.Items.Cast<ListViewItem>().First(i => i.Text == "Rhino").Selected = true;
+                Action action;
+                while (posted.TryDequeue(out action))
+                {
+                    action();
+                }
+            }
+        }
 
-                // What a click on the list does before its worker runs LoadPack.
-                Locator.RegisterServices(Field<List<PackAssemblyAttribute>>(form, "_packages")[list.Items.IndexOf(list.SelectedItems[0])]);
-                Locator.GetService<MainPackServiceElementary>().RegisterMainPack(Locator.GetService<IMainPackControl>());
-                Locator.GetService<LocalizationManager>().LoadResources();
-                typeof(ChapterConstructor.MainForm).GetMethod("LoadPack", Private).Invoke(form, null);
+        private class Figure : ISetImage
+        {
+            public Bitmap Image;
 
-                var mainPack = Locator.GetService<MainPackServiceElementary>().MainPack;
-                Assert.Equal(1, mainPack.GetStuffImageCount());
-                Assert.Equal(96, mainPack.GetStuffCount());
-                var text = typeof(ChapterConstructor.MainForm).Assembly.GetType("ChapterConstructor.LocalizationText");
-                Func<string, string> label = name => (string)text.GetProperty(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-                Assert.Equal(string.Format("{0}: 1   {1}: 96", label("LoadSprites"), label("LoadItems")),
-                    Field<DevComponents.DotNetBar.LabelItem>(form, "lStatistic").Text);
+            public void SetImage(Bitmap image)
+            {
+                Image = image;
             }
         }
     }

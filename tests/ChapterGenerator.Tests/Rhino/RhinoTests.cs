@@ -90,6 +90,31 @@ namespace ChapterGenerator.Tests.Rhino
             }
         }
 
+        /// <summary>
+        /// The rivet colour is a Color kept out of the XML; the saved settings hold it as
+        /// RivetColorHtml and give it back on reading.
+        /// </summary>
+        [Fact]
+        public void TheRivetColourIsSavedAsRivetColorHtml()
+        {
+            var service = Locator.GetService<IUserSettingsService>();
+            try
+            {
+                var settings = Fixed(ModelConstructEnum.Rhino);
+                settings.RivetColor = Color.Red;
+                service.SaveLastUserOrDefaultSettings(settings);
+
+                var read = Assert.IsType<GenerateSettingsRhino>(service.LoadLastUserOrDefaultSettings());
+
+                Assert.Contains("<RivetColorHtml>Red</RivetColorHtml>", File.ReadAllText(Path.Combine("Temp", "SM.Rhino.User.xml")));
+                Assert.Equal(Color.Red.ToArgb(), read.RivetColor.ToArgb());
+            }
+            finally
+            {
+                File.Delete(Path.Combine("Temp", "SM.Rhino.User.xml"));
+            }
+        }
+
         [Fact]
         public void ModelTabShowsTheConstructViewAndPaintTabTheRows()
         {

@@ -222,6 +222,33 @@ namespace ChapterGenerator.Tests.SpaceMarine
             Assert.DoesNotContain(Generate((GenerateSettingsSpaceMarine)settings.GetSettings()), s => s is ChapterGenerator.SM.Pack.SpaceMarine.Models.Head.HelmetHead);
         }
 
+        /// <summary>
+        /// The pack's old editor lays out no settings: it draws a variant with the program's current
+        /// settings, through the pack's built generator and image service.
+        /// </summary>
+        [Fact]
+        public void TheOldEditorDrawsAVariantWithTheCurrentSettings()
+        {
+            CopyData();
+            Locator.GetService<StuffLoadService>().LoadStuffs();
+            Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsService>().SetSettings(Fixed());
+            var figure = new Figure();
+
+            new ChapterGenerator.SM.Pack.SpaceMarine.Client.View.CreatingModelControl().GenerateVariantPreview(figure);
+
+            Assert.Equal(new System.Drawing.Size(201, 281), figure.Image.Size);
+        }
+
+        private class Figure : ChapterGenerator.Engine.Client.View.ISetImage
+        {
+            public System.Drawing.Bitmap Image;
+
+            public void SetImage(System.Drawing.Bitmap image)
+            {
+                Image = image;
+            }
+        }
+
         [Fact]
         public void APaintRowColourReachesTheRegionTheImageServiceReads()
         {

@@ -39,7 +39,7 @@ namespace ChapterGenerator.Common.Service
             {
                 case LensColorEnum.Blue: return ColorConstEngine.LensBlue;
                 case LensColorEnum.Green: return ColorConstEngine.LensGreen;
-                case LensColorEnum.Normal: return ColorConstEngine.LensDefault;
+                case LensColorEnum.Default: return ColorConstEngine.LensDefault;
                 case LensColorEnum.Yellow: return ColorConstEngine.LensYellow;
             }
             return ColorConstEngine.LensDefault;
@@ -52,7 +52,7 @@ namespace ChapterGenerator.Common.Service
         private LensColorEnum GetLenseColor(Color color)
         {
             if(color == ColorConstEngine.LensDefault)
-                return LensColorEnum.Normal;
+                return LensColorEnum.Default;
             if(color == ColorConstEngine.LensGreen)
                 return LensColorEnum.Green;
             if(color == ColorConstEngine.LensBlue)

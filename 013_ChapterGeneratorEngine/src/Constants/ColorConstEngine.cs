@@ -26,6 +26,7 @@ namespace ChapterGenerator.Engine.Constants
         public static readonly Color HonorMetalicSilver = Color.FromArgb(192, 192, 192);
         public static readonly Color HonorMetalicHydra = Color.FromArgb(0, 130, 120);
         public static readonly Color HonorMetalicGun = Color.FromArgb(80, 85, 90);
+        public static readonly Color HonorMetalicIron = Color.FromArgb(130, 125, 120);
 
         public static readonly Color LensDefault = Color.FromArgb(200, 0, 0);
         public static readonly Color LensBlue = Color.FromArgb(0, 120, 255);

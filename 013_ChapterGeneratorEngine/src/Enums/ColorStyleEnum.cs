@@ -67,7 +67,6 @@ namespace ChapterGenerator.Engine.Enums
     Desaturate,
     Enegry,
     Ethernus,
-    Eyes,
     Fabric,
     Failhard,
     Fill,
@@ -83,7 +82,6 @@ namespace ChapterGenerator.Engine.Enums
     HonorGuard,
     Horde,
     LeatherLightClear,
-    Lense,
     LenseLightClear,
     Light,
     Lighting,
@@ -114,5 +112,9 @@ namespace ChapterGenerator.Engine.Enums
     Transparent,
     Unknown,
     Weapons,
+
+    // Other files' names for the engine's own styles.
+    Eyes = Eye,
+    Lense = Lens,
   }
 }

@@ -10,7 +10,6 @@ namespace ChapterGenerator.Engine.Enums
     Red,
     Green,
     Yellow,
-    Normal = Default,
     NotUse,
   }
 }

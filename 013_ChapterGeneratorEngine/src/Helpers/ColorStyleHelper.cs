@@ -24,6 +24,8 @@ namespace ChapterGenerator.Engine.Helpers
                     return ColorConstEngine.HonorMetalicHydra;
                 case HonorMetalicEnum.White:
                     return Color.FromArgb(255, 255, 255);
+                case HonorMetalicEnum.Iron:
+                    return ColorConstEngine.HonorMetalicIron;
                 default:
                     return Color.FromArgb(212, 175, 55);
             }

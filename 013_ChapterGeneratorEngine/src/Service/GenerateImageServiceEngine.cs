@@ -418,6 +418,55 @@ namespace ChapterGenerator.Engine.Service
                                                     case ColorStyleEnum.BladeMetalic:
                                                     case ColorStyleEnum.Eye:
                                                     case ColorStyleEnum.Lens:
+                                                    // The packs' styles that take a paint
+                                                    // setting's colour and mode.
+                                                    case ColorStyleEnum.Default:
+                                                    case ColorStyleEnum.Decorate:
+                                                    case ColorStyleEnum.Standard:
+                                                    case ColorStyleEnum.Color:
+                                                    case ColorStyleEnum.ColorDefault:
+                                                    case ColorStyleEnum.BasicColor:
+                                                    case ColorStyleEnum.Cyan:
+                                                    case ColorStyleEnum.DefaultNoMetal:
+                                                    case ColorStyleEnum.DefaultMetal:
+                                                    case ColorStyleEnum.Single:
+                                                    case ColorStyleEnum.AnotherColor:
+                                                    case ColorStyleEnum.Fill:
+                                                    case ColorStyleEnum.FillDefault:
+                                                    case ColorStyleEnum.Grid:
+                                                    case ColorStyleEnum.Filled:
+                                                    case ColorStyleEnum.Outlined:
+                                                    case ColorStyleEnum.FilledInverse:
+                                                    case ColorStyleEnum.Rivet:
+                                                    case ColorStyleEnum.Musculus:
+                                                    case ColorStyleEnum.Remover:
+                                                    case ColorStyleEnum.Horde:
+                                                    case ColorStyleEnum.Corvus:
+                                                    case ColorStyleEnum.Backpack:
+                                                    case ColorStyleEnum.Weapons:
+                                                    case ColorStyleEnum.Metal:
+                                                    case ColorStyleEnum.Metalic:
+                                                    case ColorStyleEnum.Metallic:
+                                                    case ColorStyleEnum.Honor:
+                                                    case ColorStyleEnum.HonorGuard:
+                                                    case ColorStyleEnum.Gold:
+                                                    case ColorStyleEnum.Book:
+                                                    case ColorStyleEnum.OnlyBorder:
+                                                    case ColorStyleEnum.Blade:
+                                                    case ColorStyleEnum.BladeAndDefault:
+                                                    case ColorStyleEnum.Abyss:
+                                                    case ColorStyleEnum.Purple:
+                                                    case ColorStyleEnum.Cyanis:
+                                                    case ColorStyleEnum.Parts:
+                                                    case ColorStyleEnum.Transparent:
+                                                    case ColorStyleEnum.Plastic:
+                                                    case ColorStyleEnum.Ethernus:
+                                                    case ColorStyleEnum.Glow:
+                                                    case ColorStyleEnum.Desaturate:
+                                                    case ColorStyleEnum.RedGreen:
+                                                    case ColorStyleEnum.NiceRedGreen:
+                                                    case ColorStyleEnum.OstiumPulvis:
+                                                    case ColorStyleEnum.Lighting:
                                                         if (sMode == ColorModeEnum.Metal ||
                                                             sMode == ColorModeEnum.Camo)
                                                             res = result.LinearBurnColor(sColor);
@@ -471,6 +520,19 @@ namespace ChapterGenerator.Engine.Service
                                                     case ColorStyleEnum.Frost:
                                                     case ColorStyleEnum.Blood:
                                                     case ColorStyleEnum.Grav:
+                                                    // The packs' cloth, leather, skin and light
+                                                    // styles.
+                                                    case ColorStyleEnum.Cloth:
+                                                    case ColorStyleEnum.Fabric:
+                                                    case ColorStyleEnum.HairColor:
+                                                    case ColorStyleEnum.LeatherLightClear:
+                                                    case ColorStyleEnum.SkinLightClear:
+                                                    case ColorStyleEnum.SealLightClear:
+                                                    case ColorStyleEnum.HairLightClear:
+                                                    case ColorStyleEnum.LenseLightClear:
+                                                    case ColorStyleEnum.PlasmaLightClear:
+                                                    case ColorStyleEnum.Enegry:
+                                                    case ColorStyleEnum.Light:
                                                         res = result.MultiplyColor(sColor);
                                                         break;
 

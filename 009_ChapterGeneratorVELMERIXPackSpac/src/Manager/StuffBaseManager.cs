@@ -37,10 +37,14 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// NotForPlague. If that draw is skipped or comes back empty, it falls back to every part
         /// matching the mark and model.
         /// </summary>
-        internal List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false,
-            int? customEpic = null, int? customRare = null)
+        internal List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false,
+            int? customEpic = null, int? customRare = null, bool? closeFlip = null, bool selectProtoData = false)
             where T : class
         {
+            // closeFlip is the side of a weapon's parts (the weapon's Flip); selectProtoData asks
+            // for the named type itself.
+            flip = closeFlip ?? flip;
+            absolute = absolute || selectProtoData;
             // The preferred pool requires a non-null Model containing the current type, so generic
             // parts with a null Model or only Any are left out here.
             if (settings.ModelType == ModelEnum.Noise || settings.ModelType == ModelEnum.Raptor)
@@ -89,7 +93,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// Same preference order as SelectStuffs, but for a single part. A null from a preferred
         /// pool means fall through to the general pool.
         /// </summary>
-        internal StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false,
+        internal StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false,
             int? customEpic = null, int? customRare = null)
             where T : class
         {
@@ -132,10 +136,11 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// <summary>
         /// Same preference order as SelectStuffOrNull, using the base SelectStuff for each pool.
         /// </summary>
-        internal StuffBase SelectStuff<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false,
-            int? customEpic = null, int? customRare = null)
+        internal StuffBase SelectStuff<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false,
+            int? customEpic = null, int? customRare = null, bool? closeFlip = null)
             where T : class
         {
+            flip = closeFlip ?? flip;
             if (settings.ModelType == ModelEnum.Noise || settings.ModelType == ModelEnum.Raptor)
             {
                 if (Locator.GetService<RandomManager>().OneFromTwo)
@@ -176,7 +181,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// Only SignBase entries are kept. With flip set, the group must match RightSignGroup;
         /// without it, LeftSignGroup. Mark and model are not filtered here.
         /// </summary>
-        public List<StuffBase> SelectSigns<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false)
+        public List<StuffBase> SelectSigns<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false)
             where T : SignBase
         {
             return base.SelectStuffs<T>(stuffs.Where(s => (s as SignBase) != null && ((flip && ((SignBase)s).SignGroup == settings.RightSignGroup) || (!flip && ((SignBase)s).SignGroup == settings.LeftSignGroup))).ToList(),
@@ -187,7 +192,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         /// Only chapter signs of the shoulder's sign group are kept: RightSignGroup with flip set,
         /// LeftSignGroup without.
         /// </summary>
-        public StuffBase SelectChapter<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = false, bool flip = false)
+        public StuffBase SelectChapter<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute = true, bool flip = false)
             where T : ChapterSignBase
         {
             var signGroup = flip ? settings.RightSignGroup : settings.LeftSignGroup;

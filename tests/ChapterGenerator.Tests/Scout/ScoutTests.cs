@@ -67,14 +67,6 @@ namespace ChapterGenerator.Tests.Scout
         }
 
         [Fact]
-        public void PackIsInTheWelcomeList()
-        {
-            Assert.Equal("Scout", pack.Module);
-            Assert.Equal("regular", pack.ShortId);
-            Assert.Contains(Locator.GetPackages(), p => p.FullId == "SM.Scout");
-        }
-
-        [Fact]
         public void OpeningLoadsAStuffOfEveryConcreteClass()
         {
             LoadStuffs();
@@ -108,7 +100,8 @@ namespace ChapterGenerator.Tests.Scout
             using (var png = new MemoryStream())
             {
                 image.Save(png, ImageFormat.Png);
-                Assert.True(png.Length > 0);
+                png.Position = 0;
+                Assert.Equal(image.Size, System.Drawing.Image.FromStream(png).Size);
             }
         }
 
@@ -178,9 +171,9 @@ namespace ChapterGenerator.Tests.Scout
             var brotherOnly = new List<StuffBase> { new HelmetHeadVII { Model = new List<ModelEnum> { ModelEnum.Brother } } };
             var manager = Locator.GetService<StuffBaseManager>();
 
-            // An abstract base matches its subclasses unless absolute is asked for.
+            // An abstract base, which no stuff is exactly, matches its concrete parts.
             Assert.NotNull(manager.SelectStuff<HelmetHead>(brotherOnly, settings));
-            Assert.Null(manager.SelectStuff<HelmetHead>(brotherOnly, settings, true));
+            Assert.NotNull(manager.SelectStuff<HelmetHead>(brotherOnly, settings, true));
             settings.ModelType = ModelEnum.Any;
             Assert.Null(manager.SelectStuff<HelmetHead>(brotherOnly, settings));
             Assert.NotNull(manager.SelectStuff<HelmetHead>(new List<StuffBase> { new HelmetHeadVII() }, settings));

@@ -19,6 +19,8 @@ using ChapterGenerator.SM.Pack.LandRaider.Settings;
 using DevComponents.DotNetBar;
 using DevComponents.Instrumentation;
 using Xunit;
+using LandRaiderParts = ChapterGenerator.SM.Pack.LandRaider;
+using RhinoParts = ChapterGenerator.SM.Pack.Rhino;
 using LandRaiderEditor = ChapterGenerator.SM.Pack.LandRaider.Client.View.CreatingModelControl;
 using RhinoEditor = ChapterGenerator.SM.Pack.Rhino.Client.View.CreatingModelControl;
 
@@ -186,6 +188,49 @@ namespace ChapterGenerator.Tests.Programs
                     var variant = chapter.SubItems.Cast<ButtonItem>().Single(i => i.Text == "Ультрамарины");
                     typeof(BaseItem).GetMethod("OnClick", Private).Invoke(variant, new object[] { EventArgs.Empty });
                     Assert.Equal(ModelConstructEnum.LandRaider, ((GenerateSettingsLandRaider)panel.GetSettings()).ModelConstruct);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The constructor's items carry the style the packs' image managers paint with the editor's
+        /// colours: the main colour on the body, the rivet colour on the reliefs.
+        /// </summary>
+        [Fact]
+        public void TheConstructorItemsTakeTheEditorsMainAndRivetColours()
+        {
+            WithoutUserFiles(() =>
+            {
+                using (Open("Land Raider"))
+                {
+                    var items = (List<LandRaiderParts.Models.StuffBase>)Locator.GetService<LandRaiderParts.Manager.StuffBaseManager>().GetAllStuffs();
+                    var settings = new GenerateSettingsLandRaider { DefaultMode = ColorModeEnum.Color, DefaultColor = "#FF0000", RivetMode = ColorModeEnum.Color, RivetColor = Color.Gold };
+                    Func<LandRaiderParts.Models.StuffBase, int> paint = stuff =>
+                    {
+                        var color = Color.Empty;
+                        var mode = ColorModeEnum.None;
+                        Locator.GetService<LandRaiderParts.Manager.GenerateImageManager>().AdditionalStyle(stuff, settings, ref color, ref mode, 5, 5);
+                        return color.ToArgb();
+                    };
+
+                    Assert.Equal(Color.Red.ToArgb(), paint(items.OfType<LandRaiderParts.ModelsImpl.Chassis.TruckMars>().Single()));
+                    Assert.Equal(Color.Gold.ToArgb(), paint(items.OfType<LandRaiderParts.ModelsImpl.Body.FrontPanelReliefMars>().Single()));
+                }
+
+                using (Open("Rhino"))
+                {
+                    var items = Locator.GetService<RhinoParts.Manager.StuffBaseManager>().GetAllStuffs();
+                    var settings = new RhinoParts.Settings.GenerateSettingsRhino { DefaultMode = ColorModeEnum.Color, DefaultColor = "#FFFF00", RivetMode = ColorModeEnum.Color, RivetColor = Color.Silver };
+                    Func<RhinoParts.Models.StuffBase, int> paint = stuff =>
+                    {
+                        var color = Color.Empty;
+                        var mode = ColorModeEnum.None;
+                        Locator.GetService<RhinoParts.Manager.GenerateImageManager>().AdditionalStyle(stuff, settings, ref color, ref mode, 5, 5);
+                        return color.ToArgb();
+                    };
+
+                    Assert.Equal(Color.Yellow.ToArgb(), paint(items.OfType<RhinoParts.ModelsImpl.Chassis.TruckMars>().Single()));
+                    Assert.Equal(Color.Silver.ToArgb(), paint(items.OfType<RhinoParts.ModelsImpl.Body.FrontPanelReliefMars>().Single()));
                 }
             });
         }

@@ -115,7 +115,10 @@ namespace ChapterConstructor
             ChapterGenerator.Engine.Service.Locator.GetService<LocalizationManager>()
                 .SetCurrentCulture();
 
-            lStatistic.Text = LocalizationText.LoadModule;
+            // LoadPack runs on the background worker, and the status bar is laid out and painted
+            // on the UI thread, so its text is set there.
+            Action<string> setStatus = text => Invoke((Action) delegate { lStatistic.Text = text; });
+            setStatus(LocalizationText.LoadModule);
 
             Locator.GetService<PackageService>().SetPackage(GetPackage());
        
@@ -130,7 +133,7 @@ namespace ChapterConstructor
                 LocalizationText.LoadItems
                 );
 
-            lStatistic.Text = stat;
+            setStatus(stat);
         }
 
         /// <summary>

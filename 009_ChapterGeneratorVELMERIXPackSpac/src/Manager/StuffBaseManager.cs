@@ -190,6 +190,21 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Manager
         }
 
         /// <summary>
+        /// The pack's five-argument form: the fifth argument is selectProtoData.
+        /// </summary>
+        internal List<StuffBase> SelectStuffs<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute, bool flip,
+            bool selectProtoData) where T : class
+        {
+            return SelectStuffs<T>(stuffs, settings, absolute, flip, customEpic: null, selectProtoData: selectProtoData);
+        }
+
+        internal StuffBase SelectStuff<T>(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, bool absolute, bool flip,
+            bool selectProtoData) where T : class
+        {
+            return SelectStuff<T>(stuffs, settings, absolute, flip, customEpic: null, selectProtoData: selectProtoData);
+        }
+
+        /// <summary>
         /// Only chapter signs of the shoulder's sign group are kept: RightSignGroup with flip set,
         /// LeftSignGroup without.
         /// </summary>

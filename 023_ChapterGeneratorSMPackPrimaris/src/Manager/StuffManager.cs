@@ -17,8 +17,11 @@ namespace ChapterGenerator.SM.Pack.Primaris.Manager
     [ServiceAttribute]
     public class StuffManager: StuffManagerEngine
     {
+        private new readonly IEngineService engineService;
+
         public StuffManager(IEngineService engineService): base(engineService)
         {
+            this.engineService = engineService;
         }
 
         /// <summary>

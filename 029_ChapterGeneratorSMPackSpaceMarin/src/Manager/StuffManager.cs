@@ -20,10 +20,13 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
     [Service(true)]
     public class StuffManager : StuffManagerEngine
     {
+        private new readonly IEngineService engineService;
+
         #region Constructors
 
         public StuffManager(IEngineService engineService) : base(engineService)
         {
+            this.engineService = engineService;
         }
 
         #endregion

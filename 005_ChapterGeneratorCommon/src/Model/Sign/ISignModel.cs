@@ -7,6 +7,10 @@ namespace ChapterGenerator.Common.Model.Sign
     /// </summary>
     public interface ISignModel : Engine.Model.Sign.ISignModel
     {
+        new string Uid { get; set; }
+
+        new string DisplayName { get; set; }
+
         bool AsIs { get; set; }
 
         string PackString { get; set; }

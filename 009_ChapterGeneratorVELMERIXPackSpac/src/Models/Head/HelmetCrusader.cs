@@ -42,7 +42,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
 
             // Selects an iron's helmet ear and clones it for the other side.
             var earLeft = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetEarIron>
-                (stuffs, settings, false, false, selectProtoData: false);
+                (stuffs, settings, false, false, false);
             list.Add(earLeft);
             // The right ear is a clone of the left one, with the clone flag set to true, so both
             // ears always match.
@@ -50,13 +50,13 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
 
             // relief
             var relief = Locator.GetService<StuffBaseManager>().
-                SelectStuffs<HelmetReliefCrusader>(stuffs, settings, false, false, selectProtoData: false);
+                SelectStuffs<HelmetReliefCrusader>(stuffs, settings, false, false, false);
             list.AddRange(relief);
 
 
             //Filters and glasses
             var leftFilterGlasses = Locator.GetService<StuffBaseManager>().
-                SelectStuff<HelmetFilterCrusader>(stuffs, settings, false, false, selectProtoData: false);
+                SelectStuff<HelmetFilterCrusader>(stuffs, settings, false, false, false);
             list.Add(leftFilterGlasses);
 
             // A filter marked Mirrow is cloned for the right side. Otherwise a separate filter is
@@ -71,18 +71,18 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
             {
                 // If the left filter does not need to be converted a second filter is generated.
                 var rightFilterGlasses = Locator.GetService<StuffBaseManager>().
-                    SelectStuff<HelmetFilterCrusader>(stuffs, settings, false, true, selectProtoData: false);
+                    SelectStuff<HelmetFilterCrusader>(stuffs, settings, false, true, false);
                 list.Add(rightFilterGlasses);
             }
 
             // Exactly one eye is selected. It is not flipped and not mirrored.
             var eye = Locator.GetService<StuffBaseManager>().
-                SelectStuff<EyeCrusader>(stuffs, settings, false, false, selectProtoData: false);
+                SelectStuff<EyeCrusader>(stuffs, settings, false, false, false);
             list.Add(eye);
 
             // Mask
             var mask = Locator.GetService<StuffBaseManager>().
-                SelectStuffs<HelmetMaskCrusader>(stuffs, settings, false, false, selectProtoData: false);
+                SelectStuffs<HelmetMaskCrusader>(stuffs, settings, false, false, false);
             list.AddRange(mask);
 
             return list;

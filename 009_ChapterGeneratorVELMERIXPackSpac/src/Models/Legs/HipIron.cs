@@ -18,7 +18,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Legs
             var list = new List<StuffBase>();
             // The relief takes the hip's Flip, so it follows the same side as the hip.
             var stuff = Locator.GetService<StuffBaseManager>().SelectStuffs<HipReliefMkIII>
-                (stuffs, settings, true, Flip);
+                (stuffs, settings, true, Flip, false);
             list.AddRange(stuff);
             // The base bindings are appended after the relief, so the relief always comes first in
             // the list.

@@ -40,7 +40,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Arms
 
             // soft grip
             var grip = Locator.GetService<StuffBaseManager>().SelectStuff<SoftArmsGrip>
-                (stuffs, settings, false, Flip);
+                (stuffs, settings, false, Flip, false);
             list.Add(grip);
             
             return list;

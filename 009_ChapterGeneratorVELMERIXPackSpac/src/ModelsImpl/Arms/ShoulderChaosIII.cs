@@ -19,7 +19,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Arms
             // A single Mk III chaos border is selected. Its own bindings are generated and then
             // appended after it.
             var stuff = Locator.GetService<StuffBaseManager>().SelectStuff<ShoulderBorderChaosIII>
-                (stuffs, settings, true, false);
+                (stuffs, settings, true, false, false);
             var result = stuff.BindingGenerate(stuffs, settings);
             list.Add(stuff);
             list.AddRange(result);

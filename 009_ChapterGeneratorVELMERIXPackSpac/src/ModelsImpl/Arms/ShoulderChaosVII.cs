@@ -30,7 +30,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Arms
                     0)
                 {
                     var tapes = Locator.GetService<StuffBaseManager>().SelectStuffs<ShoulderItemMk>(stuffs, settings, false,
-                                    Flip);
+                                    Flip, false);
                     if (tapes.Any())
                         list.AddRange(tapes);
 
@@ -44,7 +44,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Arms
             var list = base.BindingGenerate(stuffs, settings);
             // The Mk VII chaos border is added after the base bindings, without flipping.
             var stuff = Locator.GetService<StuffBaseManager>().SelectStuffs<ShoulderBorderChaosVII>
-                (stuffs, settings, true, false);
+                (stuffs, settings, true, false, false);
             list.AddRange(stuff);
             return list;
         }

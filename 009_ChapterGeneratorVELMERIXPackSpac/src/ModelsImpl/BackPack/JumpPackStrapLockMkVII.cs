@@ -17,7 +17,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.BackPack
             // lock. If none match, the selection gets an empty list.
             var lockItemMk7 =
             Locator.GetService<StuffBaseManager>().SelectStuff<JumpPackStrapLockItemMkVII>
-            (stuffs.Where(s => ((StuffBase)s).ColorStyle == ColorStyle).ToList(), settings, true, false);
+            (stuffs.Where(s => ((StuffBase)s).ColorStyle == ColorStyle).ToList(), settings, true, false, false);
             list.Add(lockItemMk7);
             return list;
         }

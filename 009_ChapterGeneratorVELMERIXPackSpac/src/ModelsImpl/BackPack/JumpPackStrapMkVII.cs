@@ -17,7 +17,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.BackPack
             var list = base.Generate(stuffs, settings);
             // The lock is not flipped. Its own parts are generated right away and appended after
             // it.
-            var lock7 = Locator.GetService<StuffBaseManager>().SelectStuff<JumpPackStrapLockMkVII>(stuffs, settings, true, false, selectProtoData: false);
+            var lock7 = Locator.GetService<StuffBaseManager>().SelectStuff<JumpPackStrapLockMkVII>(stuffs, settings, true, false, false);
             list.Add(lock7);
             list.AddRange(lock7.Generate(stuffs, settings));
             return list;

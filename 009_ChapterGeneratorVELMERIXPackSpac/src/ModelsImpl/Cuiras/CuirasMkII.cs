@@ -29,7 +29,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Cuiras
             // The list always holds exactly one entry here, so the check below only guards against
             // it ever being empty.
             clasps.Add(Locator.GetService<StuffBaseManager>().SelectStuff<
-                ClaspMkII>(stuffs, settings, true, false));
+                ClaspMkII>(stuffs, settings, true, false, true));
 
             stuffImages.AddRange(clasps);
 

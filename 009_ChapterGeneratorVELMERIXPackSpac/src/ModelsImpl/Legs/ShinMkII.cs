@@ -23,7 +23,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Legs
 
             // The knee is expanded before it is added, so its own sub-parts come ahead of it in
             // the result.
-            StuffBase knee = Locator.GetService<StuffBaseManager>().SelectStuff<KneeMkII>(stuffs, settings, false, Flip, selectProtoData: false);
+            StuffBase knee = Locator.GetService<StuffBaseManager>().SelectStuff<KneeMkII>(stuffs, settings, false, Flip,false);
             result.AddRange(knee.Generate(stuffs, settings));
             result.Add(knee);
 
@@ -32,7 +32,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Legs
             if (!settings.ShinRelief)
             {
                 // When flipped, mirrored candidates are filtered out before selection.
-                StuffBase shinRelief = Locator.GetService<StuffBaseManager>().SelectStuff<ShinReliefMkII>(!Flip ? stuffs : stuffs.Where(s => !s.Mirrow).ToList(), settings, true, Flip, selectProtoData: false);
+                StuffBase shinRelief = Locator.GetService<StuffBaseManager>().SelectStuff<ShinReliefMkII>(!Flip ? stuffs : stuffs.Where(s => !s.Mirrow).ToList(), settings, true, Flip,false);
                 result.Add(shinRelief);
                 // The clone supplies the second relief of the pair.
                 result.Add(shinRelief.CloneStuff(true));

@@ -29,14 +29,14 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Weapon
             // The grip is requested through the base type, so any PowerSwordGripBase subtype can
             // be chosen, not only the Mk grip.
             var stuffPowerSwordGripBase = (List<StuffBase>)Locator.GetService<StuffManager>().SelectStuffs<PowerSwordGripBase>(
-                 stuffs, settings, false, flip: Flip);
+                 stuffs, settings, flip: Flip);
             stuffPowerSwordBase.AddRange(stuffPowerSwordGripBase);
             var stuffPowerSwordCrossguardMk = (List<StuffBase>)Locator.GetService<StuffManager>().SelectStuffs<PowerSwordCrossguardMk>(
                 stuffs, settings, flip: Flip);
             stuffPowerSwordBase.AddRange(stuffPowerSwordCrossguardMk);
             // The pommel is also selected by base type and added as one piece rather than a list.
             StuffBase stuffPowerSwordPommelBase = Locator.GetService<StuffManager>().SelectStuff<PowerSwordPommelBase>(
-                stuffs, settings, false, flip: Flip);
+                stuffs, settings, flip: Flip);
             stuffPowerSwordBase.Add(stuffPowerSwordPommelBase);
 
             return stuffPowerSwordBase;

@@ -24,13 +24,13 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Weapon
             // top of the base output.
             List<StuffBase> generateStuffResults = base.Generate(stuffs, settings);
             var generateStuffPowerSwordGripBase = (List<StuffBase>)Locator.GetService<StuffManager>().SelectStuffs<PowerSwordGripBase>(
-                 stuffs, settings, false, flip: Flip);
+                 stuffs, settings, flip: Flip);
             // Grip pieces are moved 15 down (Dy += 15) so they sit lower on the longer sword; for
             // example, a Dy of 0 becomes 15.
             generateStuffPowerSwordGripBase.ForEach(s => s.Dy += 15);
             generateStuffResults.AddRange(generateStuffPowerSwordGripBase);
             StuffBase generateStuffPowerSwordPommelBase = Locator.GetService<StuffManager>().SelectStuff<PowerSwordPommelBase>(
-                 stuffs, settings, false, flip: Flip);
+                 stuffs, settings, flip: Flip);
             // The pommel gets the same 15 shift so that it stays joined to the lowered grip.
             generateStuffPowerSwordPommelBase.Dy += 15;
             generateStuffResults.Add(generateStuffPowerSwordPommelBase);

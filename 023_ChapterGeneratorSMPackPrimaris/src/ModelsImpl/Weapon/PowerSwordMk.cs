@@ -27,14 +27,14 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Weapon
                  stuffs, settings, flip: Flip);
             stuffPowerSwordBase.AddRange(stuffPowerSwordBladeMk);
             var stuffPowerSwordGripBase = (List<StuffBase>)Locator.GetService<StuffManager>().SelectStuffs<PowerSwordGripBase>(
-                 stuffs, settings, false, flip: Flip);
+                 stuffs, settings, flip: Flip);
             stuffPowerSwordBase.AddRange(stuffPowerSwordGripBase);
             var stuffPowerSwordCrossguardMk = (List<StuffBase>)Locator.GetService<StuffManager>().SelectStuffs<PowerSwordCrossguardMk>(
                 stuffs, settings, flip: Flip);
             stuffPowerSwordBase.AddRange(stuffPowerSwordCrossguardMk);
             // Only one pommel is taken, while the other parts may come back as several pieces.
             StuffBase stuffPowerSwordPommelBase = Locator.GetService<StuffManager>().SelectStuff<PowerSwordPommelBase>(
-                stuffs, settings, false, flip: Flip);
+                stuffs, settings, flip: Flip);
             stuffPowerSwordBase.Add(stuffPowerSwordPommelBase);
 
             return stuffPowerSwordBase;

@@ -32,7 +32,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.ModelsImpl.Roof
                 StuffBase razorbackMonoStuff =
                     Locator.GetService<StuffBaseManager>().SelectStuff<RazorbackMainWeaponMarsBase>(
                         stuffs,
-                        settings, false);
+                        settings);
                  // Sub-parts are generated before the weapon is added, but the weapon itself goes
                  // into the list ahead of them.
                  List<StuffBase> elementsList =   razorbackMonoStuff.Generate(stuffs, settings);

@@ -194,75 +194,34 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Constants
         }
 
         /// <summary>
-        /// Blood Angels ("ba"): the usual figures and the Sanguinary Guard.
+        /// The "ba" set: ModelSet's branch for that package, which GetModelSet reads while it is loaded.
         /// </summary>
-        public static Dictionary<string, ModelEnum> ModelSetBloodAngels => new Dictionary<string, ModelEnum>
-        {
-            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
-            { LocalizationText.ModelSetSanguinaryGuard, ModelEnum.Sanguinary },
-            { LocalizationText.ModelSetApothecary, ModelEnum.Apothecary },
-            { LocalizationText.ModelSetLibrarian, ModelEnum.Librarian },
-            { LocalizationText.ModelSetChaplain, ModelEnum.Chaplain },
-            { LocalizationText.ModelSetTechmarine, ModelEnum.Techmarine },
-        };
+        public static Dictionary<string, ModelEnum> ModelSetBloodAngels => ModelSet;
 
         /// <summary>
-        /// Black Templars ("bt"): no librarian.
+        /// The "bt" set: ModelSet's branch for that package, which GetModelSet reads while it is loaded.
         /// </summary>
-        public static Dictionary<string, ModelEnum> ModelSetBlackTemplars => new Dictionary<string, ModelEnum>
-        {
-            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
-            { LocalizationText.ModelSetApothecary, ModelEnum.Apothecary },
-            { LocalizationText.ModelSetChaplain, ModelEnum.Chaplain },
-            { LocalizationText.ModelSetTechmarine, ModelEnum.Techmarine },
-        };
+        public static Dictionary<string, ModelEnum> ModelSetBlackTemplars => ModelSet;
 
         /// <summary>
-        /// Iron Hands ("ih"): no chaplain; the iron father is a techmarine.
+        /// The "ih" set: ModelSet's branch for that package, which GetModelSet reads while it is loaded.
         /// </summary>
-        public static Dictionary<string, ModelEnum> ModelSetIronHands => new Dictionary<string, ModelEnum>
-        {
-            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
-            { LocalizationText.ModelSetApothecary, ModelEnum.Apothecary },
-            { LocalizationText.ModelSetLibrarian, ModelEnum.Librarian },
-            { LocalizationText.ModelSetIronFather, ModelEnum.Techmarine },
-        };
+        public static Dictionary<string, ModelEnum> ModelSetIronHands => ModelSet;
 
         /// <summary>
-        /// Ultramarines ("um"): the usual figures and the honour guard.
+        /// The "um" set: ModelSet's branch for that package, which GetModelSet reads while it is loaded.
         /// </summary>
-        public static Dictionary<string, ModelEnum> ModelSetUltramarines => new Dictionary<string, ModelEnum>
-        {
-            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
-            { LocalizationText.ModelSetHonorGuard, ModelEnum.HonorGuard },
-            { LocalizationText.ModelSetApothecary, ModelEnum.Apothecary },
-            { LocalizationText.ModelSetLibrarian, ModelEnum.Librarian },
-            { LocalizationText.ModelSetChaplain, ModelEnum.Chaplain },
-            { LocalizationText.ModelSetTechmarine, ModelEnum.Techmarine },
-        };
+        public static Dictionary<string, ModelEnum> ModelSetUltramarines => ModelSet;
 
         /// <summary>
-        /// Space Wolves ("sw"): their own librarian, chaplain and techmarine labels, no apothecary.
+        /// The "sw" set: ModelSet's branch for that package, which GetModelSet reads while it is loaded.
         /// </summary>
-        public static Dictionary<string, ModelEnum> ModelSetSpaceWolves => new Dictionary<string, ModelEnum>
-        {
-            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
-            { LocalizationText.ModelSetLibrarianSW, ModelEnum.Librarian },
-            { LocalizationText.ModelSetChaplainSW, ModelEnum.Chaplain },
-            { LocalizationText.ModelSetTechmarineSW, ModelEnum.Techmarine },
-        };
+        public static Dictionary<string, ModelEnum> ModelSetSpaceWolves => ModelSet;
 
         /// <summary>
-        /// White Scars ("ws"): their own librarian label.
+        /// The "ws" set: ModelSet's branch for that package, which GetModelSet reads while it is loaded.
         /// </summary>
-        public static Dictionary<string, ModelEnum> ModelSetWhiteScars => new Dictionary<string, ModelEnum>
-        {
-            { LocalizationText.ModelSetBrother, ModelEnum.Brother },
-            { LocalizationText.ModelSetApothecary, ModelEnum.Apothecary },
-            { LocalizationText.ModelSetLibrarianWS, ModelEnum.Librarian },
-            { LocalizationText.ModelSetChaplain, ModelEnum.Chaplain },
-            { LocalizationText.ModelSetTechmarine, ModelEnum.Techmarine },
-        };
+        public static Dictionary<string, ModelEnum> ModelSetWhiteScars => ModelSet;
 
         /// <summary>
         /// Legion of the Damned ("ld"): brothers only (the settings make every figure a brother).

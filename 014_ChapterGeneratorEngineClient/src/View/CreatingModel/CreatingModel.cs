@@ -139,7 +139,9 @@ namespace ChapterGenerator.Engine.Client.View.CreatingModel
                 modelList = Locator.GetService<IGenerateService>().GetModel(settings).ToList();
             }
 
-            pImage.SetImage(Locator.GetService<IGenerateImageService>().GenerateImage(modelList, settings));
+            // The image is drawn on this worker and shown on the UI thread, where the preview paints.
+            var image = Locator.GetService<IGenerateImageService>().GenerateImage(modelList, settings);
+            Invoke(new Action(() => pImage.SetImage(image)));
             StopGenerate();
         }
 

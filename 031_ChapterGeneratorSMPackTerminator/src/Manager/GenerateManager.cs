@@ -21,12 +21,11 @@ using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Soft;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Weapon;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 // The parts this generator names stand in the pack under these classes: the MkIII close-grip,
-// close-handle and heavy arms, the MkIII hip (it carries HipMk's relief) and its bionic hip, and
+// close-handle and heavy arms, the MkIII bionic hip, and
 // the Cyclone launchers.
 using ArmsCloseGripMkIII = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms.ArmsCloseGrip;
 using ArmsCloseHandleMkIII = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms.ArmsCloseHandle;
 using ArmsHeavyMkIII = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms.ArmsHeavy;
-using HipMk = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs.HipMkIII;
 using HipBionicMk = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Legs.HipBionicMkIII;
 using CycloneLauncherMk = ChapterGenerator.SM.Pack.Terminator.Models.Weapon.CycloneLauncherBase;
 

@@ -196,7 +196,7 @@ namespace ChapterGenerator.Tests.Terminator
 
         /// <summary>
         /// The generator's own part names reach the pack's parts: the MkIII close-grip arm of a sword,
-        /// the Cyclone launcher, and the MkIII hip or its bionic hip (never the Cataphractii one).
+        /// the Cyclone launcher, and the pack's HipMk hip or the MkIII bionic hip (never the Cataphractii one).
         /// </summary>
         [Fact]
         public void TheGeneratorsPartNamesReachThePacksParts()
@@ -207,7 +207,7 @@ namespace ChapterGenerator.Tests.Terminator
 
             Assert.All(figures, m => Assert.Contains(m, s => s is ArmsCloseGrip));
             Assert.All(figures, m => Assert.Contains(m, s => s.GetType().Name.StartsWith("CycloneLauncher")));
-            Assert.All(figures, m => Assert.Contains(m, s => s is HipMkIII || s is HipBionicMkIII));
+            Assert.All(figures, m => Assert.Contains(m, s => s is HipMkRegular || s is HipBionicMkIII));
             Assert.All(figures, m => Assert.DoesNotContain(m, s => s is HipMkC));
         }
 

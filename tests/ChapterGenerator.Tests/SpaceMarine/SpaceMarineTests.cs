@@ -410,5 +410,24 @@ namespace ChapterGenerator.Tests.SpaceMarine
             Assert.NotEmpty(old);
             Assert.All(old, m => Assert.Contains(m, s => s is BeardMkOld));
         }
+
+        /// <summary>
+        /// The Орел row's region (FillEagleCenter) is the Aquila clasp's: a Mk VII figure's clasp takes
+        /// the eagle colour.
+        /// </summary>
+        [Fact]
+        public void TheEagleRowColoursTheAquilaClasp()
+        {
+            var settings = Fixed();
+            settings.EagleMode = ColorModeEnum.Metal;
+            settings.EagleColor = "#102030";
+            var clasp = (StuffBase)Generate(settings).First(s => s is ClaspMkVII);
+            var color = System.Drawing.Color.Empty;
+            var mode = ColorModeEnum.None;
+
+            Locator.GetService<GenerateImageService>().AdditionalStyle(clasp, settings, ref color, ref mode, 100, 140);
+
+            Assert.Equal(System.Drawing.ColorTranslator.FromHtml("#102030"), color);
+        }
     }
 }

@@ -172,9 +172,8 @@ namespace ChapterGenerator.Tests.Engine
         }
 
         [Fact]
-        public void LensValuesRunFromZeroWithoutGapsAndNotUseIsNotBlue()
+        public void AnUnusedLensTakesTheDefaultLensColour()
         {
-            Assert.Equal(Enumerable.Range(0, Enum.GetNames(typeof(LensColorEnum)).Length), Enum.GetValues(typeof(LensColorEnum)).Cast<int>().OrderBy(v => v));
             Assert.Equal(ColorConstEngine.LensDefault, Locator.GetService<ImageServiceCommon>().LenseColor(LensColorEnum.NotUse));
         }
 

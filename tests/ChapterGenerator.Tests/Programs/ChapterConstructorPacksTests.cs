@@ -112,6 +112,18 @@ namespace ChapterGenerator.Tests.Programs
         }
 
         /// <summary>
+        /// The colour a pack's image manager gives a part at one point, with the settings' colours.
+        /// </summary>
+        private static int Paint<T, TS>(GenerateImageManagerElementary<T, TS> manager, T stuff, TS settings)
+            where T : ChapterGenerator.Engine.Model.IStuffElementary where TS : ChapterGenerator.Engine.Settings.GenerateSettingsElementary
+        {
+            var color = Color.Empty;
+            var mode = ColorModeEnum.None;
+            manager.AdditionalStyle(stuff, settings, ref color, ref mode, 5, 5);
+            return color.ToArgb();
+        }
+
+        /// <summary>
         /// Runs a test with the closing files out of the way, and puts the user's back after.
         /// </summary>
         private static void WithoutUserFiles(Action test)
@@ -157,8 +169,8 @@ namespace ChapterGenerator.Tests.Programs
         }
 
         /// <summary>
-        /// Land Raider's first-commit editor opens in the pack's panel, draws its 1400 by 706 figure
-        /// with the pack's managers, and the chapter menu applies a chapter's variant.
+        /// Land Raider's editor (its CreatingModelControl) opens in the pack's panel, draws its 1400 by
+        /// 706 figure with the pack's managers, and the chapter menu applies a chapter's variant.
         /// </summary>
         [Fact]
         public void ClickingLandRaiderShowsItsEditorThatDrawsAndTakesAChapterVariant()
@@ -205,32 +217,20 @@ namespace ChapterGenerator.Tests.Programs
                 {
                     var items = (List<LandRaiderParts.Models.StuffBase>)Locator.GetService<LandRaiderParts.Manager.StuffBaseManager>().GetAllStuffs();
                     var settings = new GenerateSettingsLandRaider { DefaultMode = ColorModeEnum.Color, DefaultColor = "#FF0000", RivetMode = ColorModeEnum.Color, RivetColor = Color.Gold };
-                    Func<LandRaiderParts.Models.StuffBase, int> paint = stuff =>
-                    {
-                        var color = Color.Empty;
-                        var mode = ColorModeEnum.None;
-                        Locator.GetService<LandRaiderParts.Manager.GenerateImageManager>().AdditionalStyle(stuff, settings, ref color, ref mode, 5, 5);
-                        return color.ToArgb();
-                    };
+                    var manager = Locator.GetService<LandRaiderParts.Manager.GenerateImageManager>();
 
-                    Assert.Equal(Color.Red.ToArgb(), paint(items.OfType<LandRaiderParts.ModelsImpl.Chassis.TruckMars>().Single()));
-                    Assert.Equal(Color.Gold.ToArgb(), paint(items.OfType<LandRaiderParts.ModelsImpl.Body.FrontPanelReliefMars>().Single()));
+                    Assert.Equal(Color.Red.ToArgb(), Paint(manager, items.OfType<LandRaiderParts.ModelsImpl.Chassis.TruckMars>().Single(), settings));
+                    Assert.Equal(Color.Gold.ToArgb(), Paint(manager, items.OfType<LandRaiderParts.ModelsImpl.Body.FrontPanelReliefMars>().Single(), settings));
                 }
 
                 using (Open("Rhino"))
                 {
                     var items = Locator.GetService<RhinoParts.Manager.StuffBaseManager>().GetAllStuffs();
                     var settings = new RhinoParts.Settings.GenerateSettingsRhino { DefaultMode = ColorModeEnum.Color, DefaultColor = "#FFFF00", RivetMode = ColorModeEnum.Color, RivetColor = Color.Silver };
-                    Func<RhinoParts.Models.StuffBase, int> paint = stuff =>
-                    {
-                        var color = Color.Empty;
-                        var mode = ColorModeEnum.None;
-                        Locator.GetService<RhinoParts.Manager.GenerateImageManager>().AdditionalStyle(stuff, settings, ref color, ref mode, 5, 5);
-                        return color.ToArgb();
-                    };
+                    var manager = Locator.GetService<RhinoParts.Manager.GenerateImageManager>();
 
-                    Assert.Equal(Color.Yellow.ToArgb(), paint(items.OfType<RhinoParts.ModelsImpl.Chassis.TruckMars>().Single()));
-                    Assert.Equal(Color.Silver.ToArgb(), paint(items.OfType<RhinoParts.ModelsImpl.Body.FrontPanelReliefMars>().Single()));
+                    Assert.Equal(Color.Yellow.ToArgb(), Paint(manager, items.OfType<RhinoParts.ModelsImpl.Chassis.TruckMars>().Single(), settings));
+                    Assert.Equal(Color.Silver.ToArgb(), Paint(manager, items.OfType<RhinoParts.ModelsImpl.Body.FrontPanelReliefMars>().Single(), settings));
                 }
             });
         }

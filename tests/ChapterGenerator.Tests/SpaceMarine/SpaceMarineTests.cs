@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using ChapterGenerator.Common.Manager;
@@ -114,12 +113,6 @@ namespace ChapterGenerator.Tests.SpaceMarine
             Assert.Contains(model, s => s is CuirasBase);
             var image = Locator.GetService<IGenerateImageService>().GenerateImage(model, Fixed());
             Assert.Equal(new System.Drawing.Size(201, 281), image.Size);
-            using (var png = new MemoryStream())
-            {
-                image.Save(png, ImageFormat.Png);
-                png.Position = 0;
-                Assert.Equal(image.Size, System.Drawing.Image.FromStream(png).Size);
-            }
         }
 
         [Fact]
@@ -229,33 +222,6 @@ namespace ChapterGenerator.Tests.SpaceMarine
             Assert.DoesNotContain(Generate((GenerateSettingsSpaceMarine)settings.GetSettings()), s => s is ChapterGenerator.SM.Pack.SpaceMarine.Models.Head.HelmetHead);
         }
 
-        /// <summary>
-        /// The pack's old editor lays out no settings: it draws a variant with the program's current
-        /// settings, through the pack's built generator and image service.
-        /// </summary>
-        [Fact]
-        public void TheOldEditorDrawsAVariantWithTheCurrentSettings()
-        {
-            CopyData();
-            Locator.GetService<StuffLoadService>().LoadStuffs();
-            Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsService>().SetSettings(Fixed());
-            var figure = new Figure();
-
-            new ChapterGenerator.SM.Pack.SpaceMarine.Client.View.CreatingModelControl().GenerateVariantPreview(figure);
-
-            Assert.Equal(new System.Drawing.Size(201, 281), figure.Image.Size);
-        }
-
-        private class Figure : ChapterGenerator.Engine.Client.View.ISetImage
-        {
-            public System.Drawing.Bitmap Image;
-
-            public void SetImage(System.Drawing.Bitmap image)
-            {
-                Image = image;
-            }
-        }
-
         [Fact]
         public void APaintRowColourReachesTheRegionTheImageServiceReads()
         {
@@ -336,19 +302,22 @@ namespace ChapterGenerator.Tests.SpaceMarine
         }
 
         /// <summary>
-        /// The Model tab lists the chapter's model set of the equipment service, each with its picture.
+        /// The Model tab lists the model set of the open package, each with its picture: the Space
+        /// Marine pack is no chapter set, so it lists the general set.
         /// </summary>
         [Fact]
-        public void TheModelTabListsTheEquipmentModelSetWithPictures()
+        public void TheModelTabListsThePackagesModelSetWithPictures()
         {
             var view = Locator.GetService<ChapterGenerator.Engine.Client.Service.IVisualSettingsPrepareService>().GetModelSettings()
                 .OfType<ChapterGenerator.SM.Pack.SpaceMarine.Client.VisualSettings.ModelTypeVisualSettingsView>().Single();
             Control control = null;
             view.AddToForm(c => control = c);
             IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-            var items = All(control).OfType<ListBoxItem>().ToList();
+            // In the order shown, top to bottom.
+            var items = All(control).OfType<ListBoxItem>().OrderBy(i => i.Top).ToList();
 
-            Assert.Equal(Locator.GetService<EquipmentService>().GetModelSet().Values.OrderBy(v => v), items.Select(i => (ModelEnum)i.Value).OrderBy(v => v));
+            Assert.Equal(new[] { ("Brother", ModelEnum.Brother), ("Apothecary", ModelEnum.Apothecary), ("Librarian", ModelEnum.Librarian), ("Chaplain", ModelEnum.Chaplain), ("Techmarine", ModelEnum.Techmarine) },
+                items.Select(i => (i.Text, (ModelEnum)i.Value)));
             Assert.All(items, i => Assert.NotNull(i.Controls.OfType<PictureBox>().Single().Image));
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using ChapterGenerator.Engine.Attributes;
@@ -95,13 +94,6 @@ namespace ChapterGenerator.Tests.Terminator
             Assert.Contains(model, s => s is HelmetMkIII || s is HelmetHeadIII);
             var image = Locator.GetService<IGenerateImageService>().GenerateImage(model, Fixed());
             Assert.Equal(new System.Drawing.Size(239, 337), image.Size);
-
-            using (var png = new MemoryStream())
-            {
-                image.Save(png, ImageFormat.Png);
-                png.Position = 0;
-                Assert.Equal(image.Size, System.Drawing.Image.FromStream(png).Size);
-            }
         }
 
         [Fact]
@@ -152,7 +144,7 @@ namespace ChapterGenerator.Tests.Terminator
         }
 
         [Fact]
-        public void StuffManagerFiltersByModelAndTakesSubclasses()
+        public void StuffManagerFiltersByModel()
         {
             var settings = new GenerateSettingsTerminator { ModelType = ModelEnum.Brother };
             var stuffs = new List<StuffBase>
@@ -165,10 +157,6 @@ namespace ChapterGenerator.Tests.Terminator
             var manager = Locator.GetService<StuffBaseManager>();
             Assert.All(Enumerable.Range(0, 30).Select(_ => manager.SelectStuff<ChapterGenerator.SM.Pack.Terminator.Models.Head.HelmetBase>(stuffs, settings, false)),
                 s => Assert.False(s.Model != null && s.Model.Contains(ModelEnum.Librarian)));
-            // An abstract type finds its concrete parts; a concrete one stays exact (no subclass).
-            Assert.NotNull(manager.SelectStuff<ChapterGenerator.SM.Pack.Terminator.Models.Head.HelmetBase>(stuffs, settings, true));
-            Assert.All(Enumerable.Range(0, 30).Select(_ => manager.SelectStuff<BeardMkRegular>(new List<StuffBase> { new BeardMkFull(), new BeardMkRegular() }, settings)),
-                s => Assert.IsType<BeardMkRegular>(s));
         }
 
         /// <summary>

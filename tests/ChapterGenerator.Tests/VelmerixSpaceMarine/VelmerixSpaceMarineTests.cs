@@ -262,16 +262,16 @@ namespace ChapterGenerator.Tests.VelmerixSpaceMarine
         }
 
         /// <summary>
-        /// The Mk II shin selects its knee with the first commit's fifth argument, which asks for no
-        /// prototype data and keeps the shin's side: a flipped shin takes a flipped knee.
+        /// The Mk II shin selects its knee on its own side: a flipped shin takes a flipped knee, an
+        /// unflipped one an unflipped knee.
         /// </summary>
         [Fact]
         public void TheMkIIShinsKneeKeepsTheShinsSide()
         {
             var stuffs = LoadStuffs();
-            var shin = stuffs.OfType<ShinMkII>().First().CloneStuff(true);
+            var shin = stuffs.OfType<ShinMkII>().First();
 
-            Assert.Contains(shin.Generate(stuffs, Fixed()), s => s is KneeMkII && s.Flip);
+            Assert.Equal(new[] { false, true }, new[] { shin.CloneStuff(false), shin.CloneStuff(true) }.Select(side => side.Generate(stuffs, Fixed()).OfType<KneeMkII>().Single().Flip));
         }
     }
 }

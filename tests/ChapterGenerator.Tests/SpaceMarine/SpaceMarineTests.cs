@@ -250,7 +250,8 @@ namespace ChapterGenerator.Tests.SpaceMarine
 
             var settings = Fixed();
             settings.LeftSignGroupHtml = ultramarines;
-            Assert.Contains(Generate(settings), s => s is ShoulderChapterSignMk);
+            // A shoulder takes armour instead of its sign one time in fifteen, so several figures are drawn.
+            Assert.Contains(Enumerable.Range(0, 10).SelectMany(_ => Generate(settings)), s => s is ShoulderChapterSignMk);
             settings.LeftSignGroupHtml = string.Empty;
             Assert.DoesNotContain(Generate(settings), s => s is ShoulderChapterSignMk);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.Enums.Flat;
@@ -36,18 +37,21 @@ namespace ChapterGenerator.Engine.Client.VisualSettings
         }
 
         /// <summary>
-        /// Binds the row to the properties name + "Mode" and name + "Color" of settingsType.
+        /// Binds the row to the properties or fields name + "Mode" and name + "Color" of
+        /// settingsType; where name + "Color" is a Color, to its text form name + "ColorHtml".
         /// </summary>
         public void Prepare(string title, string name, Type settingsType)
         {
-            var propInfoMode = settingsType.GetProperty(string.Format("{0}Mode", name));
-            var propInfoColor = settingsType.GetProperty(string.Format("{0}Color", name));
+            var modeName = string.Format("{0}Mode", name);
+            var colorName = string.Format(settingsType.GetField(string.Format("{0}Color", name))?.FieldType == typeof(System.Drawing.Color) ? "{0}ColorHtml" : "{0}Color", name);
+            var set = BindingFlags.Public | BindingFlags.Instance | BindingFlags.SetField | BindingFlags.SetProperty;
+            var get = BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetField | BindingFlags.GetProperty;
             Prepare(title, (s, v) =>
             {
                 var color = (ColorContainer)v;
-                propInfoMode.SetValue(s, color.Mode);
-                propInfoColor.SetValue(s, color.ColorValue);
-            }, s => new ColorContainer((ColorModeEnum)propInfoMode.GetValue(s), (string)propInfoColor.GetValue(s)));
+                settingsType.InvokeMember(modeName, set, null, s, new object[] { color.Mode });
+                settingsType.InvokeMember(colorName, set, null, s, new object[] { color.ColorValue });
+            }, s => new ColorContainer((ColorModeEnum)settingsType.InvokeMember(modeName, get, null, s, null), (string)settingsType.InvokeMember(colorName, get, null, s, null)));
         }
 
         protected override void CreateControl()

@@ -3,6 +3,8 @@ using System.Xml.Serialization;
 using ChapterGenerator.SM.Pack.LandRaider.Enum;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Enums;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Drawing;
 
 namespace ChapterGenerator.SM.Pack.LandRaider.Settings
 {
@@ -47,12 +49,11 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Settings
         public string RivetColorHtml
         {
             // RivetColor itself is XmlIgnore, so this string is what XML stores for the rivet
-            // colour; ToHtml gives a name for known colours and #RRGGBB otherwise, for example
-            // "#FF0000".
-            get { return ColorTranslator.ToHtml(RivetColor); }
-            // FromHtml turns the stored string back into RivetColor when settings are read; a
-            // string it cannot parse makes the setter throw.
-            set { RivetColor = ColorTranslator.FromHtml(value); }
+            // colour, as ColorService writes a colour of RivetMode: an honour metal by its name,
+            // for example "Bronze", a metal colour by name if it has one and #RRGGBB otherwise.
+            get { return Locator.GetService<IColorService>().SetColor(RivetMode, RivetColor); }
+            // ColorService turns the stored string back into RivetColor when settings are read.
+            set { RivetColor = Locator.GetService<IColorService>().GetColor(RivetMode, value, this, 0, 0); }
         }
 
         /// <summary>

@@ -96,7 +96,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.Manager
                 break;
                 
                 case ColorFillEnum.Rivet:
-                sColor = ColorService.GetColor(settings.RivetMode, settings.RivetColorHtml, settings, i, j);
+                sColor = settings.RivetColor;
                 sMode  = settings.RivetMode;
                 break;
             }

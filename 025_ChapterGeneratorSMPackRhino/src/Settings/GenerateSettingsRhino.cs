@@ -1,5 +1,7 @@
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Enums;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Drawing;
 using ChapterGenerator.SM.Pack.Rhino.Enum;
 using System;
 using System.Drawing;
@@ -25,19 +27,19 @@ namespace ChapterGenerator.SM.Pack.Rhino.Settings
         public ColorModeEnum RivetMode;
 
         /// <summary>
-        /// Named colours are written by name, for example Red becomes "Red"; other colours become
-        /// "#RRGGBB". Alpha is dropped, so an ARGB of (128, 255, 0, 0) comes back fully opaque.
+        /// Written as ColorService writes a colour of RivetMode: an honour metal by its name, for
+        /// example "Bronze"; a metal colour by name if it has one, for example Red becomes "Red",
+        /// else as "#RRGGBB". Alpha is dropped, so an ARGB of (128, 255, 0, 0) comes back fully opaque.
         /// </summary>
         public string RivetColorHtml
         {
             get
             {
-                return ColorTranslator.ToHtml(RivetColor);
+                return Locator.GetService<IColorService>().SetColor(RivetMode, RivetColor);
             }
             set
             {
-                // A value that FromHtml cannot parse throws while the settings are being read.
-                RivetColor = ColorTranslator.FromHtml(value);
+                RivetColor = Locator.GetService<IColorService>().GetColor(RivetMode, value, this, 0, 0);
             }
         }
 

@@ -78,7 +78,7 @@ namespace ChapterGenerator.Tests.LandRaider
 
         /// <summary>
         /// Closing the program saves the last settings (Temp/SM.LandRaider.User.xml), the next
-        /// opening reads them back; an unset rivet colour is saved as an empty string.
+        /// opening reads them back.
         /// </summary>
         [Fact]
         public void TheLastSettingsAreSavedAndReadBack()
@@ -145,10 +145,11 @@ namespace ChapterGenerator.Tests.LandRaider
             visualSettings.SetSettings(Fixed(ModelConstructEnum.LandRaider));
 
             rows[0].SetValue(new ColorContainer(ColorModeEnum.Metal, "#102030"));
-            rows[1].SetValue(new ColorContainer(ColorModeEnum.Metal, "#405060"));
+            rows[1].SetValue(new ColorContainer(ColorModeEnum.HonorMetal, "Bronze"));
 
             var painted = (GenerateSettingsLandRaider)visualSettings.GetSettings();
-            Assert.Equal(new[] { "#102030", "#405060" }, new[] { painted.DefaultColor, painted.RivetColorHtml });
+            Assert.Equal(new[] { "#102030", "Bronze" }, new[] { painted.DefaultColor, painted.RivetColorHtml });
+            Assert.Equal(Locator.GetService<ImageManager>().HonorColor(HonorMetalicEnum.Bronze).ToArgb(), painted.RivetColor.ToArgb());
         }
 
         [Fact]

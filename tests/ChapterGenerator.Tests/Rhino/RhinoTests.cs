@@ -3,12 +3,15 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.Service;
 using ChapterGenerator.Engine.Client.Service.Paint;
+using ChapterGenerator.Engine.Client.View.ColorSelector;
 using ChapterGenerator.Engine.Enums;
 using ChapterGenerator.Engine.Manager;
 using ChapterGenerator.Engine.Model;
+using ChapterGenerator.Engine.Model.Colors;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.Rhino.Client.VisualSettings;
 using ChapterGenerator.SM.Pack.Rhino.Enum;
@@ -84,23 +87,32 @@ namespace ChapterGenerator.Tests.Rhino
         }
 
         /// <summary>
-        /// The rivet colour is a Color kept out of the XML; the saved settings hold it as
-        /// RivetColorHtml and give it back on reading.
+        /// Bronze dropped on the Заклепки row is kept over a restart: the row shows it again and
+        /// the rivet parts take the bronze honour colour.
         /// </summary>
         [Fact]
-        public void TheRivetColourIsSavedAsRivetColorHtml()
+        public void BronzeDroppedOnTheRivetRowIsKeptOverARestartAndColoursTheRivets()
         {
             var service = Locator.GetService<IUserSettingsService>();
+            var visualSettings = Locator.GetService<IVisualSettingsService>();
+            Control control = null;
+            Locator.GetService<IPaintPrepareService>().GetPaintSettings().ForEach(r => r.AddToForm(c => control = c));
+            var swatch = control.Controls.OfType<ColorSelectorControl>().Single();
+            visualSettings.SetSettings(Fixed(ModelConstructEnum.Rhino));
             try
             {
-                var settings = Fixed(ModelConstructEnum.Rhino);
-                settings.RivetColor = Color.Red;
-                service.SaveLastUserOrDefaultSettings(settings);
+                swatch.ControlDragDrop(swatch, new DragEventArgs(new DataObject(new ColorContainer(ColorModeEnum.HonorMetal, "Bronze")), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+                service.SaveLastUserOrDefaultSettings(visualSettings.GetSettings());
+                visualSettings.SetSettings(Fixed(ModelConstructEnum.Rhino));
+                visualSettings.SetSettings(service.LoadLastUserOrDefaultSettings());
+                var color = Color.Empty;
+                var mode = ColorModeEnum.None;
+                var rivet = new WheelMars { ColorStyle = ColorStyleEnum.Single, ColorFill = ColorFillEnum.Rivet };
+                Locator.GetService<GenerateImageService>().AdditionalStyle(rivet, (GenerateSettingsRhino)visualSettings.GetSettings(), ref color, ref mode, 5, 5);
 
-                var read = Assert.IsType<GenerateSettingsRhino>(service.LoadLastUserOrDefaultSettings());
-
-                Assert.Contains("<RivetColorHtml>Red</RivetColorHtml>", File.ReadAllText(Path.Combine("Temp", "SM.Rhino.User.xml")));
-                Assert.Equal(Color.Red.ToArgb(), read.RivetColor.ToArgb());
+                Assert.Equal("Bronze", swatch.ColorValue);
+                Assert.Equal(Locator.GetService<ImageManager>().HonorColor(HonorMetalicEnum.Bronze).ToArgb(), color.ToArgb());
+                Assert.Equal(ColorModeEnum.HonorMetal, mode);
             }
             finally
             {

@@ -43,7 +43,10 @@ namespace ChapterGenerator.Engine.Client.VisualSettings
         public void Prepare(string title, string name, Type settingsType)
         {
             var modeName = string.Format("{0}Mode", name);
-            var colorName = string.Format(settingsType.GetField(string.Format("{0}Color", name))?.FieldType == typeof(System.Drawing.Color) ? "{0}ColorHtml" : "{0}Color", name);
+            var colorName = string.Format("{0}Color", name);
+            var colorField = settingsType.GetField(colorName);
+            if (colorField != null && colorField.FieldType == typeof(System.Drawing.Color))
+                colorName = string.Format("{0}ColorHtml", name);
             var set = BindingFlags.Public | BindingFlags.Instance | BindingFlags.SetField | BindingFlags.SetProperty;
             var get = BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetField | BindingFlags.GetProperty;
             Prepare(title, (s, v) =>
@@ -51,7 +54,12 @@ namespace ChapterGenerator.Engine.Client.VisualSettings
                 var color = (ColorContainer)v;
                 settingsType.InvokeMember(modeName, set, null, s, new object[] { color.Mode });
                 settingsType.InvokeMember(colorName, set, null, s, new object[] { color.ColorValue });
-            }, s => new ColorContainer((ColorModeEnum)settingsType.InvokeMember(modeName, get, null, s, null), (string)settingsType.InvokeMember(colorName, get, null, s, null)));
+            }, s =>
+            {
+                var mode = (ColorModeEnum)settingsType.InvokeMember(modeName, get, null, s, null);
+                var colorValue = (string)settingsType.InvokeMember(colorName, get, null, s, null);
+                return new ColorContainer(mode, colorValue);
+            });
         }
 
         protected override void CreateControl()

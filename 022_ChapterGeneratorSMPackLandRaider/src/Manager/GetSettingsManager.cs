@@ -1,8 +1,10 @@
-using System.Drawing;
 using System.Linq;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.Manager;
 using ChapterGenerator.Engine.Client.View;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Drawing;
+using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.LandRaider.Client.View;
 using ChapterGenerator.SM.Pack.LandRaider.Constants;
 using ChapterGenerator.SM.Pack.LandRaider.Settings;
@@ -33,7 +35,10 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Client.Manager
             // A chapter variant carries no zoom (0): the gauge keeps its own.
             if (settings.Zoom > 0)
                 modelControl.SetZoom(settings.Zoom);
-            modelControl.scDefault.SetColor(settings.DefaultMode, ColorTranslator.FromHtml(settings.DefaultColor ?? string.Empty));
+            var colorService = Locator.GetService<IColorService>();
+            // A saved variant comes back without decorate settings, and the editor has no camouflage.
+            var defaultColor = colorService.GetColor(settings.DefaultMode, settings.DefaultColor, (CamoPatternMapDecorateSettings)null, 0, 0);
+            modelControl.scDefault.SetColor(settings.DefaultMode, defaultColor);
             modelControl.scRivet.SetColor(settings.RivetMode, settings.RivetColor);
         }
 
@@ -49,8 +54,8 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Client.Manager
             if (modelControl.cbModelSTC.SelectedIndex >= 0)
                 settings.ModelConstruct = ModelConstructSetConst.ModelSet.Values.ElementAt(modelControl.cbModelSTC.SelectedIndex);
             settings.Zoom = modelControl.GetZoom();
-            settings.DefaultColor = ColorTranslator.ToHtml(modelControl.scDefault.Color);
             settings.DefaultMode = modelControl.scDefault.Mode;
+            settings.DefaultColor = Locator.GetService<IColorService>().SetColor(settings.DefaultMode, modelControl.scDefault.Color);
             settings.RivetColor = modelControl.scRivet.Color;
             settings.RivetMode = modelControl.scRivet.Mode;
             return settings;

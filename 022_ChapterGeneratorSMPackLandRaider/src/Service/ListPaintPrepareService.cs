@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Drawing;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.Service.Paint;
 using ChapterGenerator.Engine.Client.VisualSettings;
@@ -16,7 +15,10 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Client.Service
     {
         protected override List<IVisualSettings> GetDecorators()
         {
-            return new List<IVisualSettings> { CreateColorSettings(LS.T("Основной цвет"), "Default", typeof(GenerateSettingsLandRaider)), CreateColorSettings(LS.T("Заклепки"), "Rivet", typeof(GenerateSettingsLandRaider)) };
+            List<IVisualSettings> result = new List<IVisualSettings>();
+            result.Add(CreateColorSettings(LS.T("Основной цвет"), "Default", typeof(GenerateSettingsLandRaider)));
+            result.Add(CreateColorSettings(LS.T("Заклепки"), "Rivet", typeof(GenerateSettingsLandRaider)));
+            return result;
         }
     }
 }

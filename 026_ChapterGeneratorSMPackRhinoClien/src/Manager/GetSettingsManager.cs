@@ -1,8 +1,10 @@
-using System.Drawing;
 using System.Linq;
 using ChapterGenerator.Engine.Attributes;
 using ChapterGenerator.Engine.Client.Manager;
 using ChapterGenerator.Engine.Client.View;
+using ChapterGenerator.Engine.Service;
+using ChapterGenerator.Engine.Service.Drawing;
+using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Rhino.Client.View;
 using ChapterGenerator.SM.Pack.Rhino.Constants;
 using ChapterGenerator.SM.Pack.Rhino.Settings;
@@ -36,7 +38,10 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.Manager
             if (settings.Zoom > 0)
                 modelControl.SetZoom(settings.Zoom);
             modelControl.cb_Dust.Checked = settings.Dust;
-            modelControl.scDefault.SetColor(settings.DefaultMode, ColorTranslator.FromHtml(settings.DefaultColor ?? string.Empty));
+            var colorService = Locator.GetService<IColorService>();
+            // A saved variant comes back without decorate settings, and the editor has no camouflage.
+            var defaultColor = colorService.GetColor(settings.DefaultMode, settings.DefaultColor, (CamoPatternMapDecorateSettings)null, 0, 0);
+            modelControl.scDefault.SetColor(settings.DefaultMode, defaultColor);
             modelControl.scRivet.SetColor(settings.RivetMode, settings.RivetColor);
         }
 
@@ -55,8 +60,8 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.Manager
             settings.Rare = modelControl.GetRare();
             settings.Zoom = modelControl.GetZoom();
             settings.Dust = modelControl.cb_Dust.Checked;
-            settings.DefaultColor = ColorTranslator.ToHtml(modelControl.scDefault.Color);
             settings.DefaultMode = modelControl.scDefault.Mode;
+            settings.DefaultColor = Locator.GetService<IColorService>().SetColor(settings.DefaultMode, modelControl.scDefault.Color);
             settings.RivetColor = modelControl.scRivet.Color;
             settings.RivetMode = modelControl.scRivet.Mode;
             return settings;

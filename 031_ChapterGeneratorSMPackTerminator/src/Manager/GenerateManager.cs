@@ -21,8 +21,7 @@ using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Soft;
 using ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Weapon;
 using ChapterGenerator.SM.Pack.Terminator.Settings;
 // The parts this generator names stand in the pack under these classes: the MkIII close-grip,
-// close-handle and heavy arms, the MkIII bionic hip, and
-// the Cyclone launchers.
+// close-handle and heavy arms, the MkIII bionic hip, and the Cyclone launchers.
 using ArmsCloseGripMkIII = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms.ArmsCloseGrip;
 using ArmsCloseHandleMkIII = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms.ArmsCloseHandle;
 using ArmsHeavyMkIII = ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Arms.ArmsHeavy;

@@ -206,7 +206,7 @@ namespace ChapterGenerator.Tests.Programs
 
         /// <summary>
         /// The constructor's items carry the style the packs' image managers paint with the editor's
-        /// colours: the main colour on the body, the rivet colour on the reliefs.
+        /// colours: the main colour, an honour metal here, on the body, the rivet colour on the reliefs.
         /// </summary>
         [Fact]
         public void TheConstructorItemsTakeTheEditorsMainAndRivetColours()
@@ -215,21 +215,27 @@ namespace ChapterGenerator.Tests.Programs
             {
                 using (Open("Land Raider"))
                 {
+                    var editor = ((Control)Locator.GetService<MainPackServiceElementary>().MainPack).Controls.OfType<LandRaiderEditor>().Single();
+                    editor.scDefault.SetColor(ColorModeEnum.HonorMetal, "Gold");
+                    editor.scRivet.SetColor(ColorModeEnum.Color, Color.Red);
                     var items = (List<LandRaiderParts.Models.StuffBase>)Locator.GetService<LandRaiderParts.Manager.StuffBaseManager>().GetAllStuffs();
-                    var settings = new GenerateSettingsLandRaider { DefaultMode = ColorModeEnum.Color, DefaultColor = "#FF0000", RivetMode = ColorModeEnum.Color, RivetColor = Color.Gold };
+                    var settings = Locator.GetService<GetSettingsManager>().GetSettings(editor);
                     var manager = Locator.GetService<LandRaiderParts.Manager.GenerateImageManager>();
 
-                    Assert.Equal(Color.Red.ToArgb(), Paint(manager, items.OfType<LandRaiderParts.ModelsImpl.Chassis.TruckMars>().Single(), settings));
-                    Assert.Equal(Color.Gold.ToArgb(), Paint(manager, items.OfType<LandRaiderParts.ModelsImpl.Body.FrontPanelReliefMars>().Single(), settings));
+                    Assert.Equal(Locator.GetService<ImageManager>().HonorColor(HonorMetalicEnum.Gold).ToArgb(), Paint(manager, items.OfType<LandRaiderParts.ModelsImpl.Chassis.TruckMars>().Single(), settings));
+                    Assert.Equal(Color.Red.ToArgb(), Paint(manager, items.OfType<LandRaiderParts.ModelsImpl.Body.FrontPanelReliefMars>().Single(), settings));
                 }
 
                 using (Open("Rhino"))
                 {
+                    var editor = ((Control)Locator.GetService<MainPackServiceElementary>().MainPack).Controls.OfType<RhinoEditor>().Single();
+                    editor.scDefault.SetColor(ColorModeEnum.HonorMetal, "Bronze");
+                    editor.scRivet.SetColor(ColorModeEnum.Color, Color.Silver);
                     var items = Locator.GetService<RhinoParts.Manager.StuffBaseManager>().GetAllStuffs();
-                    var settings = new RhinoParts.Settings.GenerateSettingsRhino { DefaultMode = ColorModeEnum.Color, DefaultColor = "#FFFF00", RivetMode = ColorModeEnum.Color, RivetColor = Color.Silver };
+                    var settings = Locator.GetService<RhinoParts.Client.Manager.GetSettingsManager>().GetSettings(editor);
                     var manager = Locator.GetService<RhinoParts.Manager.GenerateImageManager>();
 
-                    Assert.Equal(Color.Yellow.ToArgb(), Paint(manager, items.OfType<RhinoParts.ModelsImpl.Chassis.TruckMars>().Single(), settings));
+                    Assert.Equal(Locator.GetService<ImageManager>().HonorColor(HonorMetalicEnum.Bronze).ToArgb(), Paint(manager, items.OfType<RhinoParts.ModelsImpl.Chassis.TruckMars>().Single(), settings));
                     Assert.Equal(Color.Silver.ToArgb(), Paint(manager, items.OfType<RhinoParts.ModelsImpl.Body.FrontPanelReliefMars>().Single(), settings));
                 }
             });

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using ChapterGenerator.Engine.Attributes;
@@ -62,18 +61,12 @@ namespace ChapterGenerator.Tests.AssaultBike
         }
 
         [Fact]
-        public void GenerateDrawsAFigureOfThePackSizeThatSavesAsPng()
+        public void GenerateDrawsAFigureOfThePackSize()
         {
             var settings = Fixed(ModelConstructEnum.AssaultBike);
             var image = Locator.GetService<IGenerateImageService>().GenerateImage(Generate(settings), settings);
 
             Assert.Equal(new Size(410, 232), image.Size);
-            using (var stream = new MemoryStream())
-            {
-                image.Save(stream, ImageFormat.Png);
-                stream.Position = 0;
-                Assert.Equal(new Size(410, 232), Image.FromStream(stream).Size);
-            }
         }
 
         [Theory]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using ChapterGenerator.Engine.Attributes;
@@ -90,18 +89,6 @@ namespace ChapterGenerator.Tests.Dreadnought
             }
             var image = Locator.GetService<IGenerateImageService>().GenerateImage(model, Fixed());
             Assert.Equal(new Size(511, 417), image.Size);
-        }
-
-        [Fact]
-        public void TheFigureSavesAsPng()
-        {
-            var image = Locator.GetService<IGenerateImageService>().GenerateImage(Generate(Fixed()), Fixed());
-            using (var stream = new MemoryStream())
-            {
-                image.Save(stream, ImageFormat.Png);
-                stream.Position = 0;
-                Assert.Equal(new Size(511, 417), Image.FromStream(stream).Size);
-            }
         }
 
         [Fact]

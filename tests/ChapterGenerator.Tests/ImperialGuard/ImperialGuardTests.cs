@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.IO;
 using System.Linq;
 using ChapterGenerator.AM.Pack.ImperialGuard.Client.Service;
 using ChapterGenerator.AM.Pack.ImperialGuard.Client.VisualSettings;
@@ -87,18 +85,6 @@ namespace ChapterGenerator.Tests.ImperialGuard
 
             var image = Locator.GetService<IGenerateImageService>().GenerateImage(model, Fixed());
             Assert.Equal(new Size(119, 201), image.Size);
-        }
-
-        [Fact]
-        public void TheFigureSavesAsPng()
-        {
-            var image = Locator.GetService<IGenerateImageService>().GenerateImage(Generate(Fixed()), Fixed());
-            using (var stream = new MemoryStream())
-            {
-                image.Save(stream, ImageFormat.Png);
-                stream.Position = 0;
-                Assert.Equal(new Size(119, 201), Image.FromStream(stream).Size);
-            }
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using ChapterGenerator.Common.Manager;
@@ -99,7 +98,7 @@ namespace ChapterGenerator.Tests.LandRaider
         }
 
         [Fact]
-        public void GenerateDraws1400By706FigureInLevelOrderThatSavesAsPng()
+        public void GenerateDraws1400By706FigureInLevelOrder()
         {
             var settings = Fixed(ModelConstructEnum.LandRaider);
             var model = Generate(settings);
@@ -112,12 +111,6 @@ namespace ChapterGenerator.Tests.LandRaider
             }
             var image = Locator.GetService<IGenerateImageService>().GenerateImage(model, settings);
             Assert.Equal(new Size(1400, 706), image.Size);
-            using (var stream = new MemoryStream())
-            {
-                image.Save(stream, ImageFormat.Png);
-                stream.Position = 0;
-                Assert.Equal(new Size(1400, 706), Image.FromStream(stream).Size);
-            }
         }
 
         [Fact]

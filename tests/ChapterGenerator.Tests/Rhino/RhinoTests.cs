@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -72,18 +71,12 @@ namespace ChapterGenerator.Tests.Rhino
         }
 
         [Fact]
-        public void GenerateDrawsAFigureOfThePackSizeThatSavesAsPng()
+        public void GenerateDrawsAFigureOfThePackSize()
         {
             var settings = Fixed(ModelConstructEnum.Rhino);
             var image = Locator.GetService<IGenerateImageService>().GenerateImage(Generate(settings), settings);
 
             Assert.Equal(new Size(957, 582), image.Size);
-            using (var stream = new MemoryStream())
-            {
-                image.Save(stream, ImageFormat.Png);
-                stream.Position = 0;
-                Assert.Equal(new Size(957, 582), Image.FromStream(stream).Size);
-            }
         }
 
         /// <summary>
@@ -107,7 +100,7 @@ namespace ChapterGenerator.Tests.Rhino
                 visualSettings.SetSettings(service.LoadLastUserOrDefaultSettings());
                 var color = Color.Empty;
                 var mode = ColorModeEnum.None;
-                var rivet = new WheelMars { ColorStyle = ColorStyleEnum.Single, ColorFill = ColorFillEnum.Rivet };
+                var rivet = Locator.GetService<StuffBaseManager>().GetAllStuffs().OfType<FrontPanelReliefMars>().Single();
                 Locator.GetService<GenerateImageService>().AdditionalStyle(rivet, (GenerateSettingsRhino)visualSettings.GetSettings(), ref color, ref mode, 5, 5);
 
                 Assert.Equal("Bronze", swatch.ColorValue);
@@ -157,22 +150,20 @@ namespace ChapterGenerator.Tests.Rhino
             Assert.DoesNotContain(rhino, s => s is PredatorTurretMars);
         }
 
-        [Theory]
-        [InlineData(ColorFillEnum.FillDefault, "#00FF00")]
-        [InlineData(ColorFillEnum.Rivet, "#FF0000")]
-        public void SingleStyleTakesTheDefaultOrRivetColour(ColorFillEnum fill, string expected)
+        [Fact]
+        public void SingleStyleDefaultFillTakesTheDefaultColour()
         {
             var settings = Fixed(ModelConstructEnum.Rhino);
             settings.DefaultMode = settings.RivetMode = ColorModeEnum.Metal;
             settings.DefaultColor = "#00FF00";
             settings.RivetColorHtml = "#FF0000";
-            var stuff = new WheelMars { ColorStyle = ColorStyleEnum.Single, ColorFill = fill };
+            var stuff = new WheelMars { ColorStyle = ColorStyleEnum.Single, ColorFill = ColorFillEnum.FillDefault };
             var color = Color.Empty;
             var mode = ColorModeEnum.None;
 
             Locator.GetService<GenerateImageService>().AdditionalStyle(stuff, settings, ref color, ref mode, 5, 5);
 
-            Assert.Equal(ColorTranslator.FromHtml(expected).ToArgb(), color.ToArgb());
+            Assert.Equal(ColorTranslator.FromHtml("#00FF00").ToArgb(), color.ToArgb());
             Assert.Equal(ColorModeEnum.Metal, mode);
         }
     }

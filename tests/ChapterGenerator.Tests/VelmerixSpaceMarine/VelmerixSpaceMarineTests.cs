@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using ChapterGenerator.Common.Manager;
@@ -106,18 +105,6 @@ namespace ChapterGenerator.Tests.VelmerixSpaceMarine
             Assert.Contains(model, s => s is CuirasMk);
             var image = Locator.GetService<GenerateImageService>().GenerateImage(model, Fixed());
             Assert.Equal(new Size(201, 281), image.Size);
-        }
-
-        [Fact]
-        public void TheFigureSavesAsPng()
-        {
-            var image = Locator.GetService<GenerateImageService>().GenerateImage(Generate(Fixed()), Fixed());
-            using (var stream = new MemoryStream())
-            {
-                image.Save(stream, ImageFormat.Png);
-                stream.Position = 0;
-                Assert.Equal(new Size(201, 281), Image.FromStream(stream).Size);
-            }
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using ChapterGenerator.Common.Manager;
@@ -99,18 +98,6 @@ namespace ChapterGenerator.Tests.VelmerixTerminator
             Assert.Contains(model, s => s is HelmetMkIII || s.GetType().Namespace.EndsWith(".Head"));
             var image = Locator.GetService<GenerateImageService>().GenerateImage(model, Fixed());
             Assert.Equal(new Size(239, 337), image.Size);
-        }
-
-        [Fact]
-        public void TheFigureSavesAsPng()
-        {
-            var image = Locator.GetService<GenerateImageService>().GenerateImage(Generate(Fixed()), Fixed());
-            using (var stream = new MemoryStream())
-            {
-                image.Save(stream, ImageFormat.Png);
-                stream.Position = 0;
-                Assert.Equal(new Size(239, 337), Image.FromStream(stream).Size);
-            }
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using ChapterGenerator.Engine.Constants;
@@ -23,6 +24,16 @@ namespace ChapterGenerator.Engine.Settings
         [XmlIgnore]
         private ConcurrentDictionary<Type, IDecorateSettings> decorateSettings
             = new ConcurrentDictionary<Type, IDecorateSettings>();
+
+        /// <summary>
+        /// BinaryFormatter runs no field initializer, so the deserialized copy gets its empty
+        /// dictionary here.
+        /// </summary>
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            decorateSettings = new ConcurrentDictionary<Type, IDecorateSettings>();
+        }
 
         #endregion
 

@@ -4,7 +4,6 @@ using ChapterGenerator.Engine.Client.Manager;
 using ChapterGenerator.Engine.Client.View;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Drawing;
-using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.LandRaider.Client.View;
 using ChapterGenerator.SM.Pack.LandRaider.Constants;
 using ChapterGenerator.SM.Pack.LandRaider.Settings;
@@ -35,9 +34,7 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Client.Manager
             // A chapter variant carries no zoom (0): the gauge keeps its own.
             if (settings.Zoom > 0)
                 modelControl.SetZoom(settings.Zoom);
-            var colorService = Locator.GetService<IColorService>();
-            // A saved variant comes back without decorate settings, and the editor has no camouflage.
-            var defaultColor = colorService.GetColor(settings.DefaultMode, settings.DefaultColor, (CamoPatternMapDecorateSettings)null, 0, 0);
+            var defaultColor = Locator.GetService<IColorService>().GetColor(settings.DefaultMode, settings.DefaultColor, settings, 0, 0);
             modelControl.scDefault.SetColor(settings.DefaultMode, defaultColor);
             modelControl.scRivet.SetColor(settings.RivetMode, settings.RivetColor);
         }

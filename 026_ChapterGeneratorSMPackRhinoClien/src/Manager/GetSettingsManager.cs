@@ -4,7 +4,6 @@ using ChapterGenerator.Engine.Client.Manager;
 using ChapterGenerator.Engine.Client.View;
 using ChapterGenerator.Engine.Service;
 using ChapterGenerator.Engine.Service.Drawing;
-using ChapterGenerator.Engine.Settings;
 using ChapterGenerator.SM.Pack.Rhino.Client.View;
 using ChapterGenerator.SM.Pack.Rhino.Constants;
 using ChapterGenerator.SM.Pack.Rhino.Settings;
@@ -38,9 +37,7 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.Manager
             if (settings.Zoom > 0)
                 modelControl.SetZoom(settings.Zoom);
             modelControl.cb_Dust.Checked = settings.Dust;
-            var colorService = Locator.GetService<IColorService>();
-            // A saved variant comes back without decorate settings, and the editor has no camouflage.
-            var defaultColor = colorService.GetColor(settings.DefaultMode, settings.DefaultColor, (CamoPatternMapDecorateSettings)null, 0, 0);
+            var defaultColor = Locator.GetService<IColorService>().GetColor(settings.DefaultMode, settings.DefaultColor, settings, 0, 0);
             modelControl.scDefault.SetColor(settings.DefaultMode, defaultColor);
             modelControl.scRivet.SetColor(settings.RivetMode, settings.RivetColor);
         }

@@ -346,6 +346,11 @@ namespace ChapterGenerator
         {
             // Runs on the UI thread because the worker was started from it.
             RemoveScreenWait();
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, lToolbar.FlatText, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             AddScreenMain();
             // Brings the newly added Russian-text tabs into the current culture.
             UpdateControlLocalizableText(this);

@@ -21,7 +21,7 @@ namespace ChapterGenerator.AM.Pack.ImperialGuard.Manager
         {
             // Keeps only stuffs tagged Any or the settings' model type before the base selection.
             // Settings must be a GenerateSettingsGuard, or the cast throws.
-            return base.SelectStuffs<T>(stuffs.Where(s => s.Model.Contains(ModelEnum.Any) || s.Model.Contains(((GenerateSettingsGuard)settings).ModelType)).ToList(), settings, absolute, flip, customEpic, customRare);
+            return base.SelectStuffs<T>(stuffs.Where(s => s.Model == null || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(((GenerateSettingsGuard)settings).ModelType)).ToList(), settings, absolute, flip, customEpic, customRare);
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace ChapterGenerator.AM.Pack.ImperialGuard.Manager
         /// </summary>
         public override StuffBase SelectStuffOrNull<T>(List<StuffBase> stuffs, ChapterGenerator.Engine.Settings.IGenerateSettingsElementary settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)
         {
-            return base.SelectStuffOrNull<T>(stuffs.Where(s => s.Model.Contains(ModelEnum.Any) || s.Model.Contains(((GenerateSettingsGuard)settings).ModelType)).ToList(), settings, absolute, flip, customEpic, customRare);
+            return base.SelectStuffOrNull<T>(stuffs.Where(s => s.Model == null || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(((GenerateSettingsGuard)settings).ModelType)).ToList(), settings, absolute, flip, customEpic, customRare);
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace ChapterGenerator.AM.Pack.ImperialGuard.Manager
         /// </summary>
         public override StuffBase SelectStuff<T>(List<StuffBase> stuffs, ChapterGenerator.Engine.Settings.IGenerateSettingsElementary settings, bool absolute = true, bool flip = false, int? customEpic = null, int? customRare = null)
         {
-            return base.SelectStuff<T>(stuffs.Where(s => s.Model.Contains(ModelEnum.Any) || s.Model.Contains(((GenerateSettingsGuard)settings).ModelType)).ToList(), settings, absolute, flip, customEpic, customRare);
+            return base.SelectStuff<T>(stuffs.Where(s => s.Model == null || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(((GenerateSettingsGuard)settings).ModelType)).ToList(), settings, absolute, flip, customEpic, customRare);
         }
     }
 }

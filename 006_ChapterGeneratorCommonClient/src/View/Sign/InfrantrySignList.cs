@@ -119,6 +119,7 @@ namespace ChapterGenerator.Common.Client.View.Sign
                 // Raised before DoDragDrop, which blocks until the drag ends.
                 Locator.GetService<IClientActionService>().Invoke("ChapterGenerator.Engine.Client.StartDragSign");
                 item.DoDragDrop(item?.SignUid ?? string.Empty, DragDropEffects.Copy | DragDropEffects.Move);
+                Locator.GetService<IClientActionService>().Invoke("ChapterGenerator.Engine.Client.StopDragSign");
             }
         }
         public void ControlDragEnter(object sender, DragEventArgs e, SignImageControl item)

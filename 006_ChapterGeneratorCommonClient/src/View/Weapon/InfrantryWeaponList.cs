@@ -171,6 +171,7 @@ namespace ChapterGenerator.Common.Client.View.Weapon
 				// weapon value is the drag data.
 				Locator.GetService<IClientActionService>().Invoke("ChapterGenerator.Engine.Client.StartDragWeapon", null);
 				item.DoDragDrop(item.WeaponValue, DragDropEffects.Copy | DragDropEffects.Move);
+				Locator.GetService<IClientActionService>().Invoke("ChapterGenerator.Engine.Client.StopDragWeapon", null);
 			}
 		}
 

@@ -30,11 +30,11 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Arms
 
         /// <summary>
         /// The left shoulder takes its emblem from LeftSignGroup and the mirrored right one from
-        /// RightSignGroup. The result also holds the base-generated parts.
+        /// RightSignGroup. The result holds only the emblem parts.
         /// </summary>
         protected List<StuffBase> GetSign(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
         {
-            List<StuffBase> stuff = base.Generate(stuffs, settings);
+            List<StuffBase> stuff = new List<StuffBase>();
             if ((settings.LeftSignGroup != null && !Flip) || (settings.RightSignGroup != null && Flip))
             {
                 stuff.AddRange(Locator.GetService<StuffBaseManager>().SelectSigns<ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Arms.ShoulderSignBase>(stuffs, settings, false, Flip).ToList());
@@ -59,8 +59,8 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Arms
         public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings)
         {
             List<StuffBase> stuff = base.Generate(stuffs, settings);
-            // GetSign calls base.Generate once more, so its list is never empty. The fallback
-            // branch below only runs if that base result is empty.
+            // GetSign returns only emblem parts. The fallback branch below runs when no
+            // emblem was selected.
             List<StuffBase> sign = GetSign(stuffs, settings);
             if (sign.Any())
             {

@@ -20,7 +20,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.BackPack
         /// </summary>
         private List<StuffBase> GetIcon(List<StuffBase> stuffs, GenerateSettingsSpaceMarine settings, int? customEpic)
         {
-            var resultList = base.Generate(stuffs, settings);
+            var resultList = new List<StuffBase>();
 
             var findApostle = false;
 

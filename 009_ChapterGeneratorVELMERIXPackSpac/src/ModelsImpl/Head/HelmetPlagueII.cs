@@ -69,15 +69,18 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Head
 
 			resultStuffs.AddRange(helmetTop);
 
-			// Indexes the first top, so an empty selection would throw here.
-			resultStuffs.AddRange
-				(
-					helmetTop[0].Generate
+			// Only the first top generates its child parts; an empty selection adds none.
+			if (helmetTop.Count > 0)
+			{
+				resultStuffs.AddRange
 					(
-						stuffs,
-						settings
-					)
-				);
+						helmetTop[0].Generate
+						(
+							stuffs,
+							settings
+						)
+					);
+			}
 
 			var helmetEar = Locator
 				.GetService<StuffBaseManager>().
@@ -87,10 +90,13 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Head
 					settings
 				);
 
-			resultStuffs.Add(helmetEar);
+			if (helmetEar != null)
+			{
+				resultStuffs.Add(helmetEar);
 
-			// The right ear is a flipped clone of the left, keeping the pair identical.
-			resultStuffs.Add(helmetEar.CloneStuff(true));
+				// The right ear is a flipped clone of the left, keeping the pair identical.
+				resultStuffs.Add(helmetEar.CloneStuff(true));
+			}
 
 			return resultStuffs;
 		}

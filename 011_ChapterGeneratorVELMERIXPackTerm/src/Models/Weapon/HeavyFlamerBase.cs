@@ -34,9 +34,10 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Models.Weapon
                 .SelectStuffs<HeavyFlamerJacketBase>(stuffs, settings,
                     flip: Flip);
 
-            // Jackets copy the receiver's colour style so both read as one piece; this indexes the
-            // first receiver and fails if none was selected.
-            stuffJacket.ForEach(s => { s.ColorStyle = stuffReceiver[0].ColorStyle; });
+            // Jackets copy the receiver's colour style so both read as one piece; this uses the
+            // first receiver and is skipped if none was selected.
+            if (stuffReceiver.Count > 0)
+                stuffJacket.ForEach(s => { s.ColorStyle = stuffReceiver[0].ColorStyle; });
             result.AddRange(stuffJacket);
 
             // The hand is mirrored opposite to the weapon, with !Flip, so it grips from the other

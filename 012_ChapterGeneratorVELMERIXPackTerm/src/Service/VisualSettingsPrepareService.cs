@@ -21,7 +21,7 @@ namespace ChapterGenerator.VELMERIX.Pack.Terminator.Client.Service
 		/// <returns>Настройки</returns>
 		public override List<IVisualSettings> GetModelSettings()
 		{
-			var result = base.GetModelSettings();
+			var result = new List<IVisualSettings>();
 			var modelEnum = Locator.CreateObject<ModelTypeVisualSettingsView>();
 			// The model selector is hidden but still added, because the other views and the model
 			// view find each other by type in this list.

@@ -69,13 +69,13 @@ namespace ChapterGenerator.Engine.Model
 
         /// <summary>
         /// The item-name setter must run first, or the name list is null here. Names were
-        /// lower-cased there, so an item only matches if its Name is already lower-case.
+        /// lower-cased there, so each item's Name is lower-cased before it is compared.
         /// </summary>
         public void SetStuffs(List<T> allStuffs)
         {
             // Keeps the order of allStuffs, not of the name string. An item listed twice in the
             // string still appears once.
-            this._stuffs = allStuffs.Where(s => this._stuffsString.Any(ss => ss == s.Name)).ToList();
+            this._stuffs = allStuffs.Where(s => this._stuffsString.Any(ss => s.Name != null && ss == s.Name.ToLower())).ToList();
         }
 
         public string StuffsString

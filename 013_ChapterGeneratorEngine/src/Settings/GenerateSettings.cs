@@ -69,7 +69,7 @@ namespace ChapterGenerator.Engine.Settings
             // MemberwiseClone copies the dictionary reference, so right after this line res shares
             // its decorate settings with this instance.
             var res = (GenerateSettings)this.MemberwiseClone();
-            decorateSettings = new ConcurrentDictionary<Type, IDecorateSettings>();
+            res.decorateSettings = new ConcurrentDictionary<Type, IDecorateSettings>();
             return res;
         }
 
@@ -108,8 +108,9 @@ namespace ChapterGenerator.Engine.Settings
                 else
                 {
                     using (var ms = new MemoryStream(value))
+                    using (var loaded = new Bitmap(ms))
                     {
-                        Preview = new Bitmap(ms);
+                        Preview = new Bitmap(loaded);
                     }
                 }
             }

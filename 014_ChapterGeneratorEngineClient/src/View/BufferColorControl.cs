@@ -51,6 +51,11 @@ namespace ChapterGenerator.Engine.Client.View
 
         private void p_DragEnter(object sender, DragEventArgs e)
         {
+            if (!e.Data.GetDataPresent(typeof(KeyValuePair<ColorModeEnum, object>)))
+            {
+                e.Effect = DragDropEffects.None;
+                return;
+            }
             KeyValuePair<ColorModeEnum, object> draggedValue = (KeyValuePair<ColorModeEnum, object>)e.Data.GetData(typeof(KeyValuePair<ColorModeEnum, object>));
             // Only Metal payloads show the copy cursor; anything else is refused.
             e.Effect = draggedValue.Key == ColorModeEnum.Metal
@@ -60,6 +65,11 @@ namespace ChapterGenerator.Engine.Client.View
 
         private void p_DragOver(object sender, DragEventArgs e)
         {
+            if (!e.Data.GetDataPresent(typeof(KeyValuePair<ColorModeEnum, object>)))
+            {
+                e.Effect = DragDropEffects.None;
+                return;
+            }
             KeyValuePair<ColorModeEnum, object> draggedValue = (KeyValuePair<ColorModeEnum, object>)e.Data.GetData(typeof(KeyValuePair<ColorModeEnum, object>));
             e.Effect = draggedValue.Key == ColorModeEnum.Metal
                             ? DragDropEffects.Copy

@@ -217,25 +217,22 @@ namespace ChapterGenerator.Engine.Client.View.ColorPicker
             }
             set
             {
-                if (_color != value)
-                {
-                    _color = value;
+                _color = value;
 
-                    // Guards against re-entry: setting Value raises ValueChanged, whose handlers
-                    // may assign Color again while this update is running.
-                    if (!lockUpdates)
-                    { 
-                        lockUpdates = true;
-                        _colorHsv = ColorTransformationHelper.RgbToHsv(value);
+                // Guards against re-entry: setting Value raises ValueChanged, whose handlers
+                // may assign Color again while this update is running.
+                if (!lockUpdates)
+                { 
+                    lockUpdates = true;
+                    _colorHsv = ColorTransformationHelper.RgbToHsv(value);
 
-                        // RgbToHsv yields V in 0..1, while the slider works in 0..100.
-                        this.Value = _colorHsv.V * 100.0;
+                    // RgbToHsv yields V in 0..1, while the slider works in 0..100.
+                    this.Value = _colorHsv.V * 100.0;
 
-                        CreateScale();
-                        Invalidate();
+                    CreateScale();
+                    Invalidate();
 
-                        lockUpdates = false;
-                    }
+                    lockUpdates = false;
                 }
             }
         }
@@ -266,24 +263,21 @@ namespace ChapterGenerator.Engine.Client.View.ColorPicker
             }
             set
             {
-                if (_color != value)
+                _color = value;
+
+                if (!lockUpdates)
                 {
-                    _color = value;
+                    lockUpdates = true;
+                    _colorHsv = ColorTransformationHelper.RgbToHsv(value);
 
-                    if (!lockUpdates)
-                    {
-                        lockUpdates = true;
-                        _colorHsv = ColorTransformationHelper.RgbToHsv(value);
+                    // Saturation 0..1 is scaled to the 0..100 slider range; for a gray color,
+                    // hue is lost and the gradient shows only gray.
+                    this.Value = _colorHsv.S * 100.0;
 
-                        // Saturation 0..1 is scaled to the 0..100 slider range; for a gray color,
-                        // hue is lost and the gradient shows only gray.
-                        this.Value = _colorHsv.S * 100.0;
+                    CreateScale();
+                    Invalidate();
 
-                        CreateScale();
-                        Invalidate();
-
-                        lockUpdates = false;
-                    }
+                    lockUpdates = false;
                 }
             }
         }

@@ -82,7 +82,7 @@ namespace ChapterGenerator.Engine.Client.View.ColorPicker
             {
                 // This goes through Text so the '#' is removed and the result checked the same way
                 // as typed input.
-                Text = ColorTranslator.ToHtml(value);
+                Text = "#" + value.R.ToString("X2") + value.G.ToString("X2") + value.B.ToString("X2");
             }
         }
 

@@ -42,6 +42,7 @@ namespace ChapterGenerator.Engine.Client.View
                 // Added before recursing, so a child's columns follow its parent's column in the
                 // panel.
                 allGroupPanel.Controls.Add(tempGroup);
+                tempGroup.BringToFront();
 
                 var keys = @group.Groups;
 

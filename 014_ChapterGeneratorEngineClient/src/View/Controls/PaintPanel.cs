@@ -161,9 +161,9 @@ namespace ChapterGenerator.Engine.Client.View.Controls
 
 			e.Graphics.Clear(BackColor);
 
-			// Controls no taller than the shadow get only a plain gradient, with no frame, shadow
-			// or image. The text is still drawn.
-			if (Height > shadowHeight)
+			// Controls with no inner area left inside the frame and shadow get only a plain
+			// gradient, with no frame, shadow or image. The text is still drawn.
+			if (Height > deltaHeight)
 			{
 				// A 1 px pen draws width + 1 pixels, so frameWidth is subtracted to keep the right
 				// and bottom lines inside the control.

@@ -238,8 +238,8 @@ namespace ChapterGenerator.Engine.Client.View.Controls
         {
             // Fraction of the range times the usable width, offset by the left padding. With
             // 0..100, value 50 and width 100, (100 - 7 - 24) * 0.5 = 34.5 gives about 35, plus 8
-            // puts the tip at 43. When Maximum equals Minimum the division is by zero.
-            sliderPosition = Convert.ToInt32((float)(value - Minimum) / (Maximum - Minimum) * (Width - sliderWidthHalf - controlRightPadding)) + controlLeftPadding;
+            // puts the tip at 43. When Maximum equals Minimum the tip sits at the left end.
+            sliderPosition = Convert.ToInt32((float)(value - Minimum) / Math.Max(1, Maximum - Minimum) * (Width - sliderWidthHalf - controlRightPadding)) + controlLeftPadding;
             sliderRect = new Rectangle(sliderPosition - sliderWidthHalf, 0, sliderWidthHalf * 2, controlHeigth);
             sliderPolygon = new Point[]
             {
@@ -250,7 +250,7 @@ namespace ChapterGenerator.Engine.Client.View.Controls
 
             // Uses the full slider width, 14, in its span rather than the half width used for the
             // slider tip, so the shaded cap starts a little left of where the slider could reach.
-            sliderMaximumPosition = Convert.ToInt32((float)(SliderMaximum - Minimum) / (Maximum - Minimum) * (Width - sliderWidthHalf * 2 - controlRightPadding)) + controlLeftPadding;
+            sliderMaximumPosition = Convert.ToInt32((float)(SliderMaximum - Minimum) / Math.Max(1, Maximum - Minimum) * (Width - sliderWidthHalf * 2 - controlRightPadding)) + controlLeftPadding;
         }
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -155,8 +155,9 @@ namespace ChapterGenerator.Engine.Client.View
         {
             get
             {
-                // This panel always reports itself as the full scheme.
-                return true;
+                // A panel that links to a separate full scheme in FullPaintScheme is not the full
+                // scheme itself.
+                return this.FullPaintScheme == null || this.FullPaintScheme == this;
             }
         }
 

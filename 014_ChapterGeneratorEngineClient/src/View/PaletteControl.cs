@@ -40,9 +40,9 @@ namespace ChapterGenerator.Engine.Client.View
             try
             {
                 CultureInfo cultureInfo = Locator.GetService<LocalizationManager>().GetCurrentCulture();
-                // Only a set already loaded for this exact culture is read, without trying parent
-                // cultures; a null set makes the foreach throw into the catch below.
-                ResourceSet resourceSet = Properties.Resources.ResourceManager.GetResourceSet(cultureInfo, false, false);
+                // The set for this culture is loaded if needed, falling back to parent cultures
+                // down to the neutral resources, which hold the palettes.
+                ResourceSet resourceSet = Properties.Resources.ResourceManager.GetResourceSet(cultureInfo, true, true);
                 foreach (DictionaryEntry entry in resourceSet)
                 {
                     string key = entry.Key.ToString();

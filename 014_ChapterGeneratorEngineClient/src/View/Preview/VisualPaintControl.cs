@@ -192,7 +192,7 @@ namespace ChapterGenerator.Engine.Client.View.Preview
 
 			if (changes.Any())
 			{
-				ColorChanged(this, changedContainers);
+				if (ColorChanged != null) ColorChanged(this, changedContainers);
 				Locator.GetService<IVisualPaintService>().UpdateMainImage(pMain.Image, changes);
 			}
 		}

@@ -35,6 +35,11 @@ namespace ChapterGenerator.Engine.Client.View
         }
         public void SetImage(Image picture, int zoom)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action(() => SetImage(picture, zoom)));
+                return;
+            }
             this.FullSizeImage = picture;
             if (this.imgMenu.InvokeRequired)
                 this.Invoke(new Action(() => this.imgMenu.Enabled = this.copyMenuItem.Enabled = true));
@@ -69,9 +74,9 @@ namespace ChapterGenerator.Engine.Client.View
         public void ProgressBar(bool visible)
         {
             if (this.imgMenu.InvokeRequired)
-                this.Invoke(new Action(() => this.imgMenu.Enabled = !visible));
+                this.Invoke(new Action(() => this.imgMenu.Enabled = !visible && FullSizeImage != null));
             else
-                this.imgMenu.Enabled = !visible;
+                this.imgMenu.Enabled = !visible && FullSizeImage != null;
             if (this.pPB.InvokeRequired)
                 this.Invoke(new Action(() => this.pPB.Visible = visible));
             else

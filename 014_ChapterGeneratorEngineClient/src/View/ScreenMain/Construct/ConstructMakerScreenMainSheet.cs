@@ -325,6 +325,15 @@ namespace ChapterGenerator.Engine.Client.View.ScreenMain.Construct
                     });
         }
 
+        private static bool IsInSubtree(TreeNode node, TreeNode root)
+        {
+            for (var n = node; n != null; n = n.Parent)
+            {
+                if (n == root) return true;
+            }
+            return false;
+        }
+
         private void tStuffs_ItemDrag(object sender, ItemDragEventArgs e)
         {
             // The root can never be dragged. A left-button drag offers Move and a right-button
@@ -358,9 +367,9 @@ namespace ChapterGenerator.Engine.Client.View.ScreenMain.Construct
 
         private void tStuffs_DragEnter(object sender, DragEventArgs e)
         {
-            // Whatever effect the drag source allows is accepted, so the button used to start the
-            // drag decides the drop branch.
-            e.Effect = e.AllowedEffect;
+            // A dragged tree node gets whatever effect the drag source allows, so the button used
+            // to start the drag decides the drop branch. Data from elsewhere is refused.
+            e.Effect = e.Data.GetDataPresent(typeof (DragDropContainer)) ? e.AllowedEffect : DragDropEffects.None;
         }
 
         private void tStuffs_DragDrop(object sender, DragEventArgs e)
@@ -425,11 +434,13 @@ namespace ChapterGenerator.Engine.Client.View.ScreenMain.Construct
                         var targetHeap = targetNode as NodeHeap;
                         if (targetHeap != null)
                         {
-                            // This check stops an entry from being dropped onto itself. A drop on
-                            // empty space or on a non-heap node leaves targetHeap null, so nothing
-                            // moves.
-                            if (sourceNode != targetHeap)
+                            // This check stops an entry from being dropped onto itself or into its
+                            // own subtree. A drop on empty space or on a non-heap node leaves
+                            // targetHeap null, so nothing moves.
+                            if (sourceNode != targetHeap && !IsInSubtree(targetHeap, sourceNode))
                             {
+                                sourceHeap.Nodes.Remove(sourceNode);
+                                targetHeap.Nodes.Add(sourceNode);
                                 var sourceHeapElem = sourceHeap.HeapElementary;
                                 var targetHeapElem = targetHeap.HeapElementary;
                                 if (sourceHeapElem != null && targetHeapElem != null)
@@ -478,8 +489,6 @@ namespace ChapterGenerator.Engine.Client.View.ScreenMain.Construct
                                                 Select(n => n.Folder).ToList();
                                     }
                                 }
-                                sourceHeap.Nodes.Remove(sourceNode);
-                                targetHeap.Nodes.Add(sourceNode);
                                 targetHeap.Expand();
                                 var nodeGroup = sourceNode as NodeGroup;
                                 if (nodeGroup != null)

@@ -160,7 +160,7 @@ namespace ChapterGenerator.Engine.Client.View
             }
 
             // None mode never touches the layer. Every property gets the same mode and color.
-            if (mode != ColorModeEnum.None && Layer != null)
+            if (mode != ColorModeEnum.None && Layer != null && Layer.Properties != null)
                 Layer.Properties.ForEach(p =>
                                              {
                                                  p.Mode = mode;

@@ -44,9 +44,8 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Weapon
             }
             else
             {
-                // Clones pass true rather than this arm's Flip, so a reused barrel is always
-                // cloned with the same flag whichever side it is on.
-                resultList.AddRange(settings.AssaultCannpnBarrel.Select(s => s.CloneStuff(true)));
+                // Clones pass this arm's Flip, so a reused barrel matches the side it is on.
+                resultList.AddRange(settings.AssaultCannpnBarrel.Select(s => s.CloneStuff(Flip)));
             }
             return resultList;
         }

@@ -43,10 +43,12 @@ namespace ChapterGenerator.SM.Pack.Dreadnought.ModelsImpl.Weapon
                 .SelectStuffs<AutoCannonMagazineMkV>(stuffs, settings, false, Flip);
                 resultList.AddRange(resultBarrel);
 
-                // The cache takes the whole result list, base parts included, so later arms get
-                // those too instead of calling the base again for them.
+                // The cache takes only the parts added here; later arms get their base parts
+                // from their own base call.
                 settings.AutoCannon = new List<StuffBase>();
-                settings.AutoCannon.AddRange(resultList);
+                settings.AutoCannon.AddRange(resultShoulder);
+                settings.AutoCannon.AddRange(resultImage);
+                settings.AutoCannon.AddRange(resultBarrel);
             }
             else
             {

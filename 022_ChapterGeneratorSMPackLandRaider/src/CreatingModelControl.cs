@@ -275,13 +275,20 @@ namespace ChapterGenerator.SM.Pack.LandRaider.Client.View
 
         private void SetImage(GenerateSettingsLandRaider settings, ISetImage userVariant)
         {
-            List<StuffBase> models = Locator.GetService<GenerateManager>().GenerateModel(settings);
+            try
+            {
+                List<StuffBase> models = Locator.GetService<GenerateManager>().GenerateModel(settings);
 
-            // Only the preview receives the zoom; a user variant gets the image alone.
-            if (userVariant == null)
-                previewImage.SetImage(Locator.GetService<GenerateImageManager>().GenerateImage(models, settings), settings.Zoom);
-            else
-                userVariant.SetImage(Locator.GetService<GenerateImageManager>().GenerateImage(models, settings));
+                // Only the preview receives the zoom; a user variant gets the image alone.
+                if (userVariant == null)
+                    previewImage.SetImage(Locator.GetService<GenerateImageManager>().GenerateImage(models, settings), settings.Zoom);
+                else
+                    userVariant.SetImage(Locator.GetService<GenerateImageManager>().GenerateImage(models, settings));
+            }
+            catch (Exception ex)
+            {
+                Logger.Log.Error(ex.Message);
+            }
 
             previewImage.ProgressBar(false);
 

@@ -39,9 +39,9 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Arms
         /// </summary>
         private List<StuffBase> GetShield(List<StuffBase> stuffs, GenerateSettingsPrimaris settings)
         {
-            // This runs the base Generate a second time. Generate already added those base
-            // results, so they can end up in the list twice.
-            List<StuffBase> result = base.Generate(stuffs, settings);
+            // Generate already added the base results, so only the shield parts are collected
+            // here.
+            List<StuffBase> result = new List<StuffBase>();
 
             // A 1 in 5 chance, and only if no shield has been placed yet for these settings.
             if (!settings.ShoulderShield && RandomHelper.Next(5) == 0)

@@ -60,8 +60,8 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Cuiras
             {
                 if (stuffVertical.Any())
                 {
-                    // When a left strand exists the right one copies it, so both sides match.
-                    stuffVertical.ForEach(s => stuffVerticalRight.Add((StuffBase) s.CloneStuff()));
+                    // When a left strand exists the right one mirrors it, so both sides match.
+                    stuffVertical.ForEach(s => stuffVerticalRight.Add((StuffBase) s.CloneStuff(true)));
                 }
                 else
                 {
@@ -85,7 +85,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Cuiras
                 }
                     
                 // A right-side clasp is chosen mirrored only when no left clasp exists; otherwise
-                // the left clasp is copied.
+                // the left clasp is copied mirrored.
                 if (clasp == null)
                 {
                     clasp = Locator.GetService<StuffManager>().SelectStuff<ChainClaspMkX>(stuffs, settings, flip: true);
@@ -93,7 +93,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Models.Cuiras
                 }
                 else
                 {
-                    collection.Add((StuffBase) clasp.CloneStuff());
+                    collection.Add((StuffBase) clasp.CloneStuff(true));
                 }
             }
 

@@ -21,8 +21,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.Client.Service
 		
 		public override List<IVisualSettings> GetModelSettings()
 		{
-			// The base model settings are taken once here and again at the end, so the model and
-			// armour views come between two copies of them.
+			// The base model settings come first, followed by the model and armour views.
 			var list = base.GetModelSettings();
 
 			var modelType = Locator.CreateObject<ModelTypeVisualSettingsView>();
@@ -33,8 +32,6 @@ namespace ChapterGenerator.SM.Pack.Primaris.Client.Service
 
 			var powerArmor = Locator.CreateObject<PowerArmorVisualSettingsView>();
 			list.Add(powerArmor);
-
-			list.AddRange(base.GetModelSettings());
 
 			return list;
 		}

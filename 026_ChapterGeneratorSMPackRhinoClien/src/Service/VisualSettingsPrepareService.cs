@@ -19,7 +19,6 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.Service
             // The construction list is appended after the settings the base returns, so it appears
             // after them.
             result.Add(ModelConstructSettings);            
-            result.AddRange(base.GetModelSettings());
             return result;
         }
 

@@ -36,9 +36,10 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Weapon
             //HeavyBolterBarrel
             List<StuffBase> stuffHeavyBolterBarrel = Locator.GetService<StuffBaseManager>().SelectStuffs<HeavyBolterBarrelBase>(stuffs,
                 settings, false, Flip);
-            // Every barrel takes the first receiver's ColorStyle, so barrel and receiver always
-            // match.
-            stuffHeavyBolterBarrel.ForEach(s => s.ColorStyle = stuffReceiver[0].ColorStyle);
+            // When a receiver was picked, every barrel takes the first receiver's ColorStyle, so
+            // barrel and receiver match.
+            if (stuffReceiver.Count > 0)
+                stuffHeavyBolterBarrel.ForEach(s => s.ColorStyle = stuffReceiver[0].ColorStyle);
             result.AddRange(stuffHeavyBolterBarrel);
 
             //HeavyBolterMagazine

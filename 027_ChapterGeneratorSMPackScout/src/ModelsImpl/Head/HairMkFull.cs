@@ -29,7 +29,9 @@ namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Head
 
             //Hair
             StuffBase beardL0R = Locator.GetService<StuffBaseManager>().SelectStuff<BeardMkRegular>(stuffs, settings, false, false);
-            // No null check here, unlike the regular hair piece, so a missing beard would throw.
+            // As with the regular hair piece, a missing beard is skipped.
+            if (beardL0R == null)
+                return ret;
             // The beard takes the hair's colour style.
             beardL0R.ColorStyle = this.ColorStyle;
             ret.Add(beardL0R);

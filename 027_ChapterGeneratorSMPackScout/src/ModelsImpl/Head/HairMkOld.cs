@@ -26,7 +26,9 @@ namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Head
 
             //Hair
             StuffBase beardL0O = Locator.GetService<StuffBaseManager>().SelectStuff<BeardMkOld>(stuffs, settings, false, false);
-            // Not null-checked. The beard takes the hair's colour style so both match.
+            if (beardL0O == null)
+                return ret;
+            // The beard takes the hair's colour style so both match.
             beardL0O.ColorStyle = this.ColorStyle;
             ret.Add(beardL0O);
             return ret;

@@ -28,9 +28,9 @@ namespace ChapterGenerator.SM.Pack.Scout.ModelsImpl.Head
             ret.Add(ear);
 
             StuffBase maskFilterImL = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetFilterMkVII>(stuffs, settings, true, false);
-            // In one of ten cases the right filter is a clone of the left, flipped opposite to
-            // this mask. Otherwise a second filter is selected with the last flag set to true.
-            StuffBase maskFilterImR = Locator.GetService<RandomManager>().OneFromTen ? maskFilterImL.CloneStuff(!Flip) : Locator.GetService<StuffBaseManager>().SelectStuff<HelmetFilterMkVII>(stuffs, settings, true, true);
+            // In one of ten cases the right filter is a mirrored clone of the left. Otherwise a
+            // second filter is selected with the last flag set to true.
+            StuffBase maskFilterImR = Locator.GetService<RandomManager>().OneFromTen ? maskFilterImL.CloneStuff(true) : Locator.GetService<StuffBaseManager>().SelectStuff<HelmetFilterMkVII>(stuffs, settings, true, true);
             // Half the time both filters flip together, which keeps them mirrored as a pair.
             if (Locator.GetService<RandomManager>().OneFromTwo)
             {

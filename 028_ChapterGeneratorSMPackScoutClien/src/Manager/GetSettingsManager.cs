@@ -45,7 +45,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.Manager
 			var mControl = Locator.GetService<MainPackServiceElementary>().CreatingModelControl as CreatingModelControl;
 			if ( mControl == null ) return;
 			
-			mControl.SetEpic( 15 );
+			mControl.SetEpic( settings.Epic );
 			mControl.SetRare( settings.Rare);
 			mControl.cb_Dust.Checked = settings.Dust;
 			mControl.cb_Cloack.Checked = settings.Cloack;

@@ -21,13 +21,12 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.Service
 
 		public override List<IVisualSettings> GetModelSettings()
 		{
-			var lD = base.GetModelSettings();
+			var lD = new List<IVisualSettings>();
 			// The model choice is added but hidden.
 			var m = Locator.CreateObject<ModelTypeVisualSettingsView>();
 			m.SetVisible(false);
 			lD.Add(m);
-			// Calls the base again, so the base model settings appear both before and after the
-			// model view.
+			// The base model settings follow the model view.
 			lD.AddRange(base.GetModelSettings());
 			return lD;
 		}

@@ -48,7 +48,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
         /// </summary>
         private bool FilterModelTechmarine(StuffBase stuff, GenerateSettingsSpaceMarine settings)
         {
-            return stuff.Model.Contains(ModelEnum.Any) || stuff.Model.Contains(ModelEnum.Techmarine) || stuff.Model.Contains(settings.ModelType);
+            return stuff.Model == null || stuff.Model.Contains(ModelEnum.Any) || stuff.Model.Contains(ModelEnum.Techmarine) || stuff.Model.Contains(settings.ModelType);
         }
 
         /// <summary>
@@ -134,9 +134,9 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Manager
                     return result;
                 }
                 // This condition is written inline but is the same as FilterModelTechmarine, so it
-                // throws on a null Model in the same way.
+                // accepts a null Model in the same way.
                 return
-                    (StuffBase)(object) SelectStuffElementary<TS>(stuffs.Where(s => s.Model.Contains(ModelEnum.Any) || s.Model.Contains(ModelEnum.Techmarine) || s.Model.Contains(settings.ModelType)), settings, absolute, flip, customEpic, customRare);
+                    (StuffBase)(object) SelectStuffElementary<TS>(stuffs.Where(s => s.Model == null || s.Model.Contains(ModelEnum.Any) || s.Model.Contains(ModelEnum.Techmarine) || s.Model.Contains(settings.ModelType)), settings, absolute, flip, customEpic, customRare);
             }
             // Packages with no special rule, and roles with no special rule, use only the regular
             // filter.

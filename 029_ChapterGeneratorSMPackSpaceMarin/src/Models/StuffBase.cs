@@ -87,7 +87,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models
                                           // Every seal in the set shares the requested layer and
                                           // the chosen point.
                                           s.Level = newLevel;
-                                          s.Dx = Flip ? point.X : -point.X;
+                                          s.Dx = flip ? point.X : -point.X;
                                           s.Dy = point.Y;
                     });
                     result.AddRange(seals);

@@ -37,7 +37,6 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
             else
             {
                 var engine = Locator.GetService<StuffBaseManager>().SelectStuffs<ModelsImpl.BackPack.JumpPackEngineMkVII>(stuffs, settings);
-                resultList.AddRange(engine);
                 // Children come from the first engine only, before the loops append the engines.
                 var resultChilds = engine[0].Generate(stuffs, settings);
                 foreach (var e in engine)

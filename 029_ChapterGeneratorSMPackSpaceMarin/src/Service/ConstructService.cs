@@ -145,9 +145,9 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
                 isHeavyFlammerLeft)
                 RemoveReductor(leftStuffs);
 
-            // This uses isCloseBookLeft, not isCloseBookRight, and unlike the left test it leaves
-            // out isCloseRangeRight; a right-hand book alone does not trigger it here.
-            if (isNotNoneWeapRight || isCloseBookLeft || isCloseGripRight || isCloseHandleRight || isHeavyLeft ||
+            // This mirrors the left test with the right-hand flags, except that the heavy flags
+            // come from the left half.
+            if (isNotNoneWeapRight || isCloseBookRight || isCloseGripRight || isCloseHandleRight || isHeavyLeft ||
                 isHeavyFlammerLeft)
                 RemoveReductor(rightStuffs);
             #endregion

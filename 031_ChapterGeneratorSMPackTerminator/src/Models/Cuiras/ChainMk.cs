@@ -55,20 +55,20 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras
                     result.AddRange(stuffChains);
                 }
 
-                // The clasp is picked once here. A right side reuses a clone of it, so both clasps
-                // match.
+                // The clasp is picked once here. A right side reuses a mirrored clone of it, so
+                // both clasps match.
                 stuffBaseClaspMk = Locator.GetService<StuffBaseManager>().SelectStuff<ChainClaspMkIII>(stuffs, settings);
                 result.Add(stuffBaseClaspMk);
             }
 
             List<StuffBase> stuffVerticalRight = new List<StuffBase>();
-            // The right side appears independently of the left. It copies the left parts when
-            // there are any, and only otherwise asks for new parts with flip true.
+            // The right side appears independently of the left. It copies the left parts
+            // mirrored when there are any, and only otherwise asks for new parts with flip true.
             if (Locator.GetService<RandomService>().OneFromTwo)
             {
                 if (stuffsVertical.Any())
                 {
-                    stuffsVertical.ForEach(s => { stuffVerticalRight.Add(s.CloneStuff()); });
+                    stuffsVertical.ForEach(s => { stuffVerticalRight.Add(s.CloneStuff(true)); });
                 }
                 else
                 {
@@ -96,8 +96,8 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras
                     stuffChains.ForEach(s => {
                         s.Dy = dY;
                         s.CutYLess = 113;
-                        // Right chain items are mirrored here. The cloned vertical parts keep
-                        // whatever Flip they had.
+                        // Right chain items are mirrored here. The vertical parts are already
+                        // mirrored by their clone or their selection.
                         s.Flip = true;
                     });
                     result.AddRange(stuffChains);
@@ -111,7 +111,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Cuiras
                 }
                 else
                 {
-                    result.Add(stuffBaseClaspMk.CloneStuff());
+                    result.Add(stuffBaseClaspMk.CloneStuff(true));
                 }
             }
 

@@ -38,7 +38,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Legs
         /// </summary>
         public override List<StuffBase> BindingGenerate(List<StuffBase> stuffs, GenerateSettingsTerminator settings)
         {
-            var ret = base.Generate(stuffs, settings);
+            var ret = base.BindingGenerate(stuffs, settings);
             var b = Locator.GetService<StuffBaseManager>().SelectStuffs<FootBase>(stuffs, settings);
             ret.AddRange(b);
             ret.AddRange(b[0].BindingGenerate(stuffs, settings));

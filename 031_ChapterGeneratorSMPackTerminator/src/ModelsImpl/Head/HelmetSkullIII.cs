@@ -60,7 +60,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Head
             res.AddRange(mask);
             // The first mask's generated sub-parts take the helmet's style too when theirs is
             // Content.
-            var gen = mask[0].Generate(stuffs, settings);
+            var gen = mask.Count > 0 ? mask[0].Generate(stuffs, settings) : new List<StuffBase>();
             gen.ForEach(s =>
             {
                 if (s != null && s.ColorStyle == ColorStyleEnum.Content)

@@ -35,10 +35,6 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.Service
             var tM = Locator.CreateObject<PowerArmorVisualSettingsView>();
             d.Add(tM);
 
-            // The base settings are requested a second time and appended after the pack's own
-            // panels.
-            d.AddRange(base.GetModelSettings());
-
             return d;
         }
 

@@ -195,6 +195,11 @@ namespace ChapterConstructor
         /// </summary>
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             Locator.GetService<MainPackServiceElementary>().MainPack.StartControl();
             Locator.GetService<MainPackServiceElementary>().MainPackControl.Visible = true;
 

@@ -103,6 +103,7 @@ namespace ChapterGenerator.Common.Client.View.ScreenMain.Signs
                 // it.
                 Locator.GetService<IClientActionService>().Invoke("ChapterGenerator.Engine.Client.StartDragSign");
                 item.DoDragDrop(item.SignUid, DragDropEffects.Copy | DragDropEffects.Move);
+                Locator.GetService<IClientActionService>().Invoke("ChapterGenerator.Engine.Client.StopDragSign");
             }
         }
 

@@ -148,6 +148,15 @@ namespace ChapterGenerator.Tests.ImperialGuard
         }
 
         [Fact]
+        public void StuffBaseManagerSelectsFromTheShippedStuffList()
+        {
+            // The shipped stuff list gives no part a model list.
+            var stuffs = Locator.GetService<IStuffManager>().GetAllStuffs().OfType<StuffBase>().ToList();
+
+            Assert.IsType<JacketCadiaMk>(Locator.GetService<IStuffBaseManagerElementary<StuffBase>>().SelectStuff<JacketCadiaMk>(stuffs, Fixed()));
+        }
+
+        [Fact]
         public void WeaponSetsOfferNoneFirstAndKnowTwoHandedWeapons()
         {
             Assert.Equal(WeaponEnum.None, WeaponSetConst.WeaponSet[ModelEnum.Trooper][0].Value);

@@ -53,8 +53,10 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.BackPack
                     break;
             }
 
-            // Only the first wing selected generates the sub-parts. This needs at least one wing,
-            // or indexing fails.
+            // Only the first wing selected generates the sub-parts. With no wing the pack gets
+            // neither wings nor sub-parts.
+            if (!list.Any())
+                return resultList;
             var e = list[0].Generate(stuffs, settings);
 
             resultList.AddRange(list);

@@ -25,9 +25,10 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models.Weapon
             var stuffReceiver = Locator.GetService<StuffBaseManager>().SelectStuffs<HeavyFlamerReceiverBase>(stuffs, settings, false, this.Flip);
             result.AddRange(stuffReceiver);
             var stuffJacket = Locator.GetService<StuffBaseManager>().SelectStuffs<HeavyFlamerJacketBase>(stuffs, settings, false, this.Flip);
-            // Every jacket takes the colour style of the first receiver so the two match. This
-            // indexing throws if no receiver was selected.
-            stuffJacket.ForEach(s => s.ColorStyle = stuffReceiver[0].ColorStyle);
+            // Every jacket takes the colour style of the first receiver so the two match; this is
+            // skipped if no receiver was selected.
+            if (stuffReceiver.Count > 0)
+                stuffJacket.ForEach(s => s.ColorStyle = stuffReceiver[0].ColorStyle);
             result.AddRange(stuffJacket);
             // The hand is selected with the opposite Flip to the weapon. Its layer is forced to
             // -1500, below the weapon body at 3000.

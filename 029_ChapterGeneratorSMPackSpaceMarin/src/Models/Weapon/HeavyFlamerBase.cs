@@ -37,9 +37,10 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
             //Jacket
             var jackets = Locator.GetService<StuffBaseManager>().SelectStuffs<HeavyFlamerJacketBase>(stuffs, settings, false,
                                                                                               Flip);
-            // Jackets take the first receiver's colour style; this throws if no receiver was
+            // Jackets take the first receiver's colour style; this is skipped if no receiver was
             // selected.
-            jackets.ForEach(s => ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)s).ColorStyle = ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)stuffReceiver[0]).ColorStyle);
+            if (stuffReceiver.Count > 0)
+                jackets.ForEach(s => ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)s).ColorStyle = ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)stuffReceiver[0]).ColorStyle);
             stuffsRemote.AddRange(jackets);
 
             //Hand

@@ -25,6 +25,7 @@ using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Cuiras;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Weapon;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Arms;
+using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.BackPack;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Head;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Legs;
 using ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Weapon;
@@ -259,6 +260,30 @@ namespace ChapterGenerator.Tests.VelmerixSpaceMarine
             var shin = stuffs.OfType<ShinMkII>().First();
 
             Assert.Equal(new[] { false, true }, new[] { shin.CloneStuff(false), shin.CloneStuff(true) }.Select(side => side.Generate(stuffs, Fixed()).OfType<KneeMkII>().Single().Flip));
+        }
+
+        /// <summary>
+        /// A Noise figure whose stuff list holds no noise wing gets a Chaos backpack without wings.
+        /// </summary>
+        [Fact]
+        public void AChaosBackpackWithNoWingToChooseHasNone()
+        {
+            var stuffs = LoadStuffs().Where(s => !(s is BackPackWingNoiseVII)).ToList();
+            var settings = new GenerateSettingsSpaceMarine { ModelType = ModelEnum.Noise, MarkType = MarkEnum.Slaanesh, BackPackIcon = false, Epic = 50, Rare = 50 };
+
+            Assert.Equal(2, stuffs.OfType<BackPackBasisChaos>().Count());
+            Assert.All(stuffs.OfType<BackPackBasisChaos>(), pack => Assert.DoesNotContain(pack.Generate(stuffs, settings), s => s is BackPackWingBase));
+        }
+
+        /// <summary>
+        /// A Plague II helmet whose stuff list holds no regular top and no ear is drawn without them.
+        /// </summary>
+        [Fact]
+        public void ThePlagueIIHelmetWithNoTopOrEarToChooseHasNone()
+        {
+            var stuffs = LoadStuffs().Where(s => !(s is HelmetTopRegular) && !(s is HelmetEarMk)).ToList();
+
+            Assert.Contains(stuffs.OfType<HelmetPlagueII>().First().Generate(stuffs, Fixed()), s => s is HelmetMaskMkII);
         }
     }
 }

@@ -18,6 +18,7 @@ using ChapterGenerator.VELMERIX.Pack.Terminator.Constants;
 using ChapterGenerator.VELMERIX.Pack.Terminator.Enums;
 using ChapterGenerator.VELMERIX.Pack.Terminator.Manager;
 using ChapterGenerator.VELMERIX.Pack.Terminator.Models;
+using ChapterGenerator.VELMERIX.Pack.Terminator.Models.Weapon;
 using ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Cuiras;
 using ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Head;
 using ChapterGenerator.VELMERIX.Pack.Terminator.ModelsImpl.Weapon;
@@ -208,6 +209,18 @@ namespace ChapterGenerator.Tests.VelmerixTerminator
 
             Assert.Contains(model, s => s is PowerFistGloveMkIII && s.Flip);
             Assert.DoesNotContain(model, s => s is PowerSwordBladeMk);
+        }
+
+        /// <summary>
+        /// A heavy flamer whose stuff list holds jackets but no receiver is still drawn with its
+        /// jacket.
+        /// </summary>
+        [Fact]
+        public void AHeavyFlamerWithNoReceiverToChooseKeepsItsJacket()
+        {
+            var stuffs = LoadStuffs().Where(s => !(s is HeavyFlamerReceiverBase)).ToList();
+
+            Assert.Contains(stuffs.OfType<HeavyFlamerMk>().First().Generate(stuffs, Fixed()), s => s is HeavyFlamerJacketBase);
         }
     }
 }

@@ -88,13 +88,20 @@ namespace ChapterGenerator.SM.Pack.Rhino.Client.View
 
         private void SetImage(GenerateSettingsRhino settings, ISetImage control)
         {
-            List<StuffBase> models = Locator.GetService<GenerateManager>().GenerateModel(settings);
-            var image = Locator.GetService<GenerateImageManager>().GenerateImage(models, settings);
-            // Only the preview gets the zoom; a user variant gets the image alone.
-            if (control == null)
-                previewImage.SetImage(image, settings.Zoom);
-            else
-                control.SetImage(image);
+            try
+            {
+                List<StuffBase> models = Locator.GetService<GenerateManager>().GenerateModel(settings);
+                var image = Locator.GetService<GenerateImageManager>().GenerateImage(models, settings);
+                // Only the preview gets the zoom; a user variant gets the image alone.
+                if (control == null)
+                    previewImage.SetImage(image, settings.Zoom);
+                else
+                    control.SetImage(image);
+            }
+            catch (Exception ex)
+            {
+                Logger.Log.Error(ex.Message);
+            }
             previewImage.ProgressBar(false);
             Invoke(new Action(() =>
             {

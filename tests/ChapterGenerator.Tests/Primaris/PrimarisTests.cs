@@ -7,6 +7,7 @@ using ChapterGenerator.Engine.Service;
 using ChapterGenerator.SM.Pack.Primaris.Enums;
 using ChapterGenerator.SM.Pack.Primaris.Manager;
 using ChapterGenerator.SM.Pack.Primaris.Models;
+using ChapterGenerator.SM.Pack.Primaris.Models.Cuiras;
 using ChapterGenerator.Engine.Model;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.BackPack;
 using ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Cuiras;
@@ -170,6 +171,23 @@ namespace ChapterGenerator.Tests.Primaris
 
             Assert.Contains(model, s => s.GetType() == part);
             Assert.All(model.Where(s => s.GetType() == part), s => Assert.True(s.Flip));
+        }
+
+        /// <summary>
+        /// A chain with strands on both sides mirrors the right strand and its clasp.
+        /// </summary>
+        [Fact]
+        public void AChainsRightStrandAndClaspAreMirrored()
+        {
+            var bothSides = Enumerable.Range(0, 100).Select(_ => { var settings = Fixed(); settings.Chain = true; return Generate(settings); })
+                .Where(m => m.OfType<ChainVerticalMk>().Count() == 2).ToList();
+
+            Assert.NotEmpty(bothSides);
+            Assert.All(bothSides, m =>
+            {
+                Assert.Single(m.OfType<ChainVerticalMk>(), s => s.Flip);
+                Assert.Single(m.OfType<ChainClaspMk>(), s => s.Flip);
+            });
         }
 
         [Fact]

@@ -40,10 +40,11 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
             //Barrels
             var barrels =
                 Locator.GetService<StuffBaseManager>().SelectStuffs<HeavyBolterBarrelBase>(stuffs, settings, false, Flip);
-            // Gives every barrel the first receiver's colour style so the two match. This needs at
-            // least one receiver, and every element of both lists must be a StuffElementary or the
+            // Gives every barrel the first receiver's colour style so the two match, when a
+            // receiver was selected. Every element of both lists must be a StuffElementary or the
             // cast throws.
-            barrels.ForEach(s => ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)s).ColorStyle = ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)stuffReceiver[0]).ColorStyle);
+            if (stuffReceiver.Count > 0)
+                barrels.ForEach(s => ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)s).ColorStyle = ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)stuffReceiver[0]).ColorStyle);
             stuffsRemote.AddRange(barrels);
 
             //Magazine

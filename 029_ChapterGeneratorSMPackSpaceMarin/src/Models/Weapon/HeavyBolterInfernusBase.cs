@@ -27,9 +27,9 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
             stuffResult.AddRange(stuffHeavyBolter);
 
             List<StuffBase> stuffBarrels = Locator.GetService<StuffBaseManager>().SelectStuffs<HeavyBolterBarrelBase>(stuffs, settings, false, Flip);
-            // Barrels take the receiver's colour style; this indexes stuffReceiver[0], so at least
-            // one receiver must be selected.
-            stuffBarrels.ForEach(s => s.ColorStyle = stuffReceiver[0].ColorStyle);
+            // Barrels take the first receiver's colour style when a receiver was selected.
+            if (stuffReceiver.Count > 0)
+                stuffBarrels.ForEach(s => s.ColorStyle = stuffReceiver[0].ColorStyle);
             // Every selected barrel gets CutYLess set to -141, trimming its picture.
             stuffBarrels.ForEach(delegate(StuffBase s) { s.CutYLess = -141; });
             stuffResult.AddRange(stuffBarrels);

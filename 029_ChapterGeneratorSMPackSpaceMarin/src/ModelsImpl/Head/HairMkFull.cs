@@ -20,6 +20,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head
 			if (settings.HelmetMask) return listStuffs;
 			if (Locator.GetService<PackageService>().IsPackageName("rg")) return listStuffs;
 			var beardMkRegular = Locator.GetService<StuffBaseManager>().SelectStuff<BeardMkRegular>(stuffs, settings);
+			if (beardMkRegular == null) return listStuffs;
 			// The beard takes this hair's colour style so the two draw matching.
 			beardMkRegular.ColorStyle = ColorStyle;
 			listStuffs.Add(beardMkRegular);

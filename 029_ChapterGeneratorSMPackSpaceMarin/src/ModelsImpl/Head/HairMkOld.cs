@@ -20,6 +20,8 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head
                 return ret;
 
             StuffBase beardL0O = Locator.GetService<StuffBaseManager>().SelectStuff<BeardMkOld>(stuffs, settings, false, false);
+            if (beardL0O == null)
+                return ret;
             // The beard takes the hair's colour style so both match.
             beardL0O.ColorStyle = this.ColorStyle;
             ret.Add(beardL0O);

@@ -23,6 +23,8 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Head
             if (!settings.HelmetMask)
             {
                 var beard = Locator.GetService<StuffBaseManager>().SelectStuff<BeardMkOld>(stuffs, settings);
+                if (beard == null)
+                    return list;
                 // The beard takes the hair's colour style so both match.
                 beard.ColorStyle = this.ColorStyle;
                 list.Add(beard);

@@ -46,7 +46,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Models
                 seals.ForEach(s =>
                 {
                     s.Level = newLevel;
-                    s.Dx = Flip ? point.X : -point.X;
+                    s.Dx = flip ? point.X : -point.X;
                     s.Dy = point.Y;
                 });
                 result.AddRange(seals);

@@ -83,7 +83,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.Models
                 {
                     // All seals picked in one attempt share the same point and the forced level.
                     s.Level = newLevel;
-                    s.Dx = Flip ? p.X : -p.X;
+                    s.Dx = flip ? p.X : -p.X;
                     s.Dy = p.Y;
                 });
                 ret.AddRange(d);

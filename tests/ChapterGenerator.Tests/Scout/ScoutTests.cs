@@ -147,6 +147,22 @@ namespace ChapterGenerator.Tests.Scout
             Assert.DoesNotContain(model, s => s.GetType().Name.StartsWith("BoltPistol"));
         }
 
+        /// <summary>
+        /// A list without a heavy bolter receiver or a beard still gives the barrels and the bare hair.
+        /// </summary>
+        [Fact]
+        public void TheHeavyBolterAndTheHairGoWithoutAReceiverOrABeard()
+        {
+            LoadStuffs();
+            var settings = Fixed(WeaponEnum2.HeavyBolter, WeaponEnum2.None);
+            var manager = Locator.GetService<StuffBaseManager>();
+            var stuffs = manager.GetAllStuffs().Where(s => !(s is HeavyBolterReceiverBase) && !(s is BeardBase)).ToList();
+
+            Assert.Contains(manager.SelectStuff<HeavyBolterBase>(stuffs, settings, false).Generate(stuffs, settings), s => s is HeavyBolterBarrelBase);
+            Assert.DoesNotContain(null, manager.SelectStuff<HairMkFull>(stuffs, settings).Generate(stuffs, settings));
+            Assert.DoesNotContain(null, manager.SelectStuff<HairMkOld>(stuffs, settings).Generate(stuffs, settings));
+        }
+
         [Fact]
         public void NormalizeGivesTheDecorateSettings()
         {

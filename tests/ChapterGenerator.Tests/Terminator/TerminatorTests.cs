@@ -199,6 +199,27 @@ namespace ChapterGenerator.Tests.Terminator
             Assert.All(figures, m => Assert.DoesNotContain(m, s => s is HipMkC));
         }
 
+        /// <summary>
+        /// The skull helmet goes without a skull mask in the list, and a chain on both sides has
+        /// its right vertical link and clasp mirrored.
+        /// </summary>
+        [Fact]
+        public void TheSkullHelmetGoesWithoutAMaskAndTheRightChainIsMirrored()
+        {
+            LoadStuffs();
+            var manager = Locator.GetService<StuffBaseManager>();
+            var stuffs = manager.GetAllStuffs();
+            var noMask = stuffs.Where(s => !(s is HelmetMaskSkullIII)).ToList();
+            Assert.Contains(manager.SelectStuff<HelmetSkullIII>(noMask, Fixed()).Generate(noMask, Fixed()), s => s is EyeMkIII);
+
+            var chain = manager.SelectStuff<ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Cuiras.ChainMkIIISmall>(stuffs, Fixed());
+            var bothSides = Enumerable.Range(0, 60).Select(_ => chain.Generate(stuffs, Fixed()))
+                .Where(p => p.OfType<ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Cuiras.ChainClaspMkIII>().Count() == 2).ToList();
+            Assert.NotEmpty(bothSides);
+            Assert.All(bothSides, p => Assert.Equal(new[] { false, true }, p.OfType<ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Cuiras.ChainClaspMkIII>().Select(s => s.Flip).OrderBy(f => f)));
+            Assert.All(bothSides, p => Assert.Equal(new[] { false, true }, p.OfType<ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Cuiras.ChainVerticalMkIIISmall>().Select(s => s.Flip).OrderBy(f => f)));
+        }
+
         [Fact]
         public void WeaponSetsAndTwoHandedWeapons()
         {

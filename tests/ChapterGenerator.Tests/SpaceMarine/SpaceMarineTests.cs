@@ -165,6 +165,48 @@ namespace ChapterGenerator.Tests.SpaceMarine
             Assert.DoesNotContain(model, s => s.GetType().Name == "HandMkRange" || s.GetType().Name == "ArmsMkVII");
         }
 
+        /// <summary>
+        /// A book in the right hand takes the right reductor off, as a left book takes the left one.
+        /// </summary>
+        [Fact]
+        public void ARightHandBookTakesTheRightReductor()
+        {
+            Open("SM.SpaceMarine.Constructor");
+            CopyData();
+            Locator.GetService<StuffLoadService>().LoadItems();
+            var right = Locator.GetService<StuffBaseManager>().GetAllStuffs().Where(s => s is BookMk || s is ReductorPanelMk).Select(s => s.Uid).ToList();
+
+            var model = Locator.GetService<IConstructService>().ConstructModel(Fixed(), new List<List<Guid>> { new List<Guid>(), right });
+
+            Assert.Contains(model, s => s is BookMk);
+            Assert.DoesNotContain(model, s => s is ReductorPanelMk);
+        }
+
+        /// <summary>
+        /// A jump pack draws each engine once on each side, and seals asked for the flipped side
+        /// stand on that side, whatever the part's own Flip.
+        /// </summary>
+        [Fact]
+        public void JumpPackEnginesAndSealsStandOnTheirSide()
+        {
+            CopyData();
+            Locator.GetService<StuffLoadService>().LoadStuffs();
+            var stuffs = Locator.GetService<StuffBaseManager>().GetAllStuffs();
+            var settings = Fixed();
+
+            var engines = stuffs.OfType<ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack.JumpPackMkIV>().First().Generate(stuffs, settings)
+                .OfType<ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.BackPack.JumpPackEngineMkVII>().ToList();
+            Assert.Equal(new[] { false, true }, engines.Select(e => e.Flip).OrderBy(f => f));
+
+            settings.Seal = true;
+            settings.Epic = 100;
+            var cuiras = stuffs.OfType<CuirasBase>().First(s => !s.Flip);
+            var seals = Enumerable.Range(0, 60).SelectMany(_ => cuiras.GetSeal(stuffs, settings,
+                new List<System.Drawing.Point> { new System.Drawing.Point(-26, 41), new System.Drawing.Point(-26, 48), new System.Drawing.Point(-26, 53) }, 1410, true)).ToList();
+            Assert.NotEmpty(seals);
+            Assert.All(seals, s => Assert.Equal(-26, s.Dx));
+        }
+
         [Theory]
         [InlineData(ModelEnum.Sanguinary, PowerArmorEnum.Random, 90, true, 120)]
         [InlineData(ModelEnum.Techmarine, PowerArmorEnum.Random, 50, false, 60)]

@@ -304,6 +304,26 @@ namespace ChapterGenerator.Tests.Programs
         }
 
         /// <summary>
+        /// A user variant saved before the first figure draws only the variant's picture: the
+        /// preview keeps its menu off, as its Copy reads the preview's own picture.
+        /// </summary>
+        [Fact]
+        public void AVariantSavedBeforeTheFirstFigureLeavesThePreviewsCopyOff()
+        {
+            WithoutUserFiles(() =>
+            {
+                using (Open("Rhino"))
+                {
+                    var editor = ((Control)Locator.GetService<MainPackServiceElementary>().MainPack).Controls.OfType<RhinoEditor>().Single();
+                    editor.GenerateVariantPreview(new Figure());
+
+                    Assert.Null(editor.previewImage.FullSizeImage);
+                    Assert.False(Field<ContextMenuStrip>(editor.previewImage, "imgMenu").Enabled);
+                }
+            });
+        }
+
+        /// <summary>
         /// The form's thread as the worker sees it: what the worker posts (its completion) runs
         /// where the test pumps the form's messages.
         /// </summary>

@@ -24,7 +24,6 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Service {
 			var markTypeView = Locator.CreateObject<MarkTypeVisualSettingsView>();
 			views.Add(markTypeView);
 
-			views.AddRange(base.GetModelSettings());
 			return views;
 		}
 

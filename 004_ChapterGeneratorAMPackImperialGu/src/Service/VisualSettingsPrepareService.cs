@@ -30,8 +30,6 @@ namespace ChapterGenerator.AM.Pack.ImperialGuard.Client.Service
 			modelType.SetVisible(false);
 			settings.Add(modelType);
 
-			settings.AddRange(base.GetModelSettings());
-
 			return settings;
 		}
 

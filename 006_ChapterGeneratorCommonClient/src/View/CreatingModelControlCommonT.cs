@@ -90,24 +90,31 @@ namespace ChapterGenerator.Common.Client.View
 
         private void SetImage(TS settings, ISetImage control)
         {
-            //Создание набора моделей.
-            List<T> listStuffs = Locator.GetService<IGenerateServiceElementary<T, TS>>()
-                .GenerateModel(settings);
-            // A null control means the call came from this screen's preview, so the image is shown
-            // in the preview with the settings' zoom; otherwise the finished image is handed to
-            // the caller.
-            if (control == null)
+            try
             {
-                //Если вызов из preview.
-                this.previewImage.SetImage(
-                    Locator.GetService<IGenerateImageManagerElementary<T, TS>>().GenerateImage(listStuffs, settings),
-                    settings.Zoom);
+                //Создание набора моделей.
+                List<T> listStuffs = Locator.GetService<IGenerateServiceElementary<T, TS>>()
+                    .GenerateModel(settings);
+                // A null control means the call came from this screen's preview, so the image is shown
+                // in the preview with the settings' zoom; otherwise the finished image is handed to
+                // the caller.
+                if (control == null)
+                {
+                    //Если вызов из preview.
+                    this.previewImage.SetImage(
+                        Locator.GetService<IGenerateImageManagerElementary<T, TS>>().GenerateImage(listStuffs, settings),
+                        settings.Zoom);
+                }
+                else
+                {
+                    //Если внешний вызов.
+                    control.SetImage(
+                        Locator.GetService<IGenerateImageManagerElementary<T, TS>>().GenerateImage(listStuffs, settings));
+                }
             }
-            else
+            catch (Exception ex)
             {
-                //Если внешний вызов.
-                control.SetImage(
-                    Locator.GetService<IGenerateImageManagerElementary<T, TS>>().GenerateImage(listStuffs, settings));
+                Logger.Log.Error(ex.Message);
             }
             //Отключить progress bar.
             this.previewImage.ProgressBar(false);

@@ -48,9 +48,8 @@ namespace ChapterGenerator.Common.Model
                     .SelectStuffsElementary<T>(stuffs, settings, false, flip).ToList<IStuff>();
                 tmpStuffs.ForEach(s => {
                     s.Level = newLevel;
-                    // Uses this instance's Flip property rather than the flip argument to mirror
-                    // X.
-                    s.Dx = Flip ? point.X : -point.X;
+                    // X is mirrored by the flip argument the seals were selected for.
+                    s.Dx = flip ? point.X : -point.X;
                     s.Dy = point.Y;
                 });
                 sealStuffs.AddRange(tmpStuffs);

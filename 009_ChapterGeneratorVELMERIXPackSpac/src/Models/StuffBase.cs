@@ -92,9 +92,9 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models
                     sels.ForEach(s =>
                     {
                         s.Level = newLevel;
-                        // The offset is mirrored with the instance's Flip, not with the flip
-                        // argument.
-                        s.Dx = Flip ? point.X : -point.X;
+                        // The offset is mirrored with the flip argument the seals were
+                        // selected for.
+                        s.Dx = flip ? point.X : -point.X;
                         s.Dy = point.Y;
                     });
                     stuff.AddRange(sels);

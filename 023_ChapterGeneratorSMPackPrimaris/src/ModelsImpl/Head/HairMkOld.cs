@@ -15,10 +15,14 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head
         public override List<StuffBase> Generate(List<StuffBase> stuffs, GenerateSettingsPrimaris settings)
         {
             var stuffsR = base.Generate(stuffs, settings);
-            // With no mask, an old beard is added in the hair's colour style.
+            // With no mask, an old beard, if one is selected, is added in the hair's colour style.
             if (!settings.HelmetMask)
             {
                 var stuff = Locator.GetService<StuffManager>().SelectStuff<BeardMkOld>(stuffs, settings);
+                if (stuff == null)
+                {
+                    return stuffsR;
+                }
                 stuff.ColorStyle = ColorStyle;
                 stuffsR.Add(stuff);
             }

@@ -28,6 +28,10 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head
             }
            
             var stuff = Locator.GetService<StuffManager>().SelectStuff<BeardMkRegular>(stuffs, settings);
+            if (stuff == null)
+            {
+                return stuffsR;
+            }
             // The beard copies the hair's colour style so the two match.
             stuff.ColorStyle = ColorStyle;
             stuffsR.Add(stuff);

@@ -15,6 +15,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.ModelsImpl.Head
         {
             List<StuffBase> res=base.Generate(stuffs,settings);
             StuffBase mask=Locator.GetService<StuffBaseManager>().SelectStuff<HelmetMaskSkullVII>(stuffs,settings);
+            if (mask==null) return res;
             // The mask copies this helmet's colour style so the two are coloured alike.
             mask.ColorStyle=this.ColorStyle;
             res.Add(mask);

@@ -42,14 +42,17 @@ public abstract class HelmetHead : HelmetBase
             else
             {
                 var ear = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetEarMk>(stuffs, settings);
-                // The mirrored clone becomes the right ear; the offsets of -2 and 2 push the pair
-                // apart symmetrically.
-                var earR = ear.CloneStuff(true);
-                ear.Dx = -2;
-                earR.Dx = 2;
+                if (ear != null)
+                {
+                    // The mirrored clone becomes the right ear; the offsets of -2 and 2 push the
+                    // pair apart symmetrically.
+                    var earR = ear.CloneStuff(true);
+                    ear.Dx = -2;
+                    earR.Dx = 2;
 
-                stuffElementaries.Add(ear);
-                stuffElementaries.Add(earR);
+                    stuffElementaries.Add(ear);
+                    stuffElementaries.Add(earR);
+                }
 
                 // Raises the cut limit to -70 only on this branch, so the theater mask path keeps
                 // the inherited value.
@@ -60,8 +63,8 @@ public abstract class HelmetHead : HelmetBase
                         // mono
                         var grid = Locator.GetService<StuffBaseManager>().SelectStuffs<GridMkVII>(stuffs, settings, true)!;
 
-                        // The ears were just added, so this check always passes here; grid[0]
-                        // assumes the selection returned at least one grille.
+                        // This check passes when the ears were just added; grid[0] assumes the
+                        // selection returned at least one grille.
                         if (stuffElementaries.Any())
                         {
                             stuffElementaries.AddRange(grid);

@@ -18,9 +18,12 @@ public abstract class HelmetHeresy : HelmetMk
         var stuffElementaries = base.Generate(stuffs, settings);
 
         var earL = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetEarMk>(stuffs, settings);
-        stuffElementaries.Add(earL);
-        // Mirrored clone of the left ear for the right side.
-        stuffElementaries.Add(earL.CloneStuff(true));
+        if (earL != null)
+        {
+            stuffElementaries.Add(earL);
+            // Mirrored clone of the left ear for the right side.
+            stuffElementaries.Add(earL.CloneStuff(true));
+        }
 
         var grid = Locator.GetService<StuffBaseManager>().SelectStuffs<GridMkVII>(stuffs, settings, true);
         stuffElementaries.AddRange(grid);

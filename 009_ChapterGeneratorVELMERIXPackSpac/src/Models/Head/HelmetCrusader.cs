@@ -43,10 +43,13 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
             // Selects an iron's helmet ear and clones it for the other side.
             var earLeft = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetEarIron>
                 (stuffs, settings, false, false, false);
-            list.Add(earLeft);
-            // The right ear is a clone of the left one, with the clone flag set to true, so both
-            // ears always match.
-            list.Add(earLeft.CloneStuff(true));
+            if (earLeft != null)
+            {
+                list.Add(earLeft);
+                // The right ear is a clone of the left one, with the clone flag set to true, so
+                // both ears always match.
+                list.Add(earLeft.CloneStuff(true));
+            }
 
             // relief
             var relief = Locator.GetService<StuffBaseManager>().

@@ -17,9 +17,12 @@ public abstract class HelmetCorvus : HelmetMk
         var stuffElementaries = base.Generate(stuffs, settings);
 
         var earL =  Locator.GetService<StuffBaseManager>().SelectStuff<HelmetEarMk>(stuffs, settings);
-        stuffElementaries.Add(earL);
-        // Mirrored clone of the left ear.
-        stuffElementaries.Add(earL.CloneStuff(true));
+        if (earL != null)
+        {
+            stuffElementaries.Add(earL);
+            // Mirrored clone of the left ear.
+            stuffElementaries.Add(earL.CloneStuff(true));
+        }
 
         var helmetFilter = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetFilterCorvus>(stuffs, settings);
         stuffElementaries.Add(helmetFilter);
@@ -27,13 +30,16 @@ public abstract class HelmetCorvus : HelmetMk
         // filter.
         stuffElementaries.Add(helmetFilter.CloneStuff(true));
 
-        // The "nl" package switches to Mk tops; helmetTops[0] requires at least one top to be
-        // selected.
+        // The "nl" package switches to Mk tops; only the first top, if any, generates its child
+        // parts.
         var helmetTops = Locator.GetService<PackageService>().NotIsPackageName("nl")? 
             Locator.GetService<StuffBaseManager>().SelectStuffs<HelmetTopRegular>(stuffs, settings):
             Locator.GetService<StuffBaseManager>().SelectStuffs<HelmetTopMk>(stuffs, settings);
         stuffElementaries.AddRange(helmetTops);
-        stuffElementaries.AddRange(helmetTops[0].Generate(stuffs, settings));
+        if (helmetTops.Count > 0)
+        {
+            stuffElementaries.AddRange(helmetTops[0].Generate(stuffs, settings));
+        }
 
         // Despite the variable name, this is a relief whose sub-parts are generated too.
         var helmetMask = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetReliefMk>(stuffs, settings);

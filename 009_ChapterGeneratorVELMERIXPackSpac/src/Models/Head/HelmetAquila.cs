@@ -17,9 +17,12 @@ public abstract class HelmetAquila : HelmetMk
         var stuffElementaries = base.Generate(stuffs, settings);
 
         var earL =  Locator.GetService<StuffBaseManager>().SelectStuff<HelmetEarMk>(stuffs, settings);
-        stuffElementaries.Add(earL);
-        // Mirrored clone of the left ear for the right side.
-        stuffElementaries.Add(earL.CloneStuff(true));
+        if (earL != null)
+        {
+            stuffElementaries.Add(earL);
+            // Mirrored clone of the left ear for the right side.
+            stuffElementaries.Add(earL.CloneStuff(true));
+        }
                     
         // Every model type takes the default branch, so the grille is always added.
         switch (settings.ModelType)
@@ -27,7 +30,7 @@ public abstract class HelmetAquila : HelmetMk
             default:
                 var gridMkV = Locator.GetService<StuffBaseManager>().SelectStuffs<GridMkVII>(stuffs, settings, true)!;
 
-                // Always true after the ears; gridMkV[0] assumes a grille was returned.
+                // True when the ears were added; gridMkV[0] assumes a grille was returned.
                 if (stuffElementaries.Any())
                 {
                     stuffElementaries.AddRange(gridMkV);
@@ -36,12 +39,16 @@ public abstract class HelmetAquila : HelmetMk
                 break;
         }
 
-        // The "nl" package selects Mk tops instead of regular ones; helmetTops[0] must exist.
+        // The "nl" package selects Mk tops instead of regular ones; only the first top, if any,
+        // generates its child parts.
         var helmetTops = Locator.GetService<PackageService>().NotIsPackageName("nl")? 
             Locator.GetService<StuffBaseManager>().SelectStuffs<HelmetTopRegular>(stuffs, settings):
             Locator.GetService<StuffBaseManager>().SelectStuffs<HelmetTopMk>(stuffs, settings);
         stuffElementaries.AddRange(helmetTops);
-        stuffElementaries.AddRange(helmetTops[0].Generate(stuffs, settings));
+        if (helmetTops.Count > 0)
+        {
+            stuffElementaries.AddRange(helmetTops[0].Generate(stuffs, settings));
+        }
 
         var helmetReliefMk = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetReliefMk>(stuffs, settings);
         stuffElementaries.Add(helmetReliefMk);

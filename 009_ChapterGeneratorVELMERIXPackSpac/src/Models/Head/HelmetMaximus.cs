@@ -32,9 +32,12 @@ public abstract class HelmetMaximus : HelmetMk
         StuffBase stuffBase;
 
         var earL = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetEarMk>(stuffs, settings);
-        stuffElementaries.Add(earL);
-        // The mirrored clone supplies the other ear; both share the same selection.
-        stuffElementaries.Add(earL.CloneStuff(true));
+        if (earL != null)
+        {
+            stuffElementaries.Add(earL);
+            // The mirrored clone supplies the other ear; both share the same selection.
+            stuffElementaries.Add(earL.CloneStuff(true));
+        }
 
 
         var helmetReliefMk = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetReliefMk>(stuffs, settings);
@@ -57,13 +60,16 @@ public abstract class HelmetMaximus : HelmetMk
         var eyesMk = Locator.GetService<StuffBaseManager>().SelectStuffs<EyeMk>(stuffs, settings);
         stuffElementaries.AddRange(eyesMk);
 
-        // Without the "nl" package the regular tops are used, otherwise the Mk tops; helmetTops[0]
-        // assumes the selection is never empty.
+        // Without the "nl" package the regular tops are used, otherwise the Mk tops; only the
+        // first top, if any, generates its child parts.
         var helmetTops = Locator.GetService<PackageService>().NotIsPackageName("nl")
             ? Locator.GetService<StuffBaseManager>().SelectStuffs<HelmetTopRegular>(stuffs, settings)
             : Locator.GetService<StuffBaseManager>().SelectStuffs<HelmetTopMk>(stuffs, settings);
         stuffElementaries.AddRange(helmetTops);
-        stuffElementaries.AddRange(helmetTops[0].Generate(stuffs, settings));
+        if (helmetTops.Count > 0)
+        {
+            stuffElementaries.AddRange(helmetTops[0].Generate(stuffs, settings));
+        }
 
         stuffBase = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetMaskMaximus>(stuffs, settings);
         stuffElementaries.Add(stuffBase);

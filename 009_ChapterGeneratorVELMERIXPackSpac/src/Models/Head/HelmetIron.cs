@@ -55,10 +55,13 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
 					settings
 				);
 
-			resultStuffs.Add(helmetEar);
+			if (helmetEar != null)
+			{
+				resultStuffs.Add(helmetEar);
 
-			// The second ear is a mirrored clone of the first, so both sides always match.
-			resultStuffs.Add(helmetEar.CloneStuff(true));
+				// The second ear is a mirrored clone of the first, so both sides always match.
+				resultStuffs.Add(helmetEar.CloneStuff(true));
+			}
 
 			var relief = Locator
 				.GetService<StuffBaseManager>().
@@ -117,15 +120,18 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
 
 			resultStuffs.AddRange(helmetTop);
 
-			// Assumes the top selection is never empty; the first top adds its own child parts.
-			resultStuffs.AddRange
-				(
-					helmetTop[0].Generate
+			// Only the first top generates its child parts; an empty selection adds none.
+			if (helmetTop.Count > 0)
+			{
+				resultStuffs.AddRange
 					(
-						stuffs,
-						settings
-					)
-				);
+						helmetTop[0].Generate
+						(
+							stuffs,
+							settings
+						)
+					);
+			}
 
 			resultStuffs.AddRange
 				(

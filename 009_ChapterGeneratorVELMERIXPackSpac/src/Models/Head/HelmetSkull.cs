@@ -25,10 +25,13 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Head
       if (Locator.GetService<RandomManager>().OneFromTwo)
       {
         StuffBase stuffBase2 = Locator.GetService<StuffBaseManager>().SelectStuff<HelmetEarMk>(stuffs, settings, false, false, new int?(), new int?());
-        // The colour is set before cloning, so the clone should carry the same scheme.
-        stuffBase2.ColorStyle = this.ColorStyle;
-        stuffBaseList1.Add(stuffBase2);
-        stuffBaseList1.Add(stuffBase2.CloneStuff(true));
+        if (stuffBase2 != null)
+        {
+          // The colour is set before cloning, so the clone should carry the same scheme.
+          stuffBase2.ColorStyle = this.ColorStyle;
+          stuffBaseList1.Add(stuffBase2);
+          stuffBaseList1.Add(stuffBase2.CloneStuff(true));
+        }
       }
       List<StuffBase> stuffBaseList2 = Locator.GetService<StuffBaseManager>().SelectStuffs<ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Head.GridMkVII>(stuffs, settings, true, false, new int?(), new int?());
       stuffBaseList1.AddRange((IEnumerable<StuffBase>) stuffBaseList2);

@@ -34,9 +34,8 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Head {
 
             var mask = Locator.GetService<StuffBaseManager>().SelectStuffs<HelmetMaskMkC>(stuffs, settings);
             result.AddRange(mask);
-            // Only the first mask is expanded, so the list must hold at least one item; with an
-            // empty list mask[0] throws.
-            result.AddRange(mask[0].Generate(stuffs,settings));
+            // Only the first mask is expanded; with an empty list there is nothing to expand.
+            result.AddRange(mask.Count > 0 ? mask[0].Generate(stuffs,settings) : new List<StuffBase>());
             return result;
         }
     }

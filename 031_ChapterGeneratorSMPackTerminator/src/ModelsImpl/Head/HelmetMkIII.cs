@@ -35,7 +35,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Head
             res.AddRange(mask);
             // Only the first selected mask generates sub-parts. Any further masks are added
             // without children.
-            res.AddRange(mask[0].Generate(stuffs, settings));
+            res.AddRange(mask.Count > 0 ? mask[0].Generate(stuffs, settings) : new List<StuffBase>());
             return res;
         }
     }

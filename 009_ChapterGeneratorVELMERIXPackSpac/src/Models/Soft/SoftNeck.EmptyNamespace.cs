@@ -1,3 +1,0 @@
-namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Soft
-{
-}

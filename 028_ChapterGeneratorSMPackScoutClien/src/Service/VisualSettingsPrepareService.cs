@@ -21,47 +21,47 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.Service
 
 		public override List<IVisualSettings> GetModelSettings()
 		{
-			var lD = new List<IVisualSettings>();
+			var views = new List<IVisualSettings>();
 			// The model choice is added but hidden.
 			var m = Locator.CreateObject<ModelTypeVisualSettingsView>();
 			m.SetVisible(false);
-			lD.Add(m);
+			views.Add(m);
 			// The base model settings follow the model view.
-			lD.AddRange(base.GetModelSettings());
-			return lD;
+			views.AddRange(base.GetModelSettings());
+			return views;
 		}
 
 		public override List<IVisualSettings> GetStorageSettings()
 		{
-			var lD = base.GetStorageSettings();
+			var views = base.GetStorageSettings();
 			var w = Locator.CreateObject<ModelWeaponVisualSettingsView>();
-			lD.Add(w);
-			return lD;
+			views.Add(w);
+			return views;
 		}
 
 		public override List<IVisualSettings> GetAdditionalSettings()
 		{
-			var lD = base.GetAdditionalSettings();
-			lD.Add(Locator.CreateObject<CloackVisualSettingsView>());
+			var views = base.GetAdditionalSettings();
+			views.Add(Locator.CreateObject<CloackVisualSettingsView>());
 			// Hides additional options that do not apply to this unit.
-			foreach (var v in lD.OfType<BackPackIconVisualSettingsView>())
+			foreach (var v in views.OfType<BackPackIconVisualSettingsView>())
 			{
 				v.SetVisible(false);
 			}
-			foreach (var v in lD.OfType<ChainVisualSettingsView>())
+			foreach (var v in views.OfType<ChainVisualSettingsView>())
 			{
 				v.SetVisible(false);
 			}
-			foreach (var v in lD.OfType<SealVisualSettingsView>())
+			foreach (var v in views.OfType<SealVisualSettingsView>())
 			{
 				v.SetVisible(false);
 			}
-			foreach (var v in lD.OfType<HelmetVisualSettingsView>())
+			foreach (var v in views.OfType<HelmetVisualSettingsView>())
 			{
 				// The helmet option is shown under the caption "Маска".
 				v.SetTitle(LS.T("Маска"));
 			}
-			return lD;
+			return views;
 		}
 	}
 }

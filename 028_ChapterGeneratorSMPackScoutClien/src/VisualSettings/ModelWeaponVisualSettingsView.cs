@@ -39,7 +39,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.VisualSettings
 			base.Prepare(model);
 
 			// Taken once per rebuild; a null result would make GetIcon below throw.
-			var iS = Locator.GetServiceOrNull<IIconService>();
+			var iconService = Locator.GetServiceOrNull<IIconService>();
 
 			foreach (var weapon in WeaponSetConst.WeaponSet[(ModelEnum)model])
 			{
@@ -47,7 +47,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Client.VisualSettings
 					$"Weapon_{weapon.Value}"
 				);
 				// Every weapon icon is recoloured dim grey.
-				image = iS.GetIcon(FlatColor.DimGray, image);
+				image = iconService.GetIcon(FlatColor.DimGray, image);
 				// Two-hand weapons are added through a separate call from one-hand ones.
 				if (WeaponSetConst.IsTwoHand(weapon.Value))
 				{

@@ -16,16 +16,16 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.Service
 	{
 		public override List<IVisualSettings> GetModelSettings()
 		{
-			var lD = base.GetModelSettings();
-			lD.Add(Locator.CreateObject<ModelTypeVisualSettingsView>());
-			return lD;
+			var views = base.GetModelSettings();
+			views.Add(Locator.CreateObject<ModelTypeVisualSettingsView>());
+			return views;
 		}
 
 		public override List<IVisualSettings> GetStorageSettings()
 		{
-			var lD = base.GetStorageSettings();
-			lD.Add(Locator.CreateObject<ModelWeaponVisualSettingsView>());
-			return lD;
+			var views = base.GetStorageSettings();
+			views.Add(Locator.CreateObject<ModelWeaponVisualSettingsView>());
+			return views;
 		}
 	}
 }

@@ -27,42 +27,42 @@ namespace ChapterGenerator.SM.Pack.Terminator.Client.Service
         public override List<IVisualSettings> GetModelSettings()
         {
             // The base model settings come first, then the model and armour panels.
-            var d = base.GetModelSettings();
+            var views = base.GetModelSettings();
 
-            var tV = Locator.CreateObject<ModelTypeVisualSettingsView>();
-            d.Add(tV);
+            var modelTypeView = Locator.CreateObject<ModelTypeVisualSettingsView>();
+            views.Add(modelTypeView);
 
-            var tM = Locator.CreateObject<PowerArmorVisualSettingsView>();
-            d.Add(tM);
+            var powerArmorView = Locator.CreateObject<PowerArmorVisualSettingsView>();
+            views.Add(powerArmorView);
 
-            return d;
+            return views;
         }
 
         /// <inheritdoc/>
         public override List<IVisualSettings> GetAdditionalSettings()
         {
-            var d = base.GetAdditionalSettings();
+            var views = base.GetAdditionalSettings();
 
             // Equipment panels are created by the base but hidden for this pack.
-            foreach (var item in d.OfType<EquipmentVisualSettingsView>())
+            foreach (var item in views.OfType<EquipmentVisualSettingsView>())
             {
                 item.SetVisible(false);
             }
 
-            return d;
+            return views;
         }
 
         /// <inheritdoc />
         public override List<IVisualSettings> GetStorageSettings()
         {
-            var d = base.GetStorageSettings();
+            var views = base.GetStorageSettings();
 
             // The Cyclone and weapon panels live in the storage group; the model panel finds them
             // by type, so each must be created exactly once.
-            d.Add(Locator.CreateObject<CycloneGenerateSettings>());
-            var ySet = Locator.CreateObject<ModelWeaponVisualSettingsView>();
-            d.Add(ySet);
-            return d;
+            views.Add(Locator.CreateObject<CycloneGenerateSettings>());
+            var weaponView = Locator.CreateObject<ModelWeaponVisualSettingsView>();
+            views.Add(weaponView);
+            return views;
         }      
   }
 

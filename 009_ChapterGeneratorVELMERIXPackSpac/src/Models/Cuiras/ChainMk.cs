@@ -49,9 +49,8 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Cuiras
 
 				list.AddRange(stuffVerticalLeft);
 
-				// Only the first strand is expanded into links, and it must be a StuffElementary
-				// or the cast throws.
-				var exl =  ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>) stuffVerticalLeft[0]).Generate(stuffs, settings);
+				// Only the first strand is expanded into links.
+				var exl =  stuffVerticalLeft[0].Generate(stuffs, settings);
 				if (exl.Any())
 				{
 					exl.ForEach(s => { s.Dy = dy; s.CutYLess = 77; });
@@ -86,7 +85,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Cuiras
 
 				list.AddRange(stuffVerticalRight);
 
-				var exr = ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>) stuffVerticalRight[0]).Generate(stuffs, settings);
+				var exr = stuffVerticalRight[0].Generate(stuffs, settings);
 				if (exr.Any())
 				{
 					// Links are generated unflipped, so they are flipped here to match the right
@@ -105,7 +104,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Models.Cuiras
 				}
 				else
 				{
-					list.Add(((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)stuffClasp).CloneStuff(true));
+					list.Add(stuffClasp.CloneStuff(true));
 				}
 			}
 

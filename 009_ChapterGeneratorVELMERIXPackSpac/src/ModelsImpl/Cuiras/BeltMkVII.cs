@@ -70,9 +70,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.ModelsImpl.Cuiras
             // the first one's sub-parts are added.
             if (clasps.Any())
             {
-                // The cast assumes every selected clasp derives from StuffElementary over these
-                // types; any other part throws InvalidCastException here.
-                list.AddRange(((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>) clasps[0]).Generate(stuffs, settings));
+                list.AddRange(clasps[0].Generate(stuffs, settings));
             }
 
             return list;

@@ -41,10 +41,9 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
             var barrels =
                 Locator.GetService<StuffBaseManager>().SelectStuffs<HeavyBolterBarrelBase>(stuffs, settings, false, Flip);
             // Gives every barrel the first receiver's colour style so the two match, when a
-            // receiver was selected. Every element of both lists must be a StuffElementary or the
-            // cast throws.
+            // receiver was selected.
             if (stuffReceiver.Count > 0)
-                barrels.ForEach(s => ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)s).ColorStyle = ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)stuffReceiver[0]).ColorStyle);
+                barrels.ForEach(s => s.ColorStyle = stuffReceiver[0].ColorStyle);
             stuffsRemote.AddRange(barrels);
 
             //Magazine

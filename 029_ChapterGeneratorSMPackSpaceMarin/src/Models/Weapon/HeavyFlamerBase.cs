@@ -40,7 +40,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Weapon
             // Jackets take the first receiver's colour style; this is skipped if no receiver was
             // selected.
             if (stuffReceiver.Count > 0)
-                jackets.ForEach(s => ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)s).ColorStyle = ((StuffElementary<StuffBase, GenerateSettingsSpaceMarine>)stuffReceiver[0]).ColorStyle);
+                jackets.ForEach(s => s.ColorStyle = stuffReceiver[0].ColorStyle);
             stuffsRemote.AddRange(jackets);
 
             //Hand

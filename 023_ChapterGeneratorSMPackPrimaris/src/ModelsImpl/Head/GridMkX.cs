@@ -20,7 +20,7 @@ namespace ChapterGenerator.SM.Pack.Primaris.ModelsImpl.Head
             List<StuffBase> stuffFilterR = new List<StuffBase>();
             // Each filter gets a clone with the opposite Flip, so both sides of the face are
             // covered.
-            list.ForEach(s => stuffFilterR.Add((StuffBase)(object)s.CloneStuff(!s.Flip)));
+            list.ForEach(s => stuffFilterR.Add((StuffBase)s.CloneStuff(!s.Flip)));
 
             result.AddRange(list);
             // Originals come first and their mirrors after, in the same order.

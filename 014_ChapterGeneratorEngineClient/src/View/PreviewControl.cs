@@ -41,10 +41,7 @@ namespace ChapterGenerator.Engine.Client.View
                 return;
             }
             this.FullSizeImage = picture;
-            if (this.imgMenu.InvokeRequired)
-                this.Invoke(new Action(() => this.imgMenu.Enabled = this.copyMenuItem.Enabled = true));
-            else
-                this.imgMenu.Enabled = this.copyMenuItem.Enabled = true;
+            this.imgMenu.Enabled = this.copyMenuItem.Enabled = true;
 
             // The previous bitmap was created here, so it is disposed before being replaced.
             if (P_Main.Image != null)

@@ -190,7 +190,6 @@ namespace ChapterGenerator.Engine.Client.View.ColorPicker
 
     public class ValueColorSlider : ColorSlider
     {
-        private Color _color;
         private SmallHsvColor _colorHsv;
         private bool lockUpdates;
         public ValueColorSlider()
@@ -217,8 +216,6 @@ namespace ChapterGenerator.Engine.Client.View.ColorPicker
             }
             set
             {
-                _color = value;
-
                 // Guards against re-entry: setting Value raises ValueChanged, whose handlers
                 // may assign Color again while this update is running.
                 if (!lockUpdates)
@@ -240,7 +237,6 @@ namespace ChapterGenerator.Engine.Client.View.ColorPicker
 
     public class SaturationColorSlider : ColorSlider
     {
-        private Color _color;
         private SmallHsvColor _colorHsv;
         private bool lockUpdates;
         public SaturationColorSlider()
@@ -263,8 +259,6 @@ namespace ChapterGenerator.Engine.Client.View.ColorPicker
             }
             set
             {
-                _color = value;
-
                 if (!lockUpdates)
                 {
                     lockUpdates = true;

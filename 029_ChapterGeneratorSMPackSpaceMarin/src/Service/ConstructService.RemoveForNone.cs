@@ -29,6 +29,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Service
             // Each check uses "is", so it matches the named type and any type derived from it. A
             // part that passes more than one check is added to forRemove once for each check it
             // passes.
+            forRemove.AddRange(modelStuffs.Where((s) => s is SoftHandsMkVII));
             forRemove.AddRange(modelStuffs.Where((s) => s is SoftArmsMkVII));
             forRemove.AddRange(modelStuffs.Where((s) => s is SoftArmsHandleMkVII));
             forRemove.AddRange(modelStuffs.Where((s) => s is SoftArmsGripMkVII));

@@ -26,6 +26,7 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Client.View
             // An "is" test also matches subclasses and is false for null, so null entries stay in
             // the list. Each line scans the whole list once, so adding a type adds one more full
             // pass.
+            toDelete.AddRange(modelStuffs.Where(s => s is SoftHandsMkVII));
             toDelete.AddRange(modelStuffs.Where(s => s is SoftArmsMkVII));
             toDelete.AddRange(modelStuffs.Where(s => s is SoftArmsHandleMkVII));
             toDelete.AddRange(modelStuffs.Where(s => s is SoftArmsGripMkVII));

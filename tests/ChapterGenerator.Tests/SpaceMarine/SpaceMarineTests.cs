@@ -165,6 +165,20 @@ namespace ChapterGenerator.Tests.SpaceMarine
             Assert.DoesNotContain(model, s => s.GetType().Name == "HandMkRange" || s.GetType().Name == "ArmsMkVII");
         }
 
+        [Fact]
+        public void APowerFistTakesTheSoftHandsOfItsSide()
+        {
+            Open("SM.SpaceMarine.Constructor");
+            CopyData();
+            Locator.GetService<StuffLoadService>().LoadItems();
+            var left = Locator.GetService<StuffBaseManager>().GetAllStuffs().Where(s => s is PowerFistMk || s.GetType().Name == "SoftHandsMkVII").Select(s => s.Uid).ToList();
+
+            var model = Locator.GetService<IConstructService>().ConstructModel(Fixed(), new List<List<Guid>> { left, new List<Guid>() });
+
+            Assert.Contains(model, s => s is PowerFistMk);
+            Assert.DoesNotContain(model, s => s.GetType().Name == "SoftHandsMkVII");
+        }
+
         /// <summary>
         /// A book in the right hand takes the right reductor off, as a left book takes the left one.
         /// </summary>

@@ -21,14 +21,13 @@ namespace ChapterGenerator.SM.Pack.SpaceMarine.Models.Cuiras
         {
             List<StuffBase> resultList = base.Generate(stuffs, settings);
 
-            // The rare and epic limits are passed crossed, each getting the other constant, which
-            // changes how often rarer collars come up.
+            // The collar is capped by the epic and rare maximums.
             StuffBase collar =
                 Locator.GetService<StuffBaseManager>().SelectStuff<CollarFrontMkVIII>(
                     stuffs,
                     settings,
-                    customRare: StuffConst.EpicMax,
-                    customEpic: StuffConst.RareMax);
+                    customRare: StuffConst.RareMax,
+                    customEpic: StuffConst.EpicMax);
             resultList.Add(collar);
             resultList.AddRange(collar.Generate(stuffs, settings));
 

@@ -194,6 +194,24 @@ namespace ChapterGenerator.Tests.LandRaider
             Assert.Equal(0, settings.MultiMelta + settings.Bolter + settings.HunterMissle);
         }
 
+        /// <summary>
+        /// The high turret gets the high door. A selection by the abstract door type would give the
+        /// low door to about every other turret, so forty turrets would show one.
+        /// </summary>
+        [Fact]
+        public void TheHighTurretGetsOnlyTheHighDoor()
+        {
+            var settings = Fixed(ModelConstructEnum.LandRaider);
+            var stuffs = Locator.GetService<StuffBaseManager>().GetAllStuffs() as List<StuffBase>;
+            var turret = stuffs.OfType<TurretHightMars>().First();
+
+            Assert.All(Enumerable.Range(0, 40).Select(_ => turret.Generate(stuffs, settings)), parts =>
+            {
+                Assert.Contains(parts, s => s is TurretDoorHightMars);
+                Assert.DoesNotContain(parts, s => s is TurretDoorLowMars);
+            });
+        }
+
         [Theory]
         [InlineData(ModelConstructEnum.Prometheus, typeof(PrometheusSightMars))]
         [InlineData(ModelConstructEnum.Ares, typeof(DozerBladeMars))]

@@ -17,8 +17,7 @@ namespace ChapterGenerator.SM.Pack.LandRaider.ModelsImpl.Roof
     }
 
     /// <summary>
-    /// Concrete variant of the door. The abstract TurretDoorMars is selected in TurretHightMars,
-    /// which can produce a part of this kind.
+    /// Concrete variant of the door; TurretHightMars selects this type for its door.
     /// </summary>
     public class TurretDoorHightMars : TurretDoorMars
     {

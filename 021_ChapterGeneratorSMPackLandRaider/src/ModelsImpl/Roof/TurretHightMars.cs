@@ -42,9 +42,8 @@ namespace ChapterGenerator.SM.Pack.LandRaider.ModelsImpl.Roof
             }
 
             {
-                // Selects by the abstract TurretDoorMars, so either the high or the low door type
-                // may come back.
-                List<StuffBase> foreEnd = Locator.GetService<StuffBaseManager>().SelectStuffs<TurretDoorMars>(stuffs, settings, false);
+                // Selects the high door type, which belongs to this turret.
+                List<StuffBase> foreEnd = Locator.GetService<StuffBaseManager>().SelectStuffs<TurretDoorHightMars>(stuffs, settings, false);
                 resultList.AddRange(foreEnd);
             }
 

@@ -25,7 +25,7 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Arms
     /// </summary>
     protected List<StuffBase> GetSign(List<StuffBase> stuffs, GenerateSettingsScout settings)
     {
-      var res = base.Generate(stuffs, settings);
+      var res = new List<StuffBase>();
 
       // Unflipped pads use the left group and flipped pads use the right.
       if ((settings.LeftSignGroup != null && !Flip) || (settings.RightSignGroup != null && Flip))

@@ -31,9 +31,8 @@ namespace ChapterGenerator.SM.Pack.Scout.Models.Cuiras
 
     private List<StuffBase> GetEquipment(List<StuffBase> stuffs, GenerateSettingsScout settings)
     {
-      // Starts from the base generation, so whatever base adds is repeated in each equipment
-      // batch.
-      List<StuffBase> list = base.Generate(stuffs, settings);
+      // Holds only the two pouches; the base parts come from Generate.
+      List<StuffBase> list = new List<StuffBase>();
       StuffBase item = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuff<BeltEquipmentMkVII>(stuffs, settings, true, false, null, null);
       StuffBase item2 = Engine.Service.Locator.GetService<StuffBaseManager>().SelectStuff<BeltEquipmentMkVII>(stuffs, settings, true, false, null, null);
       // The second pouch sits 7 units across and one level lower, so it draws beneath the first.

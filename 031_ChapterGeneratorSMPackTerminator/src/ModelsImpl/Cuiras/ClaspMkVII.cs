@@ -17,7 +17,7 @@ namespace ChapterGenerator.SM.Pack.Terminator.ModelsImpl.Cuiras
         {
             var res = base.Generate(stuffs, settings);
             // Items are selected as a list, so an empty selection simply adds nothing.
-            var stuffByBigRelief = Locator.GetService<StuffBaseManager>().SelectStuffs<ClaspItemMkBig>(stuffs, settings);
+            var stuffByBigRelief = Locator.GetService<StuffBaseManager>().SelectStuffs<ClaspItemBigMkVII>(stuffs, settings);
             res.AddRange(stuffByBigRelief);
             return res;
         }

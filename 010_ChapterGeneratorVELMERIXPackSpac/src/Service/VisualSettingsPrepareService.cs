@@ -11,8 +11,7 @@ namespace ChapterGenerator.VELMERIX.Pack.SpaceMarine.Client.Service {
 	[Service]
 	public class VisualSettingsPrepareService : InfrantryVisualSettingsPrepareService {
 		/// <summary>
-		/// The model and mark views sit between two copies of the base model settings; the base
-		/// list is fetched twice and both copies are added.
+		/// The base model settings, then the model and mark views.
 		/// </summary>
 		public override List<IVisualSettings> GetModelSettings() {
 			var views = base.GetModelSettings();

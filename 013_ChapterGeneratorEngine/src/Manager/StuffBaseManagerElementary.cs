@@ -304,10 +304,6 @@ namespace ChapterGenerator.Engine.Manager
 
                                     groups.Add(gr);
 
-                                    // Unlike the stuff parser, this steps past two nodes after a
-                                    // group's end tag.
-                                    xmlReader.Read();
-                                    xmlReader.MoveToContent();
                                     xmlReader.Read();
                                     xmlReader.MoveToContent();
                                 }

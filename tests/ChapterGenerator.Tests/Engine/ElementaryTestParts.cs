@@ -17,6 +17,20 @@ namespace ChapterGenerator.Tests.Engine
     {
     }
 
+    /// <summary>
+    /// A group of an older-model pack.
+    /// </summary>
+    public class ElementaryTestGroup : GroupElementary<ElementaryTestStuff, ElementaryTestGroup>
+    {
+    }
+
+    /// <summary>
+    /// An older pack's stuff manager, reading the resources it is given.
+    /// </summary>
+    public class ElementaryTestStuffManager : StuffBaseManagerElementary<ElementaryTestStuff, ElementaryTestGroup>
+    {
+    }
+
     public class ElementaryTestSettings : GenerateSettingsElementary
     {
         public Color Tint { get; set; }

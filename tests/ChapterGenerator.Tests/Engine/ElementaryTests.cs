@@ -67,6 +67,25 @@ namespace ChapterGenerator.Tests.Engine
         }
 
         [Fact]
+        public void GroupResourceGivesEveryGroup()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "ElementaryTest" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            const string group = "<Group Class=\"ChapterGenerator.Tests.Engine.ElementaryTestGroup\">";
+            using (var writer = new ResourceWriter(Path.Combine(folder, "ElementaryTest.Group.resources")))
+            {
+                writer.AddResource("Group_Test", "<Groups Chapter=\"x\">" +
+                    group + "<Name>root</Name><GroupsString>b</GroupsString></Group>" +
+                    group + "<Name>b</Name><Header>h</Header><GroupsString></GroupsString></Group></Groups>");
+            }
+
+            var manager = new ElementaryTestStuffManager();
+            manager.LoadStuffs(ResourceManager.CreateFileBasedResourceManager("ElementaryTest.Group", folder, null));
+
+            Assert.Equal("b", manager.RootGroup.Groups["h"].Single().Name);
+        }
+
+        [Fact]
         public void GenerateServiceAsTheProgramSeesItNormalizesTheSettingsAndGivesThePacksModel()
         {
             IGenerateService service = new ElementaryTestGenerateService(null, Locator.GetService<IEngineService>());

@@ -70,6 +70,23 @@ namespace ChapterGenerator.Tests.Rhino
             Assert.Contains(Locator.GetService<ChapterManager>().GetChaptersVariants(), v => v.Uid == "ab1d1591-7d61-4d08-8eac-2f070b734510");
         }
 
+        /// <summary>
+        /// The high turret gets the high hatch; a selection by the abstract door type would give
+        /// the low one to about every other turret.
+        /// </summary>
+        [Fact]
+        public void TheHighTurretGetsOnlyTheHighDoor()
+        {
+            var stuffs = Locator.GetService<StuffBaseManager>().GetAllStuffs();
+            var turret = stuffs.OfType<TurretHightMars>().First();
+
+            Assert.All(Enumerable.Range(0, 40).Select(_ => turret.Generate(stuffs, Fixed(ModelConstructEnum.Rhino))), parts =>
+            {
+                Assert.Contains(parts, s => s is TurretDoorHightMars);
+                Assert.DoesNotContain(parts, s => s is TurretDoorLowMars);
+            });
+        }
+
         [Fact]
         public void GenerateDrawsAFigureOfThePackSize()
         {

@@ -31,10 +31,10 @@ public class TurretHightMars : TurretMars
           .SelectStuffs<TurretItemHightRightMars>( stuffs, settings );
 
         resultStuffs.AddRange( levels3 );
-        // Selecting by the abstract door type can return either the high or low hatch variant.
+        // The high hatch variant belongs to this turret.
         var levels4 = Locator
           .GetService<StuffBaseManager>()
-          .SelectStuffs<TurretDoorMars>( stuffs, settings );
+          .SelectStuffs<TurretDoorHightMars>( stuffs, settings );
 
         resultStuffs.AddRange( levels4 );
 

@@ -64,7 +64,7 @@ namespace ChapterGenerator.Engine.Client.Manager
                 )
             {
                 fileStream.Position = 0;
-                BinaryFormatter binaryFormatter = new BinaryFormatter();
+                BinaryFormatter binaryFormatter = new BinaryFormatter { Binder = new UserSettingsBinder() };
                 TV settings = (TV)binaryFormatter.Deserialize(fileStream);
                 return settings;
             }

@@ -67,7 +67,7 @@ namespace ChapterGenerator.Engine.Client.Manager
             using (var fs = new FileStream(pathToUserSettings, FileMode.Open))
             {
                 fs.Position = 0;
-                var bin = new BinaryFormatter();
+                var bin = new BinaryFormatter { Binder = new UserSettingsBinder() };
                 var item = (TV)bin.Deserialize(fs);
                 return item;
             }

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using ChapterGenerator.Common.Manager;
 using ChapterGenerator.Common.Settings;
 using ChapterGenerator.Engine.Attributes;
@@ -248,6 +250,34 @@ namespace ChapterGenerator.Tests.LandRaider
             Assert.Equal(Color.FromArgb(0, 255, 0).ToArgb(), ColorTranslator.FromHtml(read.DefaultColor).ToArgb());
             Assert.Contains(model, s => s is BigTurretMars);
             Assert.Equal(new Size(1400, 706), image.Size);
+        }
+
+        /// <summary>
+        /// The editor's user variant file is read back as saved; a file that holds another type
+        /// is refused.
+        /// </summary>
+        [Fact]
+        public void TheUserVariantFileLoadsBackAndAnotherTypeIsRefused()
+        {
+            var control = new CreatingModelControl();
+            var manager = Locator.GetService<GetSettingsManager>();
+            var file = Path.Combine("Temp", "SM.LandRaider.User.dat");
+            manager.SetSettings(control, Fixed(ModelConstructEnum.Helios));
+            try
+            {
+                manager.SaveUserSettings(control);
+                Assert.Equal(ModelConstructEnum.Helios, manager.LoadUserSettings(control).Settings.ModelConstruct);
+
+                using (var stream = File.Create(file))
+                {
+                    new BinaryFormatter().Serialize(stream, new Version(1, 2));
+                }
+                Assert.Throws<SerializationException>(() => manager.LoadUserSettings(control));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
     }
 }
